@@ -1,0 +1,11 @@
+using System.Net.NetworkInformation;
+using System.Windows;
+
+namespace ComponentPart.Services.Network
+{
+    /// <summary>
+    /// Raised when the network connectivity status changes.
+    /// </summary>
+    public delegate void NetworkStatusChangedHandler(object sender, NetworkStatusChangedArgs e);
+    
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Data.SQLite;
+using System.Windows;
+
+namespace ComponentPart.Services.SQLite
+{
+    /// <summary>
+    /// Column storage types used when building SQLite tables.
+    /// </summary>
+    public enum ColType
+    {
+        Text,
+        DateTime,
+        Integer,
+        Decimal,
+        BLOB   //二进制
+    };
+}

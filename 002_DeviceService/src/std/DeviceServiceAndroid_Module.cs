@@ -1,0 +1,60 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+public unsafe struct AnDevice
+{
+}
+
+/// <summary>
+/// Layout must match the native struct byte for byte: five 32-byte text fields followed by two
+/// one-byte flags, where nonzero means set.
+/// </summary>
+public unsafe struct __AndBaseInfo
+{
+    public fixed sbyte m_szDeviceId[32];
+
+    public fixed sbyte m_szRelease[32];
+
+    public fixed sbyte m_szManufacturer[32];
+
+    public fixed sbyte m_szModel[32];
+
+    public fixed sbyte m_szGUID[32];
+
+    public sbyte nIsAuthorization;
+
+    public sbyte nApkInstallIsFinsts;
+}
+
+internal static partial class Module1
+{
+    [DllImport("module0-6605.dll")]
+    [SpecialName]
+    public static unsafe extern void* __ExceptionPtrCopy([In] [Out] void* param0, [In] void* param1);
+
+    [DllImport("module0-6605.dll")]
+    [SpecialName]
+    public static unsafe extern void __ExceptionPtrDestroy([In] [Out] void* param0);
+}
+
+namespace std
+{
+    /// <summary>
+    /// Fixed 8-byte opaque handle; only the native copy and destroy routines may touch its
+    /// contents.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    [NativeCppClass]
+    internal struct exception_ptr
+    {
+        public static unsafe void Copy(exception_ptr* destination, exception_ptr* source)
+        {
+            Module1.__ExceptionPtrCopy(destination, source);
+        }
+
+        public static unsafe void Destroy(exception_ptr* target)
+        {
+            Module1.__ExceptionPtrDestroy(target);
+        }
+    }
+}

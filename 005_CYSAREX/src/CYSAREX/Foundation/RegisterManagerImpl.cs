@@ -1,0 +1,34 @@
+using System;
+
+using libts.module.ios;
+using libts.foundation.common;
+
+namespace CYSAREX.Foundation
+{
+    public partial class RegisterManagerImpl : IRegisterManagerImpl
+    {
+        unsafe private void* m_pRegisterManager;
+
+        /// <summary>
+        /// Drops the callback and the native pointer; reached only through Dispose(true), never
+        /// from a finalizer.
+        /// </summary>
+        unsafe private void release_private()
+        {
+            m_callBack = null;
+            m_pRegisterManager = null;
+        }
+
+        protected unsafe virtual void Dispose(bool is_disposing)
+        {
+            if (is_disposing)
+                release_private();
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,900 @@
+using System;
+using System.ComponentModel.Composition;
+using System.Runtime.InteropServices;
+
+using CYSAREX.Foundation.Struct;
+using CYSAREX.Foundation.Data;
+using CYSAREX.Framework.Service;
+using CYSAREX.Framework.Service.Attribute;
+using libts.service.ios.framework;
+
+namespace FenmeTor
+{
+	internal partial class Module1
+	{
+		/// <summary>
+		/// The stored URL is replaced by a private copy of pUrl. The old buffer is released first,
+		/// so passing null leaves m_pUrl null, which is how a caller empties the field. The result
+		/// is always true and is marshalled as a one-byte bool.
+		/// </summary>
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CUrlSetUrl (CUrl* s, sbyte* pUrl)
+		{
+			if (null != ((CUrl*)(s))->m_pUrl) {
+				delete ((void*)(((CUrl*)(s))->m_pUrl), 1U);
+				((CUrl*)(s))->m_pUrl = null;
+			}
+			void* p;
+			if (!(0 == (nint)pUrl)) {
+				// The source must be zero-terminated, since strlen scans for the terminator. For
+				// example, "abc" gives n = 3, a 4-byte buffer from dzc, 3 copied bytes and the
+				// terminator written at index 3.
+				uint n = strlen (pUrl);
+				p = dzc (n + 1U);
+				// Only n bytes are copied, so the terminator is written separately rather than
+				// taken from the source.
+				memcpy (p, (void*)pUrl, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CUrl*)(s))->m_pUrl = p;
+			}
+			// No path returns false, so the result never tells whether a copy was made.
+			bool r = true;
+			return r;
+		}
+		/// <summary>
+		/// Title, description and URL are released and each pointer is reset to null. A second call
+		/// therefore finds nothing to release.
+		/// </summary>
+		internal static unsafe void CUrlClear (CUrl* s)
+		{
+			if (null != ((CUrl*)(s))->m_pTitle) {
+				delete ((void*)(((CUrl*)(s))->m_pTitle), 1U);
+				((CUrl*)(s))->m_pTitle = null;
+			}
+			if (null != ((CUrl*)(s))->m_pDescription) {
+				delete ((void*)(((CUrl*)(s))->m_pDescription), 1U);
+				((CUrl*)(s))->m_pDescription = null;
+			}
+			if (null != ((CUrl*)(s))->m_pUrl) {
+				delete ((void*)(((CUrl*)(s))->m_pUrl), 1U);
+				((CUrl*)(s))->m_pUrl = null;
+			}
+		}
+		/// <summary>
+		/// This returns the stored pointer, not a copy. The record keeps ownership, and the pointer
+		/// is invalid after the next CDateSetLabel or CDateClear on the same record.
+		/// </summary>
+		internal static unsafe sbyte* CDateGetLabel (CDate* s)
+		{
+			sbyte* r = (sbyte*)((CDate*)(s))->m_pLabel;
+			return r;
+		}
+		/// <summary>
+		/// This follows the copy rule of CUrlSetUrl: the old buffer is released first, null input
+		/// leaves the field empty, and the result is always true.
+		/// </summary>
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CDateSetLabel (CDate* s, sbyte* pLabel)
+		{
+			if (null != ((CDate*)(s))->m_pLabel) {
+				delete ((void*)(((CDate*)(s))->m_pLabel), 1U);
+				((CDate*)(s))->m_pLabel = null;
+			}
+			void* p;
+			if (!(0 == (nint)pLabel)) {
+				uint n = strlen (pLabel);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pLabel, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CDate*)(s))->m_pLabel = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CDateGetType (CDate* s)
+		{
+			sbyte* r = (sbyte*)((CDate*)(s))->m_pType;
+			return r;
+		}
+		/// <summary>
+		/// The type is copied under the same rule as the label.
+		/// </summary>
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CDateSetType (CDate* s, sbyte* pType)
+		{
+			if (null != ((CDate*)(s))->m_pType) {
+				delete ((void*)(((CDate*)(s))->m_pType), 1U);
+				((CDate*)(s))->m_pType = null;
+			}
+			void* p;
+			if (!(0 == (nint)pType)) {
+				uint n = strlen (pType);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pType, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CDate*)(s))->m_pType = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CDateGetDate (CDate* s)
+		{
+			sbyte* r = (sbyte*)((CDate*)(s))->m_pDate;
+			return r;
+		}
+		/// <summary>
+		/// The date is kept as text, copied under the same rule as the label; no parsing or
+		/// checking happens here.
+		/// </summary>
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CDateSetDate (CDate* s, sbyte* pDate)
+		{
+			if (null != ((CDate*)(s))->m_pDate) {
+				delete ((void*)(((CDate*)(s))->m_pDate), 1U);
+				((CDate*)(s))->m_pDate = null;
+			}
+			void* p;
+			if (!(0 == (nint)pDate)) {
+				uint n = strlen (pDate);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pDate, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CDate*)(s))->m_pDate = p;
+			}
+			bool r = true;
+			return r;
+		}
+		/// <summary>
+		/// All three text fields are released, after which every CDate getter on this record
+		/// returns null.
+		/// </summary>
+		internal static unsafe void CDateClear (CDate* s)
+		{
+			if (null != ((CDate*)(s))->m_pLabel) {
+				delete ((void*)(((CDate*)(s))->m_pLabel), 1U);
+				((CDate*)(s))->m_pLabel = null;
+			}
+			if (null != ((CDate*)(s))->m_pType) {
+				delete ((void*)(((CDate*)(s))->m_pType), 1U);
+				((CDate*)(s))->m_pType = null;
+			}
+			if (null != ((CDate*)(s))->m_pDate) {
+				delete ((void*)(((CDate*)(s))->m_pDate), 1U);
+				((CDate*)(s))->m_pDate = null;
+			}
+		}
+		/// <summary>
+		/// Like the other getters, this hands out the record's own buffer, valid only until the
+		/// field is set again or the record is cleared.
+		/// </summary>
+		internal static unsafe sbyte* CIMGetLabel (CIM* s)
+		{
+			sbyte* r = (sbyte*)((CIM*)(s))->m_pLabel;
+			return r;
+		}
+		/// <summary>
+		/// Each CIM setter frees the previous value before copying, so setting the same field twice
+		/// releases the first copy.
+		/// </summary>
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CIMSetLabel (CIM* s, sbyte* pLabel)
+		{
+			if (null != ((CIM*)(s))->m_pLabel) {
+				delete ((void*)(((CIM*)(s))->m_pLabel), 1U);
+				((CIM*)(s))->m_pLabel = null;
+			}
+			void* p;
+			if (!(0 == (nint)pLabel)) {
+				uint n = strlen (pLabel);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pLabel, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CIM*)(s))->m_pLabel = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CIMGetType (CIM* s)
+		{
+			sbyte* r = (sbyte*)((CIM*)(s))->m_pType;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CIMSetType (CIM* s, sbyte* pType)
+		{
+			if (null != ((CIM*)(s))->m_pType) {
+				delete ((void*)(((CIM*)(s))->m_pType), 1U);
+				((CIM*)(s))->m_pType = null;
+			}
+			void* p;
+			if (!(0 == (nint)pType)) {
+				uint n = strlen (pType);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pType, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CIM*)(s))->m_pType = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CIMGetService (CIM* s)
+		{
+			sbyte* r = (sbyte*)((CIM*)(s))->m_pService;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CIMSetService (CIM* s, sbyte* pService)
+		{
+			if (null != ((CIM*)(s))->m_pService) {
+				delete ((void*)(((CIM*)(s))->m_pService), 1U);
+				((CIM*)(s))->m_pService = null;
+			}
+			void* p;
+			if (!(0 == (nint)pService)) {
+				uint n = strlen (pService);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pService, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CIM*)(s))->m_pService = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CIMGetUser (CIM* s)
+		{
+			sbyte* r = (sbyte*)((CIM*)(s))->m_pUser;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CIMSetUser (CIM* s, sbyte* pUser)
+		{
+			if (null != ((CIM*)(s))->m_pUser) {
+				delete ((void*)(((CIM*)(s))->m_pUser), 1U);
+				((CIM*)(s))->m_pUser = null;
+			}
+			void* p;
+			if (!(0 == (nint)pUser)) {
+				uint n = strlen (pUser);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pUser, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CIM*)(s))->m_pUser = p;
+			}
+			bool r = true;
+			return r;
+		}
+		/// <summary>
+		/// All four CIM text fields are released and nulled; calling this again does nothing
+		/// further.
+		/// </summary>
+		internal static unsafe void CIMClear (CIM* s)
+		{
+			if (null != ((CIM*)(s))->m_pLabel) {
+				delete ((void*)(((CIM*)(s))->m_pLabel), 1U);
+				((CIM*)(s))->m_pLabel = null;
+			}
+			if (null != ((CIM*)(s))->m_pType) {
+				delete ((void*)(((CIM*)(s))->m_pType), 1U);
+				((CIM*)(s))->m_pType = null;
+			}
+			if (null != ((CIM*)(s))->m_pService) {
+				delete ((void*)(((CIM*)(s))->m_pService), 1U);
+				((CIM*)(s))->m_pService = null;
+			}
+			if (null != ((CIM*)(s))->m_pUser) {
+				delete ((void*)(((CIM*)(s))->m_pUser), 1U);
+				((CIM*)(s))->m_pUser = null;
+			}
+		}
+		/// <summary>
+		/// The returned pointer belongs to the record and must not be released by the caller.
+		/// </summary>
+		internal static unsafe sbyte* CRelatedGetLabel (CRelated* s)
+		{
+			sbyte* r = (sbyte*)((CRelated*)(s))->m_pLabel;
+			return r;
+		}
+		/// <summary>
+		/// The CRelated setters copy their input, so the caller's buffer may be reused or released
+		/// right after the call.
+		/// </summary>
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CRelatedSetLabel (CRelated* s, sbyte* pLabel)
+		{
+			if (null != ((CRelated*)(s))->m_pLabel) {
+				delete ((void*)(((CRelated*)(s))->m_pLabel), 1U);
+				((CRelated*)(s))->m_pLabel = null;
+			}
+			void* p;
+			if (!(0 == (nint)pLabel)) {
+				uint n = strlen (pLabel);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pLabel, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CRelated*)(s))->m_pLabel = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CRelatedGetType (CRelated* s)
+		{
+			sbyte* r = (sbyte*)((CRelated*)(s))->m_pType;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CRelatedSetType (CRelated* s, sbyte* pType)
+		{
+			if (null != ((CRelated*)(s))->m_pType) {
+				delete ((void*)(((CRelated*)(s))->m_pType), 1U);
+				((CRelated*)(s))->m_pType = null;
+			}
+			void* p;
+			if (!(0 == (nint)pType)) {
+				uint n = strlen (pType);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pType, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CRelated*)(s))->m_pType = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CRelatedGetRelated (CRelated* s)
+		{
+			sbyte* r = (sbyte*)((CRelated*)(s))->m_pRelated;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CRelatedSetRelated (CRelated* s, sbyte* pRelated)
+		{
+			if (null != ((CRelated*)(s))->m_pRelated) {
+				delete ((void*)(((CRelated*)(s))->m_pRelated), 1U);
+				((CRelated*)(s))->m_pRelated = null;
+			}
+			void* p;
+			if (!(0 == (nint)pRelated)) {
+				uint n = strlen (pRelated);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pRelated, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CRelated*)(s))->m_pRelated = p;
+			}
+			bool r = true;
+			return r;
+		}
+		/// <summary>
+		/// The label, type and related text are released and nulled, leaving the record empty but
+		/// still usable.
+		/// </summary>
+		internal static unsafe void CRelatedClear (CRelated* s)
+		{
+			if (null != ((CRelated*)(s))->m_pLabel) {
+				delete ((void*)(((CRelated*)(s))->m_pLabel), 1U);
+				((CRelated*)(s))->m_pLabel = null;
+			}
+			if (null != ((CRelated*)(s))->m_pType) {
+				delete ((void*)(((CRelated*)(s))->m_pType), 1U);
+				((CRelated*)(s))->m_pType = null;
+			}
+			if (null != ((CRelated*)(s))->m_pRelated) {
+				delete ((void*)(((CRelated*)(s))->m_pRelated), 1U);
+				((CRelated*)(s))->m_pRelated = null;
+			}
+		}
+		/// <summary>
+		/// Every CContact text getter returns the contact's own buffer, or null when the field was
+		/// never set or was set with null.
+		/// </summary>
+		internal static unsafe sbyte* CContactGetKey (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pKey;
+			return r;
+		}
+		/// <summary>
+		/// Every CContact text setter follows the same pattern: the old value is released, the
+		/// input is copied up to its terminator, and the result is always true.
+		/// </summary>
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetKey (CContact* s, sbyte* pKey)
+		{
+			if (null != ((CContact*)(s))->m_pKey) {
+				delete ((void*)(((CContact*)(s))->m_pKey), 1U);
+				((CContact*)(s))->m_pKey = null;
+			}
+			void* p;
+			if (!(0 == (nint)pKey)) {
+				uint n = strlen (pKey);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pKey, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pKey = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetFirstName (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pFirstName;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetFirstName (CContact* s, sbyte* pFirstName)
+		{
+			if (null != ((CContact*)(s))->m_pFirstName) {
+				delete ((void*)(((CContact*)(s))->m_pFirstName), 1U);
+				((CContact*)(s))->m_pFirstName = null;
+			}
+			void* p;
+			if (!(0 == (nint)pFirstName)) {
+				uint n = strlen (pFirstName);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pFirstName, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pFirstName = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetFirstNameYomi (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pFirstNameYomi;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetFirstNameYomi (CContact* s, sbyte* pFirstNameYomi)
+		{
+			if (null != ((CContact*)(s))->m_pFirstNameYomi) {
+				delete ((void*)(((CContact*)(s))->m_pFirstNameYomi), 1U);
+				((CContact*)(s))->m_pFirstNameYomi = null;
+			}
+			void* p;
+			if (!(0 == (nint)pFirstNameYomi)) {
+				uint n = strlen (pFirstNameYomi);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pFirstNameYomi, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pFirstNameYomi = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetMiddleName (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pMiddleName;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetMiddleName (CContact* s, sbyte* pMiddleName)
+		{
+			if (null != ((CContact*)(s))->m_pMiddleName) {
+				delete ((void*)(((CContact*)(s))->m_pMiddleName), 1U);
+				((CContact*)(s))->m_pMiddleName = null;
+			}
+			void* p;
+			if (!(0 == (nint)pMiddleName)) {
+				uint n = strlen (pMiddleName);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pMiddleName, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pMiddleName = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetMiddleNameYomi (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pMiddleNameYomi;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetMiddleNameYomi (CContact* s, sbyte* pMiddleNameYomi)
+		{
+			if (null != ((CContact*)(s))->m_pMiddleNameYomi) {
+				delete ((void*)(((CContact*)(s))->m_pMiddleNameYomi), 1U);
+				((CContact*)(s))->m_pMiddleNameYomi = null;
+			}
+			void* p;
+			if (!(0 == (nint)pMiddleNameYomi)) {
+				uint n = strlen (pMiddleNameYomi);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pMiddleNameYomi, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pMiddleNameYomi = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetLastName (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pLastName;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetLastName (CContact* s, sbyte* pLastName)
+		{
+			if (null != ((CContact*)(s))->m_pLastName) {
+				delete ((void*)(((CContact*)(s))->m_pLastName), 1U);
+				((CContact*)(s))->m_pLastName = null;
+			}
+			void* p;
+			if (!(0 == (nint)pLastName)) {
+				uint n = strlen (pLastName);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pLastName, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pLastName = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetLastNameYomi (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pLastNameYomi;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetLastNameYomi (CContact* s, sbyte* pLastNameYomi)
+		{
+			if (null != ((CContact*)(s))->m_pLastNameYomi) {
+				delete ((void*)(((CContact*)(s))->m_pLastNameYomi), 1U);
+				((CContact*)(s))->m_pLastNameYomi = null;
+			}
+			void* p;
+			if (!(0 == (nint)pLastNameYomi)) {
+				uint n = strlen (pLastNameYomi);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pLastNameYomi, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pLastNameYomi = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetNickName (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pNickName;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetNickName (CContact* s, sbyte* pNickName)
+		{
+			if (null != ((CContact*)(s))->m_pNickName) {
+				delete ((void*)(((CContact*)(s))->m_pNickName), 1U);
+				((CContact*)(s))->m_pNickName = null;
+			}
+			void* p;
+			if (!(0 == (nint)pNickName)) {
+				uint n = strlen (pNickName);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pNickName, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pNickName = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetNameTitle (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pNameTitle;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetNameTitle (CContact* s, sbyte* pNameTitle)
+		{
+			if (null != ((CContact*)(s))->m_pNameTitle) {
+				delete ((void*)(((CContact*)(s))->m_pNameTitle), 1U);
+				((CContact*)(s))->m_pNameTitle = null;
+			}
+			void* p;
+			if (!(0 == (nint)pNameTitle)) {
+				uint n = strlen (pNameTitle);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pNameTitle, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pNameTitle = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetNameSuffix (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pNameSuffix;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetNameSuffix (CContact* s, sbyte* pNameSuffix)
+		{
+			if (null != ((CContact*)(s))->m_pNameSuffix) {
+				delete ((void*)(((CContact*)(s))->m_pNameSuffix), 1U);
+				((CContact*)(s))->m_pNameSuffix = null;
+			}
+			void* p;
+			if (!(0 == (nint)pNameSuffix)) {
+				uint n = strlen (pNameSuffix);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pNameSuffix, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pNameSuffix = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetNotes (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pNotes;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetNotes (CContact* s, sbyte* pNotes)
+		{
+			if (null != ((CContact*)(s))->m_pNotes) {
+				delete ((void*)(((CContact*)(s))->m_pNotes), 1U);
+				((CContact*)(s))->m_pNotes = null;
+			}
+			void* p;
+			if (!(0 == (nint)pNotes)) {
+				uint n = strlen (pNotes);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pNotes, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pNotes = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetCompanyName (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pCompanyName;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetCompanyName (CContact* s, sbyte* pCompanyName)
+		{
+			if (null != ((CContact*)(s))->m_pCompanyName) {
+				delete ((void*)(((CContact*)(s))->m_pCompanyName), 1U);
+				((CContact*)(s))->m_pCompanyName = null;
+			}
+			void* p;
+			if (!(0 == (nint)pCompanyName)) {
+				uint n = strlen (pCompanyName);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pCompanyName, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pCompanyName = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetDepartment (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pDepartment;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetDepartment (CContact* s, sbyte* pDepartment)
+		{
+			if (null != ((CContact*)(s))->m_pDepartment) {
+				delete ((void*)(((CContact*)(s))->m_pDepartment), 1U);
+				((CContact*)(s))->m_pDepartment = null;
+			}
+			void* p;
+			if (!(0 == (nint)pDepartment)) {
+				uint n = strlen (pDepartment);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pDepartment, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pDepartment = p;
+			}
+			bool r = true;
+			return r;
+		}
+		internal static unsafe sbyte* CContactGetJobTitle (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pJobTitle;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetJobTitle (CContact* s, sbyte* pJobTitle)
+		{
+			if (null != ((CContact*)(s))->m_pJobTitle) {
+				delete ((void*)(((CContact*)(s))->m_pJobTitle), 1U);
+				((CContact*)(s))->m_pJobTitle = null;
+			}
+			void* p;
+			if (!(0 == (nint)pJobTitle)) {
+				uint n = strlen (pJobTitle);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pJobTitle, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pJobTitle = p;
+			}
+			bool r = true;
+			return r;
+		}
+		/// <summary>
+		/// The birthday is stored as opaque text; this setter does not parse it.
+		/// </summary>
+		internal static unsafe sbyte* CContactGetBirthday (CContact* s)
+		{
+			sbyte* r = (sbyte*)((CContact*)(s))->m_pBirthday;
+			return r;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetBirthday (CContact* s, sbyte* pBirthday)
+		{
+			if (null != ((CContact*)(s))->m_pBirthday) {
+				delete ((void*)(((CContact*)(s))->m_pBirthday), 1U);
+				((CContact*)(s))->m_pBirthday = null;
+			}
+			void* p;
+			if (!(0 == (nint)pBirthday)) {
+				uint n = strlen (pBirthday);
+				p = dzc (n + 1U);
+				memcpy (p, (void*)pBirthday, n);
+				((sbyte*)p)[n] = (sbyte)0;
+				((CContact*)(s))->m_pBirthday = p;
+			}
+			bool r = true;
+			return r;
+		}
+		/// <summary>
+		/// The stored int is cast back to ContactType without a range check.
+		/// </summary>
+		internal static unsafe ContactType CContactGetType (CContact* s)
+		{
+			ContactType r = (ContactType)((CContact*)(s))->m_Type;
+			return r;
+		}
+		/// <summary>
+		/// Any ContactType value, including one outside the declared members, is stored as its int.
+		/// </summary>
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetType (CContact* s, ContactType type)
+		{
+			((CContact*)(s))->m_Type = (int)type;
+			bool r = true;
+			return r;
+		}
+		/// <summary>
+		/// The bytes carry no terminator; their count is what CContactGetThumbnailLength held when
+		/// the image was set.
+		/// </summary>
+		internal static unsafe byte* CContactGetThumbnail (CContact* s)
+		{
+			byte* r = (byte*)((CContact*)(s))->m_pThumbnail;
+			return r;
+		}
+		/// <summary>
+		/// The copy size comes from m_nThumbnailLength, not from an argument, so
+		/// CContactSetThumbnailLength must run before this call. For example, a length of 2048 set
+		/// first copies 2048 bytes from pImageData. If the length is still 0, nothing is copied and
+		/// the thumbnail stays null.
+		/// </summary>
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetThumbnail (CContact* s, byte* pImageData)
+		{
+			if (null != ((CContact*)(s))->m_pThumbnail) {
+				delete ((void*)(((CContact*)(s))->m_pThumbnail), 1U);
+				((CContact*)(s))->m_pThumbnail = null;
+			}
+			uint n = (uint)((CContact*)(s))->m_nThumbnailLength;
+			uint cb;
+			void* p;
+			// A null pImageData or a zero length leaves m_pThumbnail null, because the old image
+			// has already been released above. Unlike the text setters, no terminator is added:
+			// the buffer holds exactly n raw bytes.
+			if (!(0 == (nint)pImageData) && n > 0U) {
+				cb = n;
+				p = dzc (n);
+				memcpy (p, (void*)pImageData, cb);
+				((CContact*)(s))->m_pThumbnail = p;
+			}
+			bool r = true;
+			return r;
+		}
+		/// <summary>
+		/// This reports the stored length even when no image buffer is held, so callers should also
+		/// check CContactGetThumbnail for null.
+		/// </summary>
+		internal static unsafe long CContactGetThumbnailLength (CContact* s)
+		{
+			long r = ((CContact*)(s))->m_nThumbnailLength;
+			return r;
+		}
+		/// <summary>
+		/// This only records the number. An image already stored keeps the size it was copied with,
+		/// so to change it, set the length and then set the image again.
+		/// </summary>
+		[return:MarshalAs(UnmanagedType.U1)]
+		internal static unsafe bool CContactSetThumbnailLength (CContact* s, long lImageLength)
+		{
+			((CContact*)(s))->m_nThumbnailLength = lImageLength;
+			bool r = true;
+			return r;
+		}
+		/// <summary>
+		/// Each list count is narrowed from the value cyw, cyl, cya, cxp, cxe, cwt or cwi returns
+		/// to int. The same list must be used for indexing in the matching getter.
+		/// </summary>
+		internal static unsafe int CContactGetAddressCount (CContact* s)
+		{
+			int r = (int)cyw (&((CContact*)(s))->m_AddressDataList);
+			return r;
+		}
+		internal static unsafe int CContactGetPhoneCount (CContact* s)
+		{
+			int r = (int)cyl (&((CContact*)(s))->m_PhoneDataList);
+			return r;
+		}
+		internal static unsafe int CContactGetEmailCount (CContact* s)
+		{
+			int r = (int)cya (&((CContact*)(s))->m_EmailDataList);
+			return r;
+		}
+		internal static unsafe int CContactGetSocialCount (CContact* s)
+		{
+			int r = (int)cxp (&((CContact*)(s))->m_SocialDataList);
+			return r;
+		}
+		internal static unsafe int CContactGetUrlCount (CContact* s)
+		{
+			int r = (int)cxe (&((CContact*)(s))->m_URLDataList);
+			return r;
+		}
+		internal static unsafe int CContactGetIMCount (CContact* s)
+		{
+			int r = (int)cwt (&((CContact*)(s))->m_IMDataList);
+			return r;
+		}
+		internal static unsafe int CContactGetRelatedCount (CContact* s)
+		{
+			int r = (int)cwi (&((CContact*)(s))->m_RelatedDataList);
+			return r;
+		}
+		/// <summary>
+		/// A negative or too large index yields null instead of failing, so callers must check the
+		/// result. The list holds element pointers, and the slot from cyv is dereferenced to give
+		/// the element itself, which the contact still owns.
+		/// </summary>
+		internal static unsafe ContactAddressData* CContactGetAddress (CContact* s, int index)
+		{
+			ContactAddressData* r = null;
+			uint n = (uint)index;
+			// The sign test comes before the unsigned comparison, because -1 cast to uint becomes
+			// 4294967295.
+			if (index >= 0 && n < cyw (&((CContact*)(s))->m_AddressDataList)) {
+				r = *(ContactAddressData**)cyv (&((CContact*)(s))->m_AddressDataList, n);
+			}
+			ContactAddressData* r2 = r;
+			return r2;
+		}
+		/// <summary>
+		/// This uses the same bounds rule as CContactGetAddress, with cyl for the count and cyk for
+		/// the slot.
+		/// </summary>
+		internal static unsafe ContactPhoneNumberData* CContactGetPhoneNumber (CContact* s, int index)
+		{
+			ContactPhoneNumberData* r = null;
+			uint n = (uint)index;
+			if (index >= 0 && n < cyl (&((CContact*)(s))->m_PhoneDataList)) {
+				r = *(ContactPhoneNumberData**)cyk (&((CContact*)(s))->m_PhoneDataList, n);
+			}
+			ContactPhoneNumberData* r2 = r;
+			return r2;
+		}
+		/// <summary>
+		/// This uses the same bounds rule as CContactGetAddress, with cya for the count and cxz for
+		/// the slot.
+		/// </summary>
+		internal static unsafe ContactEmailData* CContactGetEmail (CContact* s, int index)
+		{
+			ContactEmailData* r = null;
+			uint n = (uint)index;
+			if (index >= 0 && n < cya (&((CContact*)(s))->m_EmailDataList)) {
+				r = *(ContactEmailData**)cxz (&((CContact*)(s))->m_EmailDataList, n);
+			}
+			ContactEmailData* r2 = r;
+			return r2;
+		}
+	}
+}

@@ -1,0 +1,1116 @@
+internal partial class Module1
+{
+    internal static unsafe std.oy* clz(std.pp* self)
+    {
+        std.oy* result = ((std.oy*)(self));
+        return result;
+    }
+
+    internal static unsafe void cma(std.oy* self, std.ln* _Ptr, uint _Count)
+    {
+        cmn(((std.pr*)(self)), _Ptr, _Count);
+    }
+
+    internal static unsafe std.pq* cmb(std.pa* self)
+    {
+        std.pq* result = cmj(((std.pp*)(self)));
+        return result;
+    }
+
+    internal static unsafe std.pq* ecg(std.pa* self)
+    {
+        std.pq* result = ech(((std.pp*)(self)));
+        return result;
+    }
+
+    internal static unsafe void cmc(std.pa* self)
+    {
+        bll(((std._Container_base0*)(ecg(self))));
+    }
+
+    /// <summary>
+    /// Picks the capacity to allocate when the vector must hold _Count elements. It grows by half
+    /// again, but never below _Count. Capacity 10 and count 11 give 15. Capacity 0 and count 1 give
+    /// 1. Capacity 1 and count 2 give 2, because 1 + 1 / 2 is only 1.
+    /// </summary>
+    internal static unsafe uint cmf(std.mc* self, uint _Count)
+    {
+        uint capacity = cmm(self);
+        int growth;
+        // cmh returns the maximum element count. If adding half again would pass that maximum,
+        // growth drops to 0 so the sum cannot overflow, and _Count alone decides the result.
+        if (((cmh(self) - (capacity / 2)) < capacity))
+        {
+            growth = 0;
+        }
+        else
+        {
+            growth = ((int)((capacity + (capacity / 2))));
+        }
+        capacity = ((uint)(growth));
+        if ((capacity < _Count))
+        {
+            capacity = _Count;
+        }
+        uint result = capacity;
+        return result;
+    }
+
+    internal static unsafe void cmg(std.mc* self, std.ln* _First, std.ln* _Last)
+    {
+        // Destroys the elements in [_First, _Last) with this vector's allocator. The storage
+        // itself is not released here.
+        cmx(_First, _Last, clt(((std.pa*)(self))));
+    }
+
+    /// <summary>
+    /// Maximum element count. Through cmk, cmo and cmq this is always 178956970.
+    /// </summary>
+    internal static unsafe uint cmh(std.mc* self)
+    {
+        uint result;
+        std._Nil tag = default(std._Nil);
+        result = cmk(ece(((std.pa*)(self))), tag);
+        return result;
+    }
+
+    internal static unsafe uint cmi(std.mc* self)
+    {
+        // Counts 24-byte elements between the pointer from clr and the word at offset 8. Pointers
+        // go through int, so this holds only where pointers are 32 bits wide.
+        uint result = (uint)((*((int*)ecb((std.pa*)self)) - *((int*)clr((std.pa*)self))) / 24);
+        return result;
+    }
+
+    internal static unsafe std.pq* cmj(std.pp* self)
+    {
+        std.pq* result = ((std.pq*)(self));
+        return result;
+    }
+
+    internal static unsafe std.pq* ech(std.pp* self)
+    {
+        std.pq* result = ((std.pq*)(self));
+        return result;
+    }
+
+    internal static unsafe uint cmk(std.oy* self, std._Nil tag)
+    {
+        uint result = cmo(((std.pr*)(self)));
+        return result;
+    }
+
+    internal static unsafe std.ln* cml(std.oy* self, uint _Count)
+    {
+        std.ln* result = cmp(((std.pr*)(self)), _Count);
+        return result;
+    }
+
+    /// <summary>
+    /// The vector is three 32-bit pointer words at offsets 0, 4 and 8. This returns the address of
+    /// the third word, which cmi and cmm use as the upper bound.
+    /// </summary>
+    internal static unsafe std.ln** ecb(std.pa* self)
+    {
+        std.ln** result = (std.ln**)(((int)cmb(self)) + 8);
+        return result;
+    }
+
+    internal static unsafe std.oy* ece(std.pa* self)
+    {
+        std.oy* result = ecf(((std.pp*)(self)));
+        return result;
+    }
+
+    internal static unsafe uint cmm(std.mc* self)
+    {
+        // Capacity in elements: the word at offset 8 minus the pointer from cls, divided by 24. A
+        // 240-byte span gives 10.
+        uint result = (uint)((*((int*)ecb((std.pa*)self)) - *((int*)cls((std.pa*)self))) / 24);
+        return result;
+    }
+
+    internal static unsafe void cmn(std.pr* self, std.ln* _Ptr, uint _Count)
+    {
+        // Releases a buffer with the same count and 24-byte element size that cmp passes when
+        // allocating.
+        bls(_Ptr, _Count, 24);
+    }
+
+    internal static unsafe std.oy* ecf(std.pp* self)
+    {
+        std.oy* result = ((std.oy*)(self));
+        return result;
+    }
+
+    internal static unsafe uint cmo(std.pr* _Al)
+    {
+        uint result = cmq(_Al);
+        return result;
+    }
+
+    internal static unsafe std.ln* cmp(std.pr* self, uint _Count)
+    {
+        // Allocates room for _Count elements of 24 bytes each. Count and element size are passed
+        // to blr separately rather than multiplied here.
+        std.ln* result = ((std.ln*)(blr(_Count, 24, true)));
+        return result;
+    }
+
+    /// <summary>
+    /// The largest element count whose byte size fits in 32 bits for 24-byte elements: 4294967295 /
+    /// 24 rounds down to 178956970, and 178956970 * 24 = 4294967280.
+    /// </summary>
+    internal static unsafe uint cmq(std.pr* self)
+    {
+        uint result = 178956970;
+        return result;
+    }
+
+    internal static unsafe std.ln* cmr(std.ln* _Val)
+    {
+        std.ln* result = _Val;
+        return result;
+    }
+
+    internal static unsafe std.ln* cms(std.ln* _Ptr)
+    {
+        std.ln* result = _Ptr;
+        return result;
+    }
+
+    internal static unsafe void cmt(std.oy* self, std.ln* _Ptr, std.ln* value)
+    {
+        cnc(((std.pr*)(self)), _Ptr, cnb(value));
+    }
+
+    internal static unsafe void cmu(std.oy* self, std.ln* _Ptr, std.ln* value)
+    {
+        cne(((std.pr*)(self)), _Ptr, cnd(value));
+    }
+
+    /// <summary>
+    /// Builds an empty vector. The allocator part is set up first, then all three pointer words are
+    /// zeroed, so size and capacity both read 0.
+    /// </summary>
+    internal static unsafe std.pp* cmv(std.pp* self, std._Zero_then_variadic_args_t tag)
+    {
+        cmz(((std.oy*)(self)));
+        cmy(((std.pq*)(self)));
+        return self;
+    }
+
+    internal static unsafe std.ln* cmw(std.mc* self, std.ln* _First, std.ln* _Last, std.ln* _Ptr)
+    {
+        std.ln* result = cnf(_First, _Last, _Ptr, clt(((std.pa*)(self))));
+        return result;
+    }
+
+    internal static unsafe void cmx(std.ln* _First, std.ln* _Last, std.oy* _Al)
+    {
+        std.kl tag = default(std.kl);
+        cng(_First, _Last, _Al, tag);
+    }
+
+    /// <summary>
+    /// Zeroes the pointer words at offsets 0, 4 and 8.
+    /// </summary>
+    internal static unsafe std.pq* cmy(std.pq* self)
+    {
+        *((int*)self) = 0;
+        *((int*)(((int)self) + 4)) = 0;
+        *((int*)(((int)self) + 8)) = 0;
+        return self;
+    }
+
+    internal static unsafe std.oy* cmz(std.oy* self)
+    {
+        cna(((std.pr*)(self)));
+        return self;
+    }
+
+    internal static unsafe std.pr* cna(std.pr* self)
+    {
+        return self;
+    }
+
+    internal static unsafe std.ln* cnb(std.ln* _Arg)
+    {
+        std.ln* result = _Arg;
+        return result;
+    }
+
+    internal static unsafe void cnc(std.pr* _Al, std.ln* _Ptr, std.ln* value)
+    {
+        cnh(_Al, _Ptr, cnb(value));
+    }
+
+    internal static unsafe std.ln* cnd(std.ln* _Arg)
+    {
+        std.ln* result = _Arg;
+        return result;
+    }
+
+    internal static unsafe void cne(std.pr* _Al, std.ln* _Ptr, std.ln* value)
+    {
+        cni(_Al, _Ptr, cnd(value));
+    }
+
+    /// <summary>
+    /// Destroys each element in place, stepping 24 bytes at a time. Equal pointers destroy nothing.
+    /// _Last must be reachable from _First in 24-byte steps, or the loop never meets it.
+    /// </summary>
+    internal static unsafe void cng(std.ln* _First, std.ln* _Last, std.oy* _Al, std.kl tag)
+    {
+        while (((int)_First) != ((int)_Last))
+        {
+            cnm(_Al, cms(_First));
+            _First = (std.ln*)(((int)_First) + 24);
+        }
+    }
+
+    internal static unsafe std.ln* cnj(std.ln* _Src)
+    {
+        std.ln* result = _Src;
+        return result;
+    }
+
+    /// <summary>
+    /// Writes _Src into the slot at _Dest as a 32-bit word and returns the slot.
+    /// </summary>
+    internal static unsafe std.ln** cnl(std.ln** _Dest, std.ln* _Src)
+    {
+        *((int*)(_Dest)) = ((int)(_Src));
+        std.ln** result = _Dest;
+        return result;
+    }
+
+    internal static unsafe void cnm(std.oy* self, std.ln* _Ptr)
+    {
+        cnp(((std.pr*)(self)), _Ptr);
+    }
+
+    internal static unsafe void cnp(std.pr* _Al, std.ln* _Ptr)
+    {
+        cns(_Al, _Ptr);
+    }
+
+    internal static unsafe std.ln* cnq(std.ln* _Arg)
+    {
+        std.ln* result = _Arg;
+        return result;
+    }
+
+    internal static unsafe void cnr(std.oy* self, std.ln* _Ptr, std.ln* value)
+    {
+        cnu(((std.pr*)(self)), _Ptr, cbh(value));
+    }
+
+    /// <summary>
+    /// Flag 0 runs only the element's own cleanup. The 24 bytes stay part of the vector buffer and
+    /// are released with it.
+    /// </summary>
+    internal static unsafe void cns(std.pr* self, std.ln* _Ptr)
+    {
+        cnt(_Ptr, 0);
+    }
+
+    internal static unsafe void* cnt(std.ln* self, uint flags)
+    {
+        bmn(self);
+        // Bit 1 also frees the 24-byte block itself. cns never sets it.
+        if ((flags & 1) != 0)
+        {
+            delete(((void*)(self)), 24);
+        }
+        void* result = ((void*)(self));
+        return result;
+    }
+
+    internal static unsafe void cnu(std.pr* _Al, std.ln* _Ptr, std.ln* value)
+    {
+        cnv(_Al, _Ptr, cbh(value));
+    }
+
+    /// <summary>
+    /// Constructs a copy of value in place at _Ptr through placement new. When the returned place
+    /// is null, nothing is constructed.
+    /// </summary>
+    internal static unsafe void cnv(std.pr* self, std.ln* _Ptr, std.ln* value)
+    {
+        std.ln* place = ((std.ln*)(@new(24, ((void*)(_Ptr)))));
+        std.ln* constructed;
+        if ((place != null))
+        {
+            constructed = eal(place, cbh(value));
+        }
+        else
+        {
+            constructed = null;
+        }
+    }
+
+    /// <summary>
+    /// Returns the address _Off bytes into the buffer from bnl. No bound is checked against the
+    /// string's length.
+    /// </summary>
+    internal static unsafe sbyte* cnz(std.ln* self, uint _Off)
+    {
+        sbyte* result = (sbyte*)(((int)bnl((std.ny*)self)) + (int)_Off);
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool coe(CYSAREX.Foundation.Struct.CBookmark* self)
+    {
+        // The folder flag is one byte at offset 4. Any nonzero byte reads as true.
+        bool result = *((byte*)(((int)self) + 4)) != 0;
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cof(CYSAREX.Foundation.Struct.CBookmark* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsFolder)
+    {
+        *((bool*)(((int)self) + 4)) = bIsFolder;
+        bool result = true;
+        return result;
+    }
+
+    internal static unsafe int cog(CYSAREX.Foundation.Struct.CBookmark* self)
+    {
+        // The position is the int at offset 8.
+        int result = *((int*)(((int)self) + 8));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool coh(CYSAREX.Foundation.Struct.CBookmark* self, int iPosition)
+    {
+        *((int*)(((int)self) + 8)) = iPosition;
+        bool result = true;
+        return result;
+    }
+
+    /// <summary>
+    /// The bookmark's four strings are 24-byte objects at offsets 12, 36, 60 and 84, each 24 past
+    /// the previous one. Each getter returns the C string that bug yields for one of them.
+    /// </summary>
+    internal static unsafe sbyte* coi(CYSAREX.Foundation.Struct.CBookmark* self)
+    {
+        sbyte* result = bug((std.ln*)(((int)self) + 12));
+        return result;
+    }
+
+    internal static unsafe sbyte* cok(CYSAREX.Foundation.Struct.CBookmark* self)
+    {
+        sbyte* result = bug((std.ln*)(((int)self) + 36));
+        return result;
+    }
+
+    internal static unsafe sbyte* com(CYSAREX.Foundation.Struct.CBookmark* self)
+    {
+        sbyte* result = bug((std.ln*)(((int)self) + 60));
+        return result;
+    }
+
+    internal static unsafe sbyte* coo(CYSAREX.Foundation.Struct.CBookmark* self)
+    {
+        sbyte* result = bug((std.ln*)(((int)self) + 84));
+        return result;
+    }
+
+    internal static unsafe void coq(CYSAREX.Foundation.Struct.CBookmark* self)
+    {
+    }
+
+    internal static unsafe void cor(CYSAREX.Foundation.Struct.CBookmark* self)
+    {
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cos(CYSAREX.Foundation.Struct.CBookmark* self, void* param)
+    {
+        bool result = true;
+        return result;
+    }
+
+    internal static unsafe std.ln* byr(std.ln* self, sbyte* _Ptr)
+    {
+        std.ln* result = bnp(self, _Ptr);
+        return result;
+    }
+
+    internal static unsafe void cou(std._Container_base0* self, std._Container_base0* other)
+    {
+    }
+
+    /// <summary>
+    /// Returns the stored pointer itself, not a copy. It may be null, and the next call to cpa
+    /// frees it.
+    /// </summary>
+    internal static unsafe sbyte* coz(CYSAREX.Foundation.Struct.CGroup* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cpa(CYSAREX.Foundation.Struct.CGroup* self, sbyte* pKey)
+    {
+        if (0 != *((int*)(((int)self) + 4)))
+        {
+            delete((void*)(*((int*)(((int)self) + 4))), 1);
+            *((int*)(((int)self) + 4)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pKey))
+        {
+            length = (int)strlen(pKey);
+            // Allocates the length plus one for the terminator. For "abc" the length is 3, so 4
+            // bytes are allocated, 3 are copied, and byte 3 is set to 0.
+            copy = (sbyte*)dzc((uint)(length + 1));
+            // Copies only the characters. The terminator is written separately on the next line,
+            // so the source's own terminator is never read.
+            memcpy((void*)copy, (void*)pKey, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 4)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    /// <summary>
+    /// Same as coz, for the name at offset 8, which cpc frees on replacement.
+    /// </summary>
+    internal static unsafe sbyte* cpb(CYSAREX.Foundation.Struct.CGroup* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cpc(CYSAREX.Foundation.Struct.CGroup* self, sbyte* pName)
+    {
+        if (0 != *((int*)(((int)self) + 8)))
+        {
+            delete((void*)(*((int*)(((int)self) + 8))), 1);
+            *((int*)(((int)self) + 8)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pName))
+        {
+            length = (int)strlen(pName);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pName, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 8)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe int cpd(CYSAREX.Foundation.Struct.CGroup* self)
+    {
+        // The count comes from the vector at offset 12. It is cast from the unsigned size to int.
+        int result = (int)czs((std.afu*)(((int)self) + 12));
+        return result;
+    }
+
+    internal static unsafe sbyte* cpe(CYSAREX.Foundation.Struct.CGroup* self, int index)
+    {
+        sbyte* found = (sbyte*)0;
+        // Negative and too-large indexes both return null. The uint cast is reached only after
+        // index is known to be non-negative, so -1 cannot wrap into a large valid index.
+        if (index >= 0 && (uint)index < czs((std.afu*)(((int)self) + 12)))
+        {
+            // Each slot holds a 32-bit pointer to a C string. It is returned as stored.
+            found = (sbyte*)(*((int*)czr((std.afu*)(((int)self) + 12), (uint)index)));
+        }
+        sbyte* result = found;
+        return result;
+    }
+
+    internal static unsafe int cpm(CYSAREX.Foundation.Struct.CGroups* self)
+    {
+        // The count comes from the vector at offset 4 of CGroups.
+        int result = (int)czh((std.afr*)(((int)self) + 4));
+        return result;
+    }
+
+    internal static unsafe libts.service.ios.framework.ContactGroupData* cpn(CYSAREX.Foundation.Struct.CGroups* self, int index)
+    {
+        libts.service.ios.framework.ContactGroupData* found = (libts.service.ios.framework.ContactGroupData*)0;
+        // Same bounds rule as cpe: out-of-range or negative indexes return null.
+        if (index >= 0 && (uint)index < czh((std.afr*)(((int)self) + 4)))
+        {
+            // Each slot holds a 32-bit pointer to a ContactGroupData. The pointer is returned as
+            // stored.
+            found = (libts.service.ios.framework.ContactGroupData*)(*((int*)czg((std.afr*)(((int)self) + 4), (uint)index)));
+        }
+        libts.service.ios.framework.ContactGroupData* result = found;
+        return result;
+    }
+
+    /// <summary>
+    /// CAddress keeps eight C string pointers at offsets 4, 8, 12, 16, 20, 24, 28 and 32, one for
+    /// each setter below. Each getter returns the stored pointer, which may be null.
+    /// </summary>
+    internal static unsafe sbyte* cpv(CYSAREX.Foundation.Struct.CAddress* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cpw(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pLabel)
+    {
+        if (0 != *((int*)(((int)self) + 4)))
+        {
+            delete((void*)(*((int*)(((int)self) + 4))), 1);
+            *((int*)(((int)self) + 4)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pLabel))
+        {
+            length = (int)strlen(pLabel);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pLabel, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 4)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* cpx(CYSAREX.Foundation.Struct.CAddress* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cpy(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pType)
+    {
+        if (0 != *((int*)(((int)self) + 8)))
+        {
+            delete((void*)(*((int*)(((int)self) + 8))), 1);
+            *((int*)(((int)self) + 8)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pType))
+        {
+            length = (int)strlen(pType);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pType, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 8)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* cpz(CYSAREX.Foundation.Struct.CAddress* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cqa(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pPostalCode)
+    {
+        if (0 != *((int*)(((int)self) + 12)))
+        {
+            delete((void*)(*((int*)(((int)self) + 12))), 1);
+            *((int*)(((int)self) + 12)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pPostalCode))
+        {
+            length = (int)strlen(pPostalCode);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pPostalCode, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 12)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* cqb(CYSAREX.Foundation.Struct.CAddress* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 16)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cqc(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pCountryCode)
+    {
+        if (0 != *((int*)(((int)self) + 16)))
+        {
+            delete((void*)(*((int*)(((int)self) + 16))), 1);
+            *((int*)(((int)self) + 16)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pCountryCode))
+        {
+            length = (int)strlen(pCountryCode);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pCountryCode, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 16)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* cqd(CYSAREX.Foundation.Struct.CAddress* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 20)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cqe(CYSAREX.Foundation.Struct.CAddress* self, sbyte* country)
+    {
+        if (0 != *((int*)(((int)self) + 20)))
+        {
+            delete((void*)(*((int*)(((int)self) + 20))), 1);
+            *((int*)(((int)self) + 20)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)country))
+        {
+            length = (int)strlen(country);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)country, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 20)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* cqf(CYSAREX.Foundation.Struct.CAddress* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 24)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cqg(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pState)
+    {
+        if (0 != *((int*)(((int)self) + 24)))
+        {
+            delete((void*)(*((int*)(((int)self) + 24))), 1);
+            *((int*)(((int)self) + 24)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pState))
+        {
+            length = (int)strlen(pState);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pState, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 24)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* cqh(CYSAREX.Foundation.Struct.CAddress* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 28)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cqi(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pCity)
+    {
+        if (0 != *((int*)(((int)self) + 28)))
+        {
+            delete((void*)(*((int*)(((int)self) + 28))), 1);
+            *((int*)(((int)self) + 28)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pCity))
+        {
+            length = (int)strlen(pCity);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pCity, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 28)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* cqj(CYSAREX.Foundation.Struct.CAddress* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 32)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cqk(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pStreet)
+    {
+        if (0 != *((int*)(((int)self) + 32)))
+        {
+            delete((void*)(*((int*)(((int)self) + 32))), 1);
+            *((int*)(((int)self) + 32)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pStreet))
+        {
+            length = (int)strlen(pStreet);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pStreet, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 32)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    /// <summary>
+    /// Frees all eight address strings and zeroes each field. A second call, or a later setter,
+    /// then finds null and frees nothing twice.
+    /// </summary>
+    internal static unsafe void cqm(CYSAREX.Foundation.Struct.CAddress* self)
+    {
+        if (0 != *((int*)(((int)self) + 4)))
+        {
+            delete((void*)(*((int*)(((int)self) + 4))), 1);
+            *((int*)(((int)self) + 4)) = 0;
+        }
+        if (0 != *((int*)(((int)self) + 8)))
+        {
+            delete((void*)(*((int*)(((int)self) + 8))), 1);
+            *((int*)(((int)self) + 8)) = 0;
+        }
+        if (0 != *((int*)(((int)self) + 12)))
+        {
+            delete((void*)(*((int*)(((int)self) + 12))), 1);
+            *((int*)(((int)self) + 12)) = 0;
+        }
+        if (0 != *((int*)(((int)self) + 16)))
+        {
+            delete((void*)(*((int*)(((int)self) + 16))), 1);
+            *((int*)(((int)self) + 16)) = 0;
+        }
+        if (0 != *((int*)(((int)self) + 20)))
+        {
+            delete((void*)(*((int*)(((int)self) + 20))), 1);
+            *((int*)(((int)self) + 20)) = 0;
+        }
+        if (0 != *((int*)(((int)self) + 24)))
+        {
+            delete((void*)(*((int*)(((int)self) + 24))), 1);
+            *((int*)(((int)self) + 24)) = 0;
+        }
+        if (0 != *((int*)(((int)self) + 28)))
+        {
+            delete((void*)(*((int*)(((int)self) + 28))), 1);
+            *((int*)(((int)self) + 28)) = 0;
+        }
+        if (0 != *((int*)(((int)self) + 32)))
+        {
+            delete((void*)(*((int*)(((int)self) + 32))), 1);
+            *((int*)(((int)self) + 32)) = 0;
+        }
+    }
+
+    /// <summary>
+    /// CPhoneNumber keeps three C string pointers at offsets 4, 8 and 12, one for each setter
+    /// below.
+    /// </summary>
+    internal static unsafe sbyte* cqr(CYSAREX.Foundation.Struct.CPhoneNumber* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cqs(CYSAREX.Foundation.Struct.CPhoneNumber* self, sbyte* pLabel)
+    {
+        if (0 != *((int*)(((int)self) + 4)))
+        {
+            delete((void*)(*((int*)(((int)self) + 4))), 1);
+            *((int*)(((int)self) + 4)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pLabel))
+        {
+            length = (int)strlen(pLabel);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pLabel, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 4)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* cqt(CYSAREX.Foundation.Struct.CPhoneNumber* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cqu(CYSAREX.Foundation.Struct.CPhoneNumber* self, sbyte* pType)
+    {
+        if (0 != *((int*)(((int)self) + 8)))
+        {
+            delete((void*)(*((int*)(((int)self) + 8))), 1);
+            *((int*)(((int)self) + 8)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pType))
+        {
+            length = (int)strlen(pType);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pType, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 8)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* cqv(CYSAREX.Foundation.Struct.CPhoneNumber* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cqw(CYSAREX.Foundation.Struct.CPhoneNumber* self, sbyte* pPhoneNumber)
+    {
+        if (0 != *((int*)(((int)self) + 12)))
+        {
+            delete((void*)(*((int*)(((int)self) + 12))), 1);
+            *((int*)(((int)self) + 12)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pPhoneNumber))
+        {
+            length = (int)strlen(pPhoneNumber);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pPhoneNumber, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 12)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    /// <summary>
+    /// Frees the three phone-number strings and zeroes their fields, so repeated cleanup is
+    /// harmless.
+    /// </summary>
+    internal static unsafe void cqy(CYSAREX.Foundation.Struct.CPhoneNumber* self)
+    {
+        if (0 != *((int*)(((int)self) + 4)))
+        {
+            delete((void*)(*((int*)(((int)self) + 4))), 1);
+            *((int*)(((int)self) + 4)) = 0;
+        }
+        if (0 != *((int*)(((int)self) + 8)))
+        {
+            delete((void*)(*((int*)(((int)self) + 8))), 1);
+            *((int*)(((int)self) + 8)) = 0;
+        }
+        if (0 != *((int*)(((int)self) + 12)))
+        {
+            delete((void*)(*((int*)(((int)self) + 12))), 1);
+            *((int*)(((int)self) + 12)) = 0;
+        }
+    }
+
+    /// <summary>
+    /// CEmail uses the same three-string layout as CPhoneNumber, at offsets 4, 8 and 12.
+    /// </summary>
+    internal static unsafe sbyte* crd(CYSAREX.Foundation.Struct.CEmail* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cre(CYSAREX.Foundation.Struct.CEmail* self, sbyte* pLabel)
+    {
+        if (0 != *((int*)(((int)self) + 4)))
+        {
+            delete((void*)(*((int*)(((int)self) + 4))), 1);
+            *((int*)(((int)self) + 4)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pLabel))
+        {
+            length = (int)strlen(pLabel);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pLabel, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 4)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* crf(CYSAREX.Foundation.Struct.CEmail* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool crg(CYSAREX.Foundation.Struct.CEmail* self, sbyte* pType)
+    {
+        if (0 != *((int*)(((int)self) + 8)))
+        {
+            delete((void*)(*((int*)(((int)self) + 8))), 1);
+            *((int*)(((int)self) + 8)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pType))
+        {
+            length = (int)strlen(pType);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pType, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 8)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* crh(CYSAREX.Foundation.Struct.CEmail* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cri(CYSAREX.Foundation.Struct.CEmail* self, sbyte* pEmail)
+    {
+        if (0 != *((int*)(((int)self) + 12)))
+        {
+            delete((void*)(*((int*)(((int)self) + 12))), 1);
+            *((int*)(((int)self) + 12)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pEmail))
+        {
+            length = (int)strlen(pEmail);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pEmail, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 12)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    /// <summary>
+    /// Frees the three e-mail strings and zeroes their fields, so repeated cleanup is harmless.
+    /// </summary>
+    internal static unsafe void crk(CYSAREX.Foundation.Struct.CEmail* self)
+    {
+        if (0 != *((int*)(((int)self) + 4)))
+        {
+            delete((void*)(*((int*)(((int)self) + 4))), 1);
+            *((int*)(((int)self) + 4)) = 0;
+        }
+        if (0 != *((int*)(((int)self) + 8)))
+        {
+            delete((void*)(*((int*)(((int)self) + 8))), 1);
+            *((int*)(((int)self) + 8)) = 0;
+        }
+        if (0 != *((int*)(((int)self) + 12)))
+        {
+            delete((void*)(*((int*)(((int)self) + 12))), 1);
+            *((int*)(((int)self) + 12)) = 0;
+        }
+    }
+
+    /// <summary>
+    /// CUrl keeps its C string pointers at offsets 4, 8 and 12, like CPhoneNumber and CEmail.
+    /// </summary>
+    internal static unsafe sbyte* crp(CYSAREX.Foundation.Struct.CUrl* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool crq(CYSAREX.Foundation.Struct.CUrl* self, sbyte* pLabel)
+    {
+        if (0 != *((int*)(((int)self) + 4)))
+        {
+            delete((void*)(*((int*)(((int)self) + 4))), 1);
+            *((int*)(((int)self) + 4)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pLabel))
+        {
+            length = (int)strlen(pLabel);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pLabel, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 4)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* crr(CYSAREX.Foundation.Struct.CUrl* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
+        return result;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool crs(CYSAREX.Foundation.Struct.CUrl* self, sbyte* pType)
+    {
+        if (0 != *((int*)(((int)self) + 8)))
+        {
+            delete((void*)(*((int*)(((int)self) + 8))), 1);
+            *((int*)(((int)self) + 8)) = 0;
+        }
+        sbyte* copy;
+        int length;
+        if (!(0 == (int)pType))
+        {
+            length = (int)strlen(pType);
+            copy = (sbyte*)dzc((uint)(length + 1));
+            memcpy((void*)copy, (void*)pType, (uint)length);
+            *((sbyte*)(((int)copy) + length)) = 0;
+            *((int*)(((int)self) + 8)) = (int)copy;
+        }
+        bool ok = true;
+        return ok;
+    }
+
+    internal static unsafe sbyte* crt(CYSAREX.Foundation.Struct.CUrl* self)
+    {
+        sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
+        return result;
+    }
+}
