@@ -33,4 +33,11 @@ internal static partial class Module1
 
     [DllImport("DeviceServiceAndroid.dll")]
     public static unsafe extern int AnAuthenticateShow(void * param0);
+
+    /// <summary>
+    /// Hands out the detected device, its connection handle and its base info record; the record
+    /// stays owned by the native side. Returns 0 on success.
+    /// </summary>
+    [DllImport("DeviceServiceAndroid.dll")]
+    public static unsafe extern int AnDeviceGetDevice(AnDevice** param0, void** param1, __AndBaseInfo** param2);
 }

@@ -275,6 +275,12 @@ namespace DeviceService
 
        protected virtual void Dispose(Boolean disposing)
         {
+            if (disposing)
+            {
+                m_connectDeviceTaskCTS.Cancel();
+                m_debugListenTaskCTS.Cancel();
+                m_authorTaskCTS.Cancel();
+            }
         }
 
         public void Dispose()
