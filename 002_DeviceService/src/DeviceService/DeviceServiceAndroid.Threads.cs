@@ -43,7 +43,6 @@ namespace DeviceService
                            m_deviceHandle = deviceHandle;
                            m_androidBaseInfo = baseInfo;
                            m_isInstallApk = Module1.AnDeviceIsInstallApk(device);
-                           m_isConnected = true;
                            m_deviceStatus = (int)DeviceState.ENUM_DEVICR_STATE_CONNECTING;
                        }
                        else
@@ -52,6 +51,8 @@ namespace DeviceService
                        }
                        v.Mode = m_deviceStatus;
                        OnDeviceModeChanged(this, v);
+                       // Set only now, so that the debugging watch reports after CONNECTING.
+                       m_isConnected = m_deviceStatus == (int)DeviceState.ENUM_DEVICR_STATE_CONNECTING;
                    }
                }
                else if (!Module1.AnDeviceIsConnected(m_deviceHandle))
