@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.Composition;
-using DeviceService.Common;
 using DeviceService.ScanFiles;
 using GalveNix;
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.Composition;
 using DeviceService.FilesManager;
-using DeviceService.Common;
 using GalveNix;
 
 namespace GalveNix
