@@ -3,15 +3,7 @@ using System;
 
 using System.ComponentModel.Composition;
 
-using libts.client.common;
-using libts.foundation.common;
-using libts.foundation.filesystem;
-using libts.package.ios;
 using libts.service.ios;
-using libts.client.win;
-using libts.connection.ios;
-
-using CYSAREX.Foundation.Service.iTunes;
 
 namespace CYSAREX.Foundation
 {

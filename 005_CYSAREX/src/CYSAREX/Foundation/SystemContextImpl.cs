@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.ComponentModel.Composition;
 
-using libts.client;
-using libts.client.common;
-using libts.client.win;
 using libts.service.ios;
 
 using CYSAREX.Framework.Core;
@@ -243,9 +240,9 @@ namespace CYSAREX.Foundation
                 {
                     if (null == m_pRegisterManager)
                     {
-                        // The register manager is handed the callback held in
-                        // m_pfnDispatchMessageCallback when it is first created.
-                        m_pRegisterManager = new RegisterManagerImpl(m_pfnDispatchMessageCallback);
+                        // The register manager is handed the delegate bound to DispatchMessage
+                        // when it is first created.
+                        m_pRegisterManager = new RegisterManagerImpl(m_pDispatchMessageDelegate);
                     }
                 }
                 finally
@@ -326,6 +323,54 @@ namespace CYSAREX.Foundation
         }
 
         /// <summary>
+        /// Marks the context disposed under m_pDisposeLock, so DispatchMessage drops what comes
+        /// later, frees the handle that kept the dispatch delegate alive and releases the managers
+        /// this context created. A second call finds the flag set and does nothing.
+        /// </summary>
+        private void release_private()
+        {
+            m_pDisposeLock.WaitOne();
+            try
+            {
+                if (0 != m_bDisposed)
+                    return;
+                m_bDisposed = 1;
+            }
+            finally
+            {
+                m_pDisposeLock.ReleaseMutex();
+            }
+
+            m_hDispatchMessageDelegateHandle.Free();
+
+            release_manager(ref m_pMediaConverter, m_pMediaConverterLock);
+            release_manager(ref m_pHeicConverter, m_pHeicConverterLock);
+            release_manager(ref m_pMediaManager, m_pMediaManagerLock);
+            release_manager(ref m_pRegisterManager, m_pRegisterManagerLock);
+            release_manager(ref m_pBackupEditorManager, m_pBackupEditorManagerLock);
+        }
+
+        /// <summary>
+        /// Disposes one manager under its own lock and clears its field.
+        /// </summary>
+        static private void release_manager<T>(ref T manager, Mutex managerLock) where T : class, IDisposable
+        {
+            managerLock.WaitOne();
+            try
+            {
+                if (null != manager)
+                {
+                    manager.Dispose();
+                    manager = null;
+                }
+            }
+            finally
+            {
+                managerLock.ReleaseMutex();
+            }
+        }
+
+        /// <summary>
         /// Private, so instances come only from GetInstance. Nothing native is created here; every
         /// member starts null and is built on first request.
         /// </summary>
@@ -378,6 +423,9 @@ namespace CYSAREX.Foundation
             m_pRegisterManagerLock = new Mutex();
             m_pBackupEditorManager = null;
             m_pBackupEditorManagerLock = new Mutex();
+
+            m_pDispatchMessageDelegate = new DispatchMessageDelegate(DispatchMessage);
+            m_hDispatchMessageDelegateHandle = GCHandle.Alloc(m_pDispatchMessageDelegate);
 
             // The flag and its lock are set last; DispatchMessage relies on the lock staying null
             // until this point.

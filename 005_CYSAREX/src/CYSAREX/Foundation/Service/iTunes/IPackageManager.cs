@@ -1,0 +1,9 @@
+namespace CYSAREX.Foundation.Service.iTunes
+{
+    /// <summary>
+    /// Package manager
+    /// </summary>
+    public interface IPackageManager
+    {
+    }
+}
