@@ -96,6 +96,14 @@ public class DeviceServiceAndroidTests : IDisposable
         Assert.True(m_service.IsInstallApk());
         Assert.StartsWith("ENUM_DEVICR_STATE_UNAUTHORIZED Huawei", Next());
 
+        // The prompt can be shown again on the phone once the helper app is there.
+        TextWriter console = Console.Out;
+        StringWriter output = new StringWriter();
+        Console.SetOut(output);
+        m_service.DetectAuthorization();
+        Console.SetOut(console);
+        Assert.Contains("show again done", output.ToString());
+
         Phone("Huawei", "10.0", 1, 1, authorised: 1);
         WaitFor(DeviceState.ENUM_DEVICE_STATE_NORMAL);
 
