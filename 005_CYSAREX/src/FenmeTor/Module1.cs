@@ -3,10 +3,8 @@ using System.ComponentModel.Composition;
 using System.Runtime.InteropServices;
 
 using CYSAREX.Foundation.Struct;
-using CYSAREX.Foundation.Data;
-using CYSAREX.Framework.Service;
-using CYSAREX.Framework.Service.Attribute;
 using libts.service.ios.framework;
+using static Module1;
 
 namespace FenmeTor
 {
