@@ -12,6 +12,8 @@ using System.ComponentModel;
 using TS.UI.Presentations;
 using TS.Service.Device;
 using TS.Framework.Helper;
+using TSMEFramework.Core;
+using ComponentPart.Services;
 
 namespace SystemRepair
 {

@@ -11,10 +11,10 @@ using System.Windows.Input;
 using TS.Service.Device;
 using TS.UI.Presentations;
 using TS.Framework.Helper;
-using TS.Common.Helper;
 using System.IO;
 using System.Threading.Tasks;
 using GA;
+using ComponentPart.Services;
 using Action = GA.Action;
 
 namespace SystemRepair.Views

@@ -3,6 +3,7 @@ using System.Timers;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Net.NetworkInformation;
 using System.ComponentModel.Composition;
 
 using System.Windows;
@@ -15,7 +16,6 @@ using TS.Framework.Util;
 using TS.Framework.Helper;
 
 using TS.Service;
-using TS.Service.Core;
 using TS.Service.Device;
 
 using TS.UI;
@@ -23,6 +23,8 @@ using TS.UI.Controls;
 using TS.UI.Presentations;
 
 using GA;
+
+using ComponentPart.Services;
 
 using SystemRepair.Views.Dialogs;
 
@@ -359,7 +361,7 @@ namespace SystemRepair.Views
             }));
         }
 
-        void NetworkAvailabilityChanged_EventHandler(object sender, NetworkAvailabilityChangedEventArgs e)
+        void NetworkAvailabilityChanged_EventHandler(object sender, NetworkAvailabilityEventArgs e)
         {
             // Only loss is handled; a returning network changes nothing here.
             if (!e.IsAvailable)

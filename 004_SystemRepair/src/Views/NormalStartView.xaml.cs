@@ -6,18 +6,12 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using TS.Framework.Core;
 using TS.Service;
-using TS.Common;
 using TS.UI.Controls;
 using TS.UI.Presentations;
-using SystemRepair.Net;
 using System.Windows.Resources;
 using System.IO.Packaging;
 using System.Security.Permissions;
-using SystemRepair.Common;
-using TS.Service.Phone;
-using TS.UI.Views.Dialogs;
 using TS.Service.Device;
-using TS.Native.Recovery;
 using SystemRepair.Views.Dialogs; 
 
 namespace SystemRepair.Views

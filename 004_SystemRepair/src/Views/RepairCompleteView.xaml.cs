@@ -4,11 +4,8 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using TS.Framework.Core;
 using TS.Service;
-using TS.Common;
 using TS.UI.Controls;
 using TS.UI.Presentations;
-using TS.Service.Phone;
-using TS.UI.Views.Dialogs;
 using SystemRepair.Views.Dialogs;
 using TS.Service.Device;
 
