@@ -35,6 +35,7 @@ namespace SystemRepair
 
                 this.PART_MainFrame.NavigationFailed -= MainFrame_NavigationFailed;
                 this.PART_MainFrame.NavigationFailed += MainFrame_NavigationFailed;
+                System.Windows.Input.NavigationCommands.GoToPage.Execute("/SystemRepair;component/Views/NormalStartView.xaml", this.PART_MainFrame);
             }
         }
 
