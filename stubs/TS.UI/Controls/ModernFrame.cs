@@ -11,33 +11,23 @@ using TS.UI.Navigations;
 namespace TS.UI.Navigations
 {
     /// <summary>
-    /// A page was shown: the URI it was loaded from and the page itself.
+    /// A page was shown: the page itself.
     /// </summary>
     public class NavigationEventArgs : EventArgs
     {
-        public NavigationEventArgs(Uri source, object content)
+        public NavigationEventArgs(object content)
         {
-            Source = source;
             Content = content;
         }
 
-        public Uri Source { get; private set; }
         public object Content { get; private set; }
     }
 
     /// <summary>
-    /// A page could not be loaded: its URI and the error.
+    /// A page could not be loaded.
     /// </summary>
     public class NavigationFailedEventArgs : EventArgs
     {
-        public NavigationFailedEventArgs(Uri source, Exception error)
-        {
-            Source = source;
-            Error = error;
-        }
-
-        public Uri Source { get; private set; }
-        public Exception Error { get; private set; }
     }
 }
 
@@ -125,12 +115,12 @@ namespace TS.UI.Controls
             {
                 content = Application.LoadComponent(source);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 EventHandler<NavigationFailedEventArgs> failed = NavigationFailed;
                 if (null != failed)
                 {
-                    failed(this, new NavigationFailedEventArgs(source, ex));
+                    failed(this, new NavigationFailedEventArgs());
                 }
                 return false;
             }
@@ -139,7 +129,7 @@ namespace TS.UI.Controls
             EventHandler<NavigationEventArgs> navigated = Navigated;
             if (null != navigated)
             {
-                navigated(this, new NavigationEventArgs(source, content));
+                navigated(this, new NavigationEventArgs(content));
             }
             return true;
         }
