@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 using DeviceService;
@@ -113,6 +114,17 @@ public class DeviceServiceAndroidTests : IDisposable
     }
 
     [Fact]
+    public void AuthorizationWatchBeforeAnyPhoneIsDetectedReportsNoConnection()
+    {
+        m_service = new DeviceServiceAndroid();
+        m_service.DeviceModeChangedEvent += (sender, e) => m_events.Add(e.DeviceMode.ToString());
+
+        m_service.IsAuthorizationThread(null);
+
+        Assert.Equal("ENUM_DEVICR_STATE_NO_CONNECT", Next());
+    }
+
+    [Fact]
     public void QueriesFollowTheConnectedPhonesRecord()
     {
         m_service = (DeviceServiceAndroid)new DeviceServiceFactory().GetInstance("DeviceService.DeviceServiceAndroid");
@@ -139,13 +151,17 @@ public class DeviceServiceAndroidTests : IDisposable
             Assert.Equal(rom, m_service.GetAndroidRomType());
         }
 
-        (string release, double version)[] versions = { ("8.1.0", 8.1), ("10.0", 10), ("9", 5), ("Q.beta", 5) };
+        // The release parses the same whatever the culture of the machine.
+        CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+        (string release, double version)[] versions = { ("8.1.0", 8.1), ("10.0", 10), ("10", 10), ("9", 9), ("Q.beta", 5) };
         foreach (var (release, version) in versions)
         {
             Phone("samsung", release, 1, 0);
             m_service.DeviceIsRoot();
             Assert.Equal(version, m_service.GetAndroidSysVersion());
         }
+        Thread.CurrentThread.CurrentCulture = culture;
 
         Phone("samsung", "8.1.0", 1, 0, rooted: 1);
         Assert.True(m_service.DeviceIsRoot());

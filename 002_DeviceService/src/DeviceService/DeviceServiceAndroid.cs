@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -175,13 +176,14 @@ namespace DeviceService
 
        /// <summary>
        /// Polls every ~3.1 s while the helper app is installed: authorised gives NORMAL once and
-       /// stops; otherwise UNAUTHORIZED repeats. Once the install flag drops it reports NO_CONNECT.
+       /// stops; otherwise UNAUTHORIZED repeats. Once the install flag drops, or while no device has
+       /// been detected, it reports NO_CONNECT.
        /// </summary>
        public unsafe void IsAuthorizationThread(Object param)
        {
           AndroidModeChangedArgs v = new AndroidModeChangedArgs();
           var mInfo = m_androidBaseInfo;
-          while (mInfo->nApkInstallIsFinsts != 0)
+          while (mInfo != null && mInfo->nApkInstallIsFinsts != 0)
           {
               if (mInfo->nIsAuthorization != 0)
               {
@@ -246,9 +248,9 @@ namespace DeviceService
        }
 
        /// <summary>
-       /// Parses the first three characters of the release string: "8.1.0" gives 8.1. A string
-       /// shorter than three characters or one that does not parse gives 5, and no device info
-       /// gives 0.
+       /// Parses up to the first three characters of the release string, whatever the culture:
+       /// "8.1.0" gives 8.1 and "10" gives 10. An empty string or one that does not parse gives 5,
+       /// and no device info gives 0.
        /// </summary>
        public Double GetAndroidSysVersion()
        {
@@ -256,13 +258,13 @@ namespace DeviceService
            if (deviceInfoWrapper != null)
            {
                string sdkVersion = deviceInfoWrapper.SysVersion;
-               if (sdkVersion != null && sdkVersion.Length >= 3)
+               if (sdkVersion != null && sdkVersion.Length > 0)
                {
                    // Taking three characters yields "10." for Android 10, which still parses as
                    // 10.
-                   string versionstr = sdkVersion.Substring(0, 3);
+                   string versionstr = sdkVersion.Substring(0, Math.Min(3, sdkVersion.Length));
                    Double version = 0;
-                   if (Double.TryParse(versionstr, out version))
+                   if (Double.TryParse(versionstr, NumberStyles.Float, CultureInfo.InvariantCulture, out version))
                    {
                        return version;
                    }
