@@ -18,7 +18,7 @@ namespace ComponentPart.Services
         USER_OPERATION_NONE = -1,	                                    // 初始化值
         USER_OPERATION_REGIST = 10000,	                                // 用户在点击注册按钮时，记录
         USER_OPERATION_REGIST_SUCCEED = 10003,	                        // 用户注册成功
-        USER_OPERATION_REGIST_FAILED = 10003,	                        // 注册失败
+        USER_OPERATION_REGIST_FAILED = 10004,	                        // 注册失败
         USER_OPERATION_BUY = 10017,	                                    // 用户点击立即购买
         USER_OPERATION_STARTUP = 10201,	                                // 用户启动软件的次数
         USER_OPERATION_EXIT = 10202,	                        	    // 用户退出软件
@@ -82,7 +82,7 @@ namespace ComponentPart.Services
         USER_OPERATION_BACKUP_ADVANCE_REPAIR = 16066,                   // 在检测之前的备份
         USER_OPERATION_BACKUP_IOS = 10713,		                        // 备份iOS文件到本地
         USER_OPERATION_FRIMWARE_MATCH = 16047,		                    // 固件匹配
-        USER_OPERATION_FRIMWARE_MISMATCH = 16047,		                // 固件不匹配
+        USER_OPERATION_FRIMWARE_MISMATCH = 16048,		                // 固件不匹配
         USER_OPERATION_CHECK_FIRMWARE = 10714,	                        // 点击检测iOS文件按钮
         USER_OPERATION_REPAIR_SUCCESS = 10715,		                    // iOS修复成功
         USER_OPERATION_REPAIR_FAIL = 10716,			                    // iOS修复失败
