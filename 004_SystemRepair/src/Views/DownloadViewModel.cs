@@ -371,20 +371,20 @@ namespace SystemRepair.Views
         }
 
         /// <summary>
-        /// Runs every two seconds. If the byte count dropped, a positive count becomes the new
-        /// baseline and is logged. If it grew, the speed is computed. If it did not change, zero is
-        /// shown, and every fifth stalled sample (at least 10 s) triggers a ping check.
+        /// Runs every two seconds. If the byte count dropped, it is logged with the old baseline and
+        /// a positive count becomes the new baseline. If it grew, the speed is computed. If it did
+        /// not change, zero is shown, and every fifth stalled sample (at least 10 s) triggers a ping
+        /// check.
         /// </summary>
         private void SpeedTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
             if (DownloadSize < lLastCalcDownloaded)
             {
+                objApplicationContext.WriteLog("DownloadingFirmwareViewModel : Preview {0} Downloaded {1}", lLastCalcDownloaded.ToString(), DownloadSize.ToString());                
                 if (DownloadSize > 0)
                 {
                     lLastCalcDownloaded = DownloadSize;
                 }
-
-                objApplicationContext.WriteLog("DownloadingFirmwareViewModel : Preview {0} Downloaded {1}", lLastCalcDownloaded.ToString(), DownloadSize.ToString());                
             }
             else if (DownloadSize > lLastCalcDownloaded)
             {

@@ -258,7 +258,7 @@ namespace SystemRepair.Views
         public void OnRepairStart()
         {
             objRepairEvent.WaitOne();
-            WorkStep = RepairWorkStep.Started;
+            WorkStep = RepairWorkStep.Repairing;
             objRepairEvent.Set();
 
             RepairProgress = StartProgress;
@@ -340,7 +340,7 @@ namespace SystemRepair.Views
                 {
                     return;
                 }
-                else if (RepairWorkStep.CheckFailed == WorkStep)
+                else if (RepairWorkStep.CheckFailed == workstep)
                 {
                     MessageDialog.ShowMessage(IoC.Get<ILanguageService>().GetString("system_repaire_check_failed"),
                         objApplicationContext.AppName,
