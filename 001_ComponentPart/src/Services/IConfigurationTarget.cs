@@ -1,4 +1,3 @@
-using TSMEFramework;
 using TSMEFramework.ViewModel;
 
 namespace ComponentPart.Services

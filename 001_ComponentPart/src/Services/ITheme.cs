@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows;
-using ComponentPart.Workbench;
 using TSMEFramework.Core;
 
 namespace ComponentPart.Services

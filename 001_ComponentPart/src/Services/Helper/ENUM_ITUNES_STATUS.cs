@@ -1,8 +1,3 @@
-using System.Security.AccessControl;
-using System.Security.Principal;
-using System.ServiceProcess;
-using ComponentPart.Services.Helper;
-
 namespace ComponentPart.Services.Helper
 {
     /// <summary>

@@ -1,6 +1,3 @@
-using System.Net.NetworkInformation;
-using System.Windows;
-
 namespace ComponentPart.Services.Network
 {
     /// <summary>

@@ -1,7 +1,3 @@
-using System;
-using System.Data.SQLite;
-using System.Windows;
-
 namespace ComponentPart.Services.SQLite
 {
     /// <summary>

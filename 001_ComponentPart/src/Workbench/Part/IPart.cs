@@ -1,4 +1,3 @@
-using ComponentPart.Services;
 using TSMEFramework.Core;
 using System;
 using DeviceService;
