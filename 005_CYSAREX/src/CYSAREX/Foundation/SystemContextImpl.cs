@@ -101,7 +101,7 @@ namespace CYSAREX.Foundation
         private Mutex m_pBookmarkManagerLock;
 
         private IItunesBackupDecrypt m_piTunesBackupDecrypt;
-        private Mutex m_pTunesDecryptLock;
+        private Mutex m_piTunesBackupDecryptLock;
 
         private IMediaConverter m_pMediaConverter;
         private Mutex m_pMediaConverterLock;
@@ -413,7 +413,7 @@ namespace CYSAREX.Foundation
             m_pBookmarkManager = null;
             m_pBookmarkManagerLock = new Mutex();
             m_piTunesBackupDecrypt = null;
-            m_pTunesDecryptLock = new Mutex();
+            m_piTunesBackupDecryptLock = new Mutex();
             m_pMediaConverter = null;
             m_pMediaConverterLock = new Mutex();
             // These two fields keep their default null; only their locks are created.
