@@ -1,17 +1,10 @@
 using System;
-using System.Text;
 using System.Windows;
-using System.Windows.Controls;
-using System.Text;
-using TS.UI.Controls;
 using TS.UI.Navigations;
 using System.ComponentModel.Composition;
 using TS.Framework.Core;
 using TS.Service;
-using System.ComponentModel;
 using TS.UI.Presentations;
-using TS.Service.Device;
-using TS.Framework.Helper;
 using TSMEFramework.Core;
 using ComponentPart.Services;
 

@@ -5,7 +5,6 @@ using TS.Service;
 using System.Windows;
 using TS.UI.Controls;
 using System.Windows.Input;
-using TS.Service.Device;
 using TS.UI.Presentations;
 
 namespace SystemRepair.ViewModels

@@ -1,12 +1,6 @@
-using System;
 using System.ComponentModel.Composition;
 using TS.Framework.Core;
 using TS.Service;
-using TS.Service.Device;
-using TS.Framework.Helper;
-using System.Windows;
-using TS.UI.Controls;
-using TS.UI.Presentations;
 using System.Windows.Input;
 using SystemRepair.Views.Dialogs;
 using GA;

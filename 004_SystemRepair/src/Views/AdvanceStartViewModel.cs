@@ -1,12 +1,8 @@
-using System;
 using System.ComponentModel.Composition;
 using TS.Framework.Core;
 using TS.Service;
 using TS.Service.Device;
 using System.Windows.Input;
-using System.Windows;
-using TS.UI.Controls;
-using TS.UI.Presentations;
 using GA;
 namespace SystemRepair.Views
 {

@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Text;
-using System.ComponentModel;
 using System.ComponentModel.Composition;
 using TS.Framework.Core;
 using TS.Service;

@@ -8,7 +8,6 @@ using System.ComponentModel.Composition;
 
 using System.Windows;
 using System.Windows.Threading;
-using System.Windows.Controls;
 using System.Windows.Input;
 
 using TS.Framework.Core;
@@ -18,7 +17,6 @@ using TS.Framework.Helper;
 using TS.Service;
 using TS.Service.Device;
 
-using TS.UI;
 using TS.UI.Controls;
 using TS.UI.Presentations;
 

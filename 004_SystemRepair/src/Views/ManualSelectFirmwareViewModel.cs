@@ -14,7 +14,6 @@ using TS.Framework.Helper;
 using TS.Service;
 using TS.Service.Device;
 
-using TS.UI;
 using TS.UI.Controls;
 using TS.UI.Presentations;
 

@@ -1,11 +1,8 @@
-using System;
 using System.ComponentModel.Composition;
 
-using System.Windows;
 using System.Windows.Input;
 using TS.Framework.Core;
 
-using TS.UI.Presentations;
 using TS.Service;
 
 using GA;

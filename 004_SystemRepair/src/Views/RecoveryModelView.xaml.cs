@@ -1,17 +1,11 @@
 using System;
 using System.ComponentModel.Composition;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Interop;
 using TS.Framework.Core;
 using TS.Service;
 using TS.UI.Controls;
 using TS.UI.Presentations;
-using System.Windows.Resources;
-using System.IO.Packaging;
-using System.Security.Permissions;
-using TS.Service.Device;
 
 namespace SystemRepair.Views
 {

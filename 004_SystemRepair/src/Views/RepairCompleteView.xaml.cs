@@ -1,13 +1,7 @@
 using System.ComponentModel.Composition;
-using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Input;
 using TS.Framework.Core;
-using TS.Service;
-using TS.UI.Controls;
-using TS.UI.Presentations;
 using SystemRepair.Views.Dialogs;
-using TS.Service.Device;
 
 namespace SystemRepair.Views
 {
