@@ -40,7 +40,7 @@ namespace SystemRepair
         /// The view model of the page now shown, kept so it can be deactivated when the frame moves
         /// on or the window closes.
         /// </summary>
-        IDeactivate objPreviewViewModel;
+        IDeactivate objCurrentViewModel;
         void MainFrame_Navigated(object sender, NavigationEventArgs e)
         {
             
@@ -52,11 +52,11 @@ namespace SystemRepair
             // The new view model is bound before the previous one is deactivated, and activated
             // only after that.
             ViewModelBinder.Bind(viewModel, (DependencyObject)e.Content, null);
-            if (null != objPreviewViewModel)
+            if (null != objCurrentViewModel)
             {
-                objPreviewViewModel.Deactivate(true);  
+                objCurrentViewModel.Deactivate(true);  
             }
-            objPreviewViewModel = viewModel as IDeactivate;
+            objCurrentViewModel = viewModel as IDeactivate;
             IActivate objViewModel = viewModel as IActivate;
             if (objViewModel != null)
             {
@@ -67,9 +67,9 @@ namespace SystemRepair
 
         private void ModernWindow_Closed(object sender, EventArgs e)
         {            
-            if (null != objPreviewViewModel)
+            if (null != objCurrentViewModel)
             {
-                objPreviewViewModel.Deactivate(true);
+                objCurrentViewModel.Deactivate(true);
             }
         }
 
@@ -78,7 +78,7 @@ namespace SystemRepair
         /// </summary>
         private void ModernWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            Screen curScreen = objPreviewViewModel as Screen;
+            Screen curScreen = objCurrentViewModel as Screen;
             if (null == curScreen)
                 return;
 

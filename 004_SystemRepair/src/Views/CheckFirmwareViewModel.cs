@@ -263,8 +263,8 @@ namespace SystemRepair.Views
                         // The free-space check runs even when the package is already on disk.
                         long iFreeSpace = DiskHelper.GetSpecifyDirectoryFreeSpace(SavePath);
                         // 4.294967296E9 = 2^32 bytes (4 GiB), twice MIN_PACKAGE_LENGTH.
-                        double mFreeIpswMinSpace = 4.294967296E9;
-                        if (iFreeSpace < mFreeIpswMinSpace)
+                        double minFreeSpace = 4.294967296E9;
+                        if (iFreeSpace < minFreeSpace)
                         {
                             MessageDialog.ShowMessage(objLanguageService.GetString("downloadingfirmware_diskspace"), objApplicationContext.AppName, TS.UI.Controls.MessageBoxButton.OK, System.Windows.MessageBoxImage.Asterisk);
                             return;

@@ -170,10 +170,10 @@ namespace SystemRepair.Views
                     //save configuration
                     if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "repair.config")))
                     {
-                        var configHelpler = new AppConfigHelper(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "repair.config"));
+                        var configHelper = new AppConfigHelper(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "repair.config"));
                         // Only the chosen file is saved. The folder key read above is not written
                         // here.
-                        configHelpler.WriteConfig(new KeyValuePair<string,string>("lastSaveFile", dialog.FileName));
+                        configHelper.WriteConfig(new KeyValuePair<string,string>("lastSaveFile", dialog.FileName));
                     }
 
                     // The repair service gets the path and folder before the displayed name

@@ -23,8 +23,8 @@ namespace SystemRepair.Views
                 return dataTemplate;
             }
 
-            ContentControl depObj = VisualTreeHelperEx.GetParentObject<ContentControl>(container);
-            if (null == depObj)
+            ContentControl contentControl = VisualTreeHelperEx.GetParentObject<ContentControl>(container);
+            if (null == contentControl)
             {
                 dataTemplate = base.SelectTemplate(item, container);
                 return dataTemplate;
@@ -50,7 +50,7 @@ namespace SystemRepair.Views
             // template is returned.
             try
             {
-                dataTemplate = depObj.FindResource(strKey) as DataTemplate;
+                dataTemplate = contentControl.FindResource(strKey) as DataTemplate;
             }
             catch { }
 

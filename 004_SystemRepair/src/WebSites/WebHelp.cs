@@ -8,26 +8,26 @@ namespace SystemRepair.WebSites
 {
     public static class WebHelp
     {
-        static Dictionary<string, string> myDictionary = new Dictionary<string, string>();
+        static Dictionary<string, string> links = new Dictionary<string, string>();
         public static void ReadWeb()
         {
-            XmlTextReader myreader = new XmlTextReader(Assembly.GetExecutingAssembly().GetManifestResourceStream("SystemRepair.WebSites.WebDictionary.xaml"));
-            string myString = "";
-            string myKeyCode = "";
+            XmlTextReader reader = new XmlTextReader(Assembly.GetExecutingAssembly().GetManifestResourceStream("SystemRepair.WebSites.WebDictionary.xaml"));
+            string key = "";
+            string link = "";
             try
             {
                 // The table loads only while empty, so later calls reuse it. A duplicate x:Key
                 // makes Add throw; the error is shown in a message box and the entries read before
                 // it are kept.
-                if (myDictionary.Count == 0)
+                if (links.Count == 0)
                 {
-                    while (myreader.Read())
+                    while (reader.Read())
                     {
-                        if (myreader.NodeType == XmlNodeType.Element && myreader.Name == "sys:String")
+                        if (reader.NodeType == XmlNodeType.Element && reader.Name == "sys:String")
                         {
-                            myString = myreader.GetAttribute("x:Key");
-                            myKeyCode = myreader.ReadElementString().Trim();
-                            myDictionary.Add(myString, myKeyCode);
+                            key = reader.GetAttribute("x:Key");
+                            link = reader.ReadElementString().Trim();
+                            links.Add(key, link);
                         }
                     }
                 }
@@ -38,9 +38,9 @@ namespace SystemRepair.WebSites
             }
             finally
             {
-                if (myreader != null)
+                if (reader != null)
                 {
-                    myreader.Close();
+                    reader.Close();
                 }
             }
         }
@@ -57,14 +57,14 @@ namespace SystemRepair.WebSites
                 Language = "en";
             }
 
-            string SearchKey = Web + "_" + Language + "_" + Type;
+            string searchKey = Web + "_" + Language + "_" + Type;
             int count = 0;
             // Returns null when no key matches. Keys are unique, so there is at most one match.
-            foreach (KeyValuePair<string, string> key in myDictionary)
+            foreach (KeyValuePair<string, string> entry in links)
             {
-                if (key.Key == SearchKey)
+                if (entry.Key == searchKey)
                 {
-                    url = key.Value;
+                    url = entry.Value;
                     count++;
                 }
                 if (count == 1) break;
