@@ -111,8 +111,8 @@ namespace SystemRepair.Views
             objSystemRepair = this.objApplicationContext.GetSystemRepair();
             // Both callbacks are registered before the download task starts, so OnStart,
             // OnDownloading and OnCompleted reach this instance.
-            objSystemRepair.SetConnectionChangedCallback(this as IConnentionChangedProcessor);
-            objSystemRepair.SetDownloadFirmwareCallback(this as IFirmwareDownloader);
+            objSystemRepair.SetConnectionChangedCallback(this);
+            objSystemRepair.SetDownloadFirmwareCallback(this);
             objDeviceName = objSystemRepair.RepairDevice.NameWithType;
             Initializer();
 
@@ -486,7 +486,7 @@ namespace SystemRepair.Views
             }
 
             objSystemRepair = objApplicationContext.GetSystemRepair();
-            objSystemRepair.SetConnectionChangedCallback(this as IConnentionChangedProcessor);
+            objSystemRepair.SetConnectionChangedCallback(this);
             this.Model = objDeviceService.GetDeviceType(objSystemRepair.RepairDevice);
             this.Version = objSystemRepair.RepairDevice.FirmwareInfo.ProductVersion;
 
@@ -643,7 +643,7 @@ namespace SystemRepair.Views
                 objDeviceService = objApplicationContext.GetDeviceService();
             }
             objSystemRepair = objApplicationContext.GetSystemRepair();
-            objSystemRepair.SetConnectionChangedCallback(this as IConnentionChangedProcessor);
+            objSystemRepair.SetConnectionChangedCallback(this);
 
             base.OnActivate();
         }

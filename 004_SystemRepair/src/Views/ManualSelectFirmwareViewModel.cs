@@ -54,7 +54,7 @@ namespace SystemRepair.Views
         protected override void OnActivate()
         {
             objSystemRepair = objApplicationContext.GetSystemRepair();
-            objSystemRepair.SetConnectionChangedCallback(this as IConnentionChangedProcessor);
+            objSystemRepair.SetConnectionChangedCallback(this);
 
             this.DeviceText = objSystemRepair.RepairDevice.NameWithType;
             // Cleared first, so no name from an earlier visit remains when the config file is

@@ -41,7 +41,7 @@ namespace SystemRepair.Views
         /// WorkStep is read and written both by repair callbacks and by UI code, always between
         /// objRepairEvent.WaitOne and Set.
         /// </summary>
-        private RepairingViewModel.RepairWorkStep WorkStep { get; set; }
+        private RepairWorkStep WorkStep { get; set; }
         private double repairProgress;
         private string repairDescription;
 
