@@ -19,15 +19,13 @@ namespace SystemRepair.Views
             // choice is used.
             if (null == item || null == container)
             {
-                dataTemplate = base.SelectTemplate(item, container);
-                return dataTemplate;
+                return base.SelectTemplate(item, container);
             }
 
             ContentControl contentControl = VisualTreeHelperEx.GetParentObject<ContentControl>(container);
             if (null == contentControl)
             {
-                dataTemplate = base.SelectTemplate(item, container);
-                return dataTemplate;
+                return base.SelectTemplate(item, container);
             }
 
             String strKey = null;
