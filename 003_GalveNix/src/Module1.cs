@@ -32,15 +32,15 @@ internal static partial class Module1
     /// the number loaded, or a negative code.
     /// </summary>
     [DllImport("GalveNixDevice.dll")]
-    public static unsafe extern int IosMediaManagerLoad(IMediaManager* param0, int kind, LoadMediaProgressCallback param2);
+    public static unsafe extern int IosMediaManagerLoad(IMediaManager* mediaManager, int kind, LoadMediaProgressCallback callback);
 
     /// <summary>
     /// Scan and clean write their progress into the block until they set Completed, and return the
     /// number of files found or removed, or a negative code.
     /// </summary>
     [DllImport("GalveNixDevice.dll")]
-    public static unsafe extern int IosScanJunkFiles(IScanDevice* param0, [In] [Out] ProcessInfo* param1);
+    public static unsafe extern int IosScanJunkFiles(IScanDevice* scanDevice, [In] [Out] ProcessInfo* info);
 
     [DllImport("GalveNixDevice.dll")]
-    public static unsafe extern int IosCleanJunkFiles(IScanDevice* param0, [In] [Out] ProcessInfo* param1);
+    public static unsafe extern int IosCleanJunkFiles(IScanDevice* scanDevice, [In] [Out] ProcessInfo* info);
 }
