@@ -72,7 +72,7 @@ public partial class ScanJunkFilesService
     /// <summary>
     /// Frees a progress block allocated by Init.
     /// </summary>
-    unsafe static void delete(ProcessInfo* p)
+    unsafe static void FreeProcessInfo(ProcessInfo* p)
     {
         Marshal.FreeHGlobal((IntPtr)p);
     }

@@ -124,13 +124,13 @@ public partial class ScanJunkFilesService : IScanJunkFilesService, IDisposable
     private Boolean m_bStopped = false;
     private long m_SizeofJunkFiles;
 
-    unsafe void uninit()
+    unsafe void Uninit()
     {
         if (m_pbInfo != null)
         {
             ProcessInfo* p = m_pbInfo;
-            // The pointer is cleared after freeing, so a second uninit call does nothing.
-            delete(p);
+            // The pointer is cleared after freeing, so a second Uninit call does nothing.
+            FreeProcessInfo(p);
             m_pbInfo = null;
         }
     }
@@ -140,7 +140,7 @@ public partial class ScanJunkFilesService : IScanJunkFilesService, IDisposable
         // The native progress block is freed only when disposing is true.
         if (disposing)
         {
-            uninit();
+            Uninit();
         }
     }
 
