@@ -128,9 +128,8 @@ public partial class ScanJunkFilesService : IScanJunkFilesService, IDisposable
     {
         if (m_pbInfo != null)
         {
-            ProcessInfo* p = m_pbInfo;
             // The pointer is cleared after freeing, so a second Uninit call does nothing.
-            FreeProcessInfo(p);
+            FreeProcessInfo(m_pbInfo);
             m_pbInfo = null;
         }
     }
