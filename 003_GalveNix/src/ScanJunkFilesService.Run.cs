@@ -60,7 +60,7 @@ public partial class ScanJunkFilesService
 
         e = new JunkFilesProgressEventArgs();
         e.FileSize = m_pbInfo->FileSize;
-        e.Message = new string((char*)m_pbInfo->wszMessage);
+        e.Message = new string(m_pbInfo->wszMessage);
         e.FileCount = m_pbInfo->FilesCount;
         e.SuspectCount = m_pbInfo->SuspectCount;
         e.Completed = m_pbInfo->Completed;

@@ -86,7 +86,7 @@ public partial class ScanJunkFilesService : IScanJunkFilesService, IDisposable
             e = new JunkFilesProgressEventArgs();
             e.FileSize = m_pbInfo->FileSize;
             // Reads wszMessage up to its first null character as a UTF-16 string.
-            e.Message = new string((char*)m_pbInfo->wszMessage);
+            e.Message = new string(m_pbInfo->wszMessage);
             e.FileCount = m_pbInfo->FilesCount;
             e.SuspectCount = m_pbInfo->SuspectCount;
             e.Completed = (true == m_pbInfo->Completed);
@@ -108,7 +108,7 @@ public partial class ScanJunkFilesService : IScanJunkFilesService, IDisposable
         {
             e = new JunkFilesProgressEventArgs();
             e.FileSize = m_pbInfo->FileSize;
-            e.Message = new string((char*)m_pbInfo->wszMessage);
+            e.Message = new string(m_pbInfo->wszMessage);
             e.FileCount = m_pbInfo->FilesCount;
             e.SuspectCount = m_pbInfo->SuspectCount;
             e.Completed = (true == m_pbInfo->Completed);
