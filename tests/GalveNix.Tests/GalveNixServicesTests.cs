@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using DeviceService.FilesManager;
 using DeviceService.ScanFiles;
-using GalveNix;
 using Xunit;
 
 namespace GalveNix.Tests

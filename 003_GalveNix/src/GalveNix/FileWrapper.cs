@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.Composition;
 using DeviceService.FilesManager;
-using GalveNix;
 
 namespace GalveNix
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using DeviceService.FilesManager;
-using GalveNix;
 
 namespace GalveNix
 {
