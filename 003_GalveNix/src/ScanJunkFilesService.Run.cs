@@ -28,12 +28,12 @@ public partial class ScanJunkFilesService
 
     unsafe int ScanJunkFiles()
     {
-        return RunJunkFiles(true, ScanProgressEventHandler);
+        return RunJunkFiles(true, PollScanProgress);
     }
 
     unsafe int CleanJunkFiles()
     {
-        return RunJunkFiles(false, CleanProgressEventHandler);
+        return RunJunkFiles(false, PollCleanProgress);
     }
 
     /// <summary>

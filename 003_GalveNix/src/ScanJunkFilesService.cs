@@ -78,7 +78,7 @@ public partial class ScanJunkFilesService : IScanJunkFilesService, IDisposable
     /// Polls the shared ProcessInfo until Completed is set. Each pass copies the fields into a new
     /// args object, so handlers get their own snapshot.
     /// </summary>
-    unsafe void ScanProgressEventHandler()
+    unsafe void PollScanProgress()
     {
         JunkFilesProgressEventArgs e;
         do
@@ -101,7 +101,7 @@ public partial class ScanJunkFilesService : IScanJunkFilesService, IDisposable
     /// <summary>
     /// Unlike the scan loop, every snapshot is raised, including empty ones and the final one.
     /// </summary>
-    unsafe void CleanProgressEventHandler()
+    unsafe void PollCleanProgress()
     {
         JunkFilesProgressEventArgs e;
         do
