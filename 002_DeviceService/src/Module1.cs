@@ -11,33 +11,33 @@ internal static partial class Module1
     [DllImport("DeviceServiceAndroid.dll")]
     public static extern Int32 AnDeviceDetect();
     [DllImport("DeviceServiceAndroid.dll")]
-    public static unsafe extern int AnDeviceInstallApk([In] [Out] AnDevice* param0, sbyte* param1);
+    public static unsafe extern int AnDeviceInstallApk([In] [Out] AnDevice* device, sbyte* apkPath);
     /// <summary>
     /// The default Boolean marshalling is a 4-byte Win32 BOOL, so the native functions must return
     /// that width.
     /// </summary>
     [DllImport("DeviceServiceAndroid.dll")]
-    public static unsafe extern Boolean AnDeviceIsConnected(void* param0);
+    public static unsafe extern Boolean AnDeviceIsConnected(void* deviceHandle);
 
     [DllImport("DeviceServiceAndroid.dll")]
-    public static unsafe extern Boolean AnDeviceIsDebugModel([In] [Out] AnDevice* param0);
+    public static unsafe extern Boolean AnDeviceIsDebugModel([In] [Out] AnDevice* device);
 
     [DllImport("DeviceServiceAndroid.dll")]
-    public static unsafe extern Boolean AnDeviceIsInstallApk([In] [Out] AnDevice* param0);
+    public static unsafe extern Boolean AnDeviceIsInstallApk([In] [Out] AnDevice* device);
 
     [DllImport("DeviceServiceAndroid.dll")]
-    public static unsafe extern bool AnDeviceIsRoot(__AndBaseInfo* param0);
+    public static unsafe extern bool AnDeviceIsRoot(__AndBaseInfo* baseInfo);
 
     [DllImport("DeviceServiceAndroid.dll")]
-    public static unsafe extern int AnDeviceRebootDevice([In] [Out] AnDevice* param0);
+    public static unsafe extern int AnDeviceRebootDevice([In] [Out] AnDevice* device);
 
     [DllImport("DeviceServiceAndroid.dll")]
-    public static unsafe extern int AnAuthenticateShow(void * param0);
+    public static unsafe extern int AnAuthenticateShow(void * baseInfo);
 
     /// <summary>
     /// Hands out the detected device, its connection handle and its base info record; the record
     /// stays owned by the native side. Returns 0 on success.
     /// </summary>
     [DllImport("DeviceServiceAndroid.dll")]
-    public static unsafe extern int AnDeviceGetDevice(AnDevice** param0, void** param1, __AndBaseInfo** param2);
+    public static unsafe extern int AnDeviceGetDevice(AnDevice** device, void** deviceHandle, __AndBaseInfo** baseInfo);
 }

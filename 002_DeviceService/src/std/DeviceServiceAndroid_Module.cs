@@ -30,11 +30,11 @@ internal static partial class Module1
 {
     [DllImport("module0-6605.dll")]
     [SpecialName]
-    public static unsafe extern void* __ExceptionPtrCopy([In] [Out] void* param0, [In] void* param1);
+    public static unsafe extern void* __ExceptionPtrCopy([In] [Out] void* destination, [In] void* source);
 
     [DllImport("module0-6605.dll")]
     [SpecialName]
-    public static unsafe extern void __ExceptionPtrDestroy([In] [Out] void* param0);
+    public static unsafe extern void __ExceptionPtrDestroy([In] [Out] void* target);
 }
 
 namespace std
