@@ -97,7 +97,7 @@ namespace DeviceService
                    m_isInstallApk = Module1.AnDeviceIsInstallApk(device);
                    if (m_isInstallApk)
                    {
-                       Task.Factory.StartNew(IsAuthorizationThread, (object)null, m_authorTaskCTS.Token);
+                       Task.Factory.StartNew(IsAuthorizationThread, null, m_authorTaskCTS.Token);
                    }
                    else
                    {
@@ -133,7 +133,7 @@ namespace DeviceService
            if (m_isInstallApk)
            {
                OnInstallApkProgressChanged(100);
-               Task.Factory.StartNew(IsAuthorizationThread, (object)null, m_authorTaskCTS.Token);
+               Task.Factory.StartNew(IsAuthorizationThread, null, m_authorTaskCTS.Token);
            }
        }
 

@@ -84,10 +84,10 @@ namespace DeviceService
        public virtual int ConnectDevice()
        {
            CancellationToken token = m_connectDeviceTaskCTS.Token;
-           Task.Factory.StartNew(ConnectDeviceThread, (object)null, token);
+           Task.Factory.StartNew(ConnectDeviceThread, null, token);
 
            CancellationToken token2 = m_debugListenTaskCTS.Token;
-           Task.Factory.StartNew(DebugingModeListenThread, (object)null, token2);
+           Task.Factory.StartNew(DebugingModeListenThread, null, token2);
 
            return 1;
        }
@@ -152,7 +152,7 @@ namespace DeviceService
            // Uses the connect task's token, so cancelling the connect loop also cancels an install
            // that has not started yet.
            CancellationToken install = m_connectDeviceTaskCTS.Token;
-           Task.Factory.StartNew(InstallApkThread, (object)null, install);
+           Task.Factory.StartNew(InstallApkThread, null, install);
        }
 
        public void RefreshDevice()
