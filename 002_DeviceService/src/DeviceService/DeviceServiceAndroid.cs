@@ -83,11 +83,9 @@ namespace DeviceService
        /// <returns></returns>
        public virtual int ConnectDevice()
        {
-           CancellationToken token = m_connectDeviceTaskCTS.Token;
-           Task.Factory.StartNew(ConnectDeviceThread, null, token);
+           Task.Factory.StartNew(ConnectDeviceThread, null, m_connectDeviceTaskCTS.Token);
 
-           CancellationToken token2 = m_debugListenTaskCTS.Token;
-           Task.Factory.StartNew(DebugingModeListenThread, null, token2);
+           Task.Factory.StartNew(DebugingModeListenThread, null, m_debugListenTaskCTS.Token);
 
            return 1;
        }
@@ -151,8 +149,7 @@ namespace DeviceService
        {
            // Uses the connect task's token, so cancelling the connect loop also cancels an install
            // that has not started yet.
-           CancellationToken install = m_connectDeviceTaskCTS.Token;
-           Task.Factory.StartNew(InstallApkThread, null, install);
+           Task.Factory.StartNew(InstallApkThread, null, m_connectDeviceTaskCTS.Token);
        }
 
        public void RefreshDevice()
