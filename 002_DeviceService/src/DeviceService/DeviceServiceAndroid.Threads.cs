@@ -26,7 +26,7 @@ namespace DeviceService
        private unsafe void ConnectDeviceThread(object param)
        {
            CancellationToken token = m_connectDeviceTaskCTS.Token;
-           AndroidModeChangedArgs v = new AndroidModeChangedArgs();
+           AndroidModeChangedArgs modeArgs = new AndroidModeChangedArgs();
            m_deviceStatus = (int)DeviceState.ENUM_DEVICR_STATE_NO_CONNECT;
            while (!token.IsCancellationRequested)
            {
@@ -49,8 +49,8 @@ namespace DeviceService
                        {
                            m_deviceStatus = (int)DeviceState.ENUM_DEVICR_STATE_CONNECT_FAIL;
                        }
-                       v.Mode = m_deviceStatus;
-                       OnDeviceModeChanged(this, v);
+                       modeArgs.Mode = m_deviceStatus;
+                       OnDeviceModeChanged(this, modeArgs);
                        // Set only now, so that the debugging watch reports after CONNECTING.
                        m_isConnected = m_deviceStatus == (int)DeviceState.ENUM_DEVICR_STATE_CONNECTING;
                    }
@@ -60,8 +60,8 @@ namespace DeviceService
                    m_isConnected = false;
                    m_isInstallApk = false;
                    m_deviceStatus = (int)DeviceState.ENUM_DEVICR_STATE_NO_CONNECT;
-                   v.Mode = m_deviceStatus;
-                   OnDeviceModeChanged(this, v);
+                   modeArgs.Mode = m_deviceStatus;
+                   OnDeviceModeChanged(this, modeArgs);
                }
                token.WaitHandle.WaitOne(ListenInterval);
            }
@@ -75,7 +75,7 @@ namespace DeviceService
        private unsafe void DebugingModeListenThread(object param)
        {
            CancellationToken token = m_debugListenTaskCTS.Token;
-           AndroidModeChangedArgs v = new AndroidModeChangedArgs();
+           AndroidModeChangedArgs modeArgs = new AndroidModeChangedArgs();
            bool debugingOpened = false;
            while (!token.IsCancellationRequested)
            {
@@ -88,8 +88,8 @@ namespace DeviceService
                {
                    debugingOpened = false;
                    m_deviceStatus = (int)DeviceState.ENUM_DEVICR_STATE_DEBUGING_NOT_OPEN;
-                   v.Mode = m_deviceStatus;
-                   OnDeviceModeChanged(this, v);
+                   modeArgs.Mode = m_deviceStatus;
+                   OnDeviceModeChanged(this, modeArgs);
                }
                else if (!debugingOpened)
                {
@@ -102,8 +102,8 @@ namespace DeviceService
                    else
                    {
                        m_deviceStatus = (int)DeviceState.ENUM_DEVICR_STATE_UNAUTHORIZED;
-                       v.Mode = m_deviceStatus;
-                       OnDeviceModeChanged(this, v);
+                       modeArgs.Mode = m_deviceStatus;
+                       OnDeviceModeChanged(this, modeArgs);
                    }
                }
                token.WaitHandle.WaitOne(ListenInterval);

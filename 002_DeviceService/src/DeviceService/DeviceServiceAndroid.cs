@@ -99,16 +99,16 @@ namespace DeviceService
        /// </summary>
        public void OnDeviceModeChanged(object sender, EventArgs arg)
        {
-            DeviceModeChangedEventArg v = new DeviceModeChangedEventArg();
+            DeviceModeChangedEventArg eventArg = new DeviceModeChangedEventArg();
             var mode = (DeviceState)Enum.ToObject(typeof(DeviceState), ((AndroidModeChangedArgs)arg).Mode);
 
             m_currentMode = mode;
-            v.DeviceMode = mode;
+            eventArg.DeviceMode = mode;
             GetDeviceInfo();
             // The next line replaces this object, so subscribers receive the shared
             // m_currentDeviceInfo instance, not a copy.
-            v.DeviceInfo = new DeviceInfoWrapper();
-            v.DeviceInfo = m_currentDeviceInfo;
+            eventArg.DeviceInfo = new DeviceInfoWrapper();
+            eventArg.DeviceInfo = m_currentDeviceInfo;
             try
             {
                 // Copying to a local before the null test stops a subscriber that unsubscribes on
@@ -116,7 +116,7 @@ namespace DeviceService
                 DeviceModeChangedEventHander handler = this.DeviceModeChangedEvent;
                 if (handler != null)
                 {
-                    handler(sender, v);
+                    handler(sender, eventArg);
                 }
             }
             catch (Exception ex)
@@ -178,27 +178,27 @@ namespace DeviceService
        /// </summary>
        public unsafe void IsAuthorizationThread(Object param)
        {
-          AndroidModeChangedArgs v = new AndroidModeChangedArgs();
+          AndroidModeChangedArgs modeArgs = new AndroidModeChangedArgs();
           var mInfo = m_androidBaseInfo;
           while (mInfo != null && mInfo->nApkInstallIsFinsts != 0)
           {
               if (mInfo->nIsAuthorization != 0)
               {
-                  v.Mode = (int)DeviceState.ENUM_DEVICE_STATE_NORMAL;
-                  GetInstance().OnDeviceModeChanged(this, v);
+                  modeArgs.Mode = (int)DeviceState.ENUM_DEVICE_STATE_NORMAL;
+                  GetInstance().OnDeviceModeChanged(this, modeArgs);
                   return;
               }
               Thread.Sleep(3000);
-              v.Mode = (int)DeviceState.ENUM_DEVICR_STATE_UNAUTHORIZED;
-              GetInstance().OnDeviceModeChanged(this, v);
+              modeArgs.Mode = (int)DeviceState.ENUM_DEVICR_STATE_UNAUTHORIZED;
+              GetInstance().OnDeviceModeChanged(this, modeArgs);
               Thread.Sleep(100);
               // Read the pointer again each pass, because another thread may point it at new
               // device info.
               mInfo = m_androidBaseInfo;
           }
 
-          v.Mode = (int)DeviceState.ENUM_DEVICR_STATE_NO_CONNECT;
-          GetInstance().OnDeviceModeChanged(this, v);
+          modeArgs.Mode = (int)DeviceState.ENUM_DEVICR_STATE_NO_CONNECT;
+          GetInstance().OnDeviceModeChanged(this, modeArgs);
        }
 
        public unsafe Boolean DeviceIsRoot()
