@@ -72,28 +72,28 @@ namespace DeviceService
        /// Once it is on, a phone with the helper app goes on to the authorisation watch, and one
        /// without it is reported UNAUTHORIZED until InstallApk installs it; once per connection.
        /// </summary>
-       private unsafe void DebugingModeListenThread(object param)
+       private unsafe void DebuggingModeListenThread(object param)
        {
            CancellationToken token = m_debugListenTaskCTS.Token;
            AndroidModeChangedArgs modeArgs = new AndroidModeChangedArgs();
-           bool debugingOpened = false;
+           bool debuggingOpened = false;
            while (!token.IsCancellationRequested)
            {
                AnDevice* device = m_Andevice;
                if (!m_isConnected || device == null || !Module1.AnDeviceIsConnected(m_deviceHandle))
                {
-                   debugingOpened = false;
+                   debuggingOpened = false;
                }
                else if (!Module1.AnDeviceIsDebugModel(device))
                {
-                   debugingOpened = false;
+                   debuggingOpened = false;
                    m_deviceStatus = (int)DeviceState.ENUM_DEVICR_STATE_DEBUGING_NOT_OPEN;
                    modeArgs.Mode = m_deviceStatus;
                    OnDeviceModeChanged(this, modeArgs);
                }
-               else if (!debugingOpened)
+               else if (!debuggingOpened)
                {
-                   debugingOpened = true;
+                   debuggingOpened = true;
                    m_isInstallApk = Module1.AnDeviceIsInstallApk(device);
                    if (m_isInstallApk)
                    {

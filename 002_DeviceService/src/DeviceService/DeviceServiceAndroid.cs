@@ -85,7 +85,7 @@ namespace DeviceService
        {
            Task.Factory.StartNew(ConnectDeviceThread, null, m_connectDeviceTaskCTS.Token);
 
-           Task.Factory.StartNew(DebugingModeListenThread, null, m_debugListenTaskCTS.Token);
+           Task.Factory.StartNew(DebuggingModeListenThread, null, m_debugListenTaskCTS.Token);
 
            return 1;
        }
