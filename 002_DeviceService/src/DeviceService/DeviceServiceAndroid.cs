@@ -254,12 +254,12 @@ namespace DeviceService
            DeviceInfoWrapper deviceInfoWrapper = m_currentDeviceInfo;
            if (deviceInfoWrapper != null)
            {
-               string sdkVersion = deviceInfoWrapper.SysVersion;
-               if (sdkVersion != null && sdkVersion.Length > 0)
+               string release = deviceInfoWrapper.SysVersion;
+               if (release != null && release.Length > 0)
                {
                    // Taking three characters yields "10." for Android 10, which still parses as
                    // 10.
-                   string versionstr = sdkVersion.Substring(0, Math.Min(3, sdkVersion.Length));
+                   string versionstr = release.Substring(0, Math.Min(3, release.Length));
                    Double version = 0;
                    if (Double.TryParse(versionstr, NumberStyles.Float, CultureInfo.InvariantCulture, out version))
                    {
