@@ -39,7 +39,7 @@ namespace DeviceService
         {
             // Boxes an Int32 0 and an Int32 -1, where -1 matches ENUM_DEVICE_STATE_NONE.
             deviceHandle = 0;
-            mode = -1;
+            mode = (int)DeviceState.ENUM_DEVICE_STATE_NONE;
         }
     }
 }
