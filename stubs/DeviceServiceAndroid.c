@@ -13,7 +13,7 @@
 #include <stdlib.h>
 #include <string.h>
 
-/* Laid out as __AndBaseInfo in std/DeviceServiceAndroid_Module.cs. */
+/* Laid out as __AndBaseInfo in AndroidDeviceStructs.cs. */
 typedef struct
 {
     char m_szDeviceId[32];
