@@ -51,7 +51,7 @@ static void copy_field(char *field, const char *value)
     field[31] = '\0';
 }
 
-/* Reads the phone file into g_phone and g_info; returns the phone as it now stands. */
+/* Reads the phone file into g_info; returns the phone as it now stands. */
 static Phone refresh(void)
 {
     const char *path = getenv("DEVICESERVICE_PHONE");
