@@ -17,7 +17,7 @@ namespace DeviceService
                 {
                     // Reads a null-terminated byte string from the fixed 32-byte field and decodes
                     // it with the system's default ANSI code page.
-                    return new string((sbyte*)deviceInfo->m_szManufacturer);
+                    return new string(deviceInfo->m_szManufacturer);
                 }
                 return "";
             }
@@ -30,7 +30,7 @@ namespace DeviceService
                 var deviceInfo = m_androidBaseInfo;
                 if (deviceInfo != null)
                 {
-                    return new string((sbyte*)deviceInfo->m_szModel);
+                    return new string(deviceInfo->m_szModel);
                 }
                 return "";
             }
@@ -42,7 +42,7 @@ namespace DeviceService
                var deviceInfo = m_androidBaseInfo;
                if (deviceInfo != null)
                {
-                   return new string((sbyte*)deviceInfo->m_szRelease);
+                   return new string(deviceInfo->m_szRelease);
                }
                return "";
            }
@@ -55,7 +55,7 @@ namespace DeviceService
                var deviceInfo = m_androidBaseInfo;
                if (deviceInfo != null)
                {
-                   return new string((sbyte*)deviceInfo->m_szGUID);
+                   return new string(deviceInfo->m_szGUID);
                }
                return "";
            }
