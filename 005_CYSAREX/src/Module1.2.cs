@@ -1,29 +1,29 @@
 internal partial class Module1
 {
-    internal static unsafe std.oy* clz(std.pp* self)
+    internal static unsafe std.StringAllocatorWrapper* clz(std.StringVectorPair* self)
     {
-        std.oy* result = ((std.oy*)(self));
+        std.StringAllocatorWrapper* result = ((std.StringAllocatorWrapper*)(self));
         return result;
     }
 
-    internal static unsafe void cma(std.oy* self, std.ln* _Ptr, uint _Count)
+    internal static unsafe void cma(std.StringAllocatorWrapper* self, std.String* _Ptr, uint _Count)
     {
-        cmn(((std.pr*)(self)), _Ptr, _Count);
+        cmn(((std.StringAllocator*)(self)), _Ptr, _Count);
     }
 
-    internal static unsafe std.pq* cmb(std.pa* self)
+    internal static unsafe std.StringVectorValue* cmb(std.StringVectorBase* self)
     {
-        std.pq* result = cmj(((std.pp*)(self)));
+        std.StringVectorValue* result = cmj(((std.StringVectorPair*)(self)));
         return result;
     }
 
-    internal static unsafe std.pq* ecg(std.pa* self)
+    internal static unsafe std.StringVectorValue* ecg(std.StringVectorBase* self)
     {
-        std.pq* result = ech(((std.pp*)(self)));
+        std.StringVectorValue* result = ech(((std.StringVectorPair*)(self)));
         return result;
     }
 
-    internal static unsafe void cmc(std.pa* self)
+    internal static unsafe void cmc(std.StringVectorBase* self)
     {
         bll(((std._Container_base0*)(ecg(self))));
     }
@@ -33,7 +33,7 @@ internal partial class Module1
     /// again, but never below _Count. Capacity 10 and count 11 give 15. Capacity 0 and count 1 give
     /// 1. Capacity 1 and count 2 give 2, because 1 + 1 / 2 is only 1.
     /// </summary>
-    internal static unsafe uint cmf(std.mc* self, uint _Count)
+    internal static unsafe uint cmf(std.StringVector* self, uint _Count)
     {
         uint capacity = cmm(self);
         int growth;
@@ -56,53 +56,53 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void cmg(std.mc* self, std.ln* _First, std.ln* _Last)
+    internal static unsafe void cmg(std.StringVector* self, std.String* _First, std.String* _Last)
     {
         // Destroys the elements in [_First, _Last) with this vector's allocator. The storage
         // itself is not released here.
-        cmx(_First, _Last, clt(((std.pa*)(self))));
+        cmx(_First, _Last, clt(((std.StringVectorBase*)(self))));
     }
 
     /// <summary>
     /// Maximum element count. Through cmk, cmo and cmq this is always 178956970.
     /// </summary>
-    internal static unsafe uint cmh(std.mc* self)
+    internal static unsafe uint cmh(std.StringVector* self)
     {
         uint result;
         std._Nil tag = default(std._Nil);
-        result = cmk(ece(((std.pa*)(self))), tag);
+        result = cmk(ece(((std.StringVectorBase*)(self))), tag);
         return result;
     }
 
-    internal static unsafe uint cmi(std.mc* self)
+    internal static unsafe uint cmi(std.StringVector* self)
     {
         // Counts 24-byte elements between the pointer from clr and the word at offset 8. Pointers
         // go through int, so this holds only where pointers are 32 bits wide.
-        uint result = (uint)((*((int*)ecb((std.pa*)self)) - *((int*)clr((std.pa*)self))) / 24);
+        uint result = (uint)((*((int*)ecb((std.StringVectorBase*)self)) - *((int*)clr((std.StringVectorBase*)self))) / 24);
         return result;
     }
 
-    internal static unsafe std.pq* cmj(std.pp* self)
+    internal static unsafe std.StringVectorValue* cmj(std.StringVectorPair* self)
     {
-        std.pq* result = ((std.pq*)(self));
+        std.StringVectorValue* result = ((std.StringVectorValue*)(self));
         return result;
     }
 
-    internal static unsafe std.pq* ech(std.pp* self)
+    internal static unsafe std.StringVectorValue* ech(std.StringVectorPair* self)
     {
-        std.pq* result = ((std.pq*)(self));
+        std.StringVectorValue* result = ((std.StringVectorValue*)(self));
         return result;
     }
 
-    internal static unsafe uint cmk(std.oy* self, std._Nil tag)
+    internal static unsafe uint cmk(std.StringAllocatorWrapper* self, std._Nil tag)
     {
-        uint result = cmo(((std.pr*)(self)));
+        uint result = cmo(((std.StringAllocator*)(self)));
         return result;
     }
 
-    internal static unsafe std.ln* cml(std.oy* self, uint _Count)
+    internal static unsafe std.String* cml(std.StringAllocatorWrapper* self, uint _Count)
     {
-        std.ln* result = cmp(((std.pr*)(self)), _Count);
+        std.String* result = cmp(((std.StringAllocator*)(self)), _Count);
         return result;
     }
 
@@ -110,50 +110,50 @@ internal partial class Module1
     /// The vector is three 32-bit pointer words at offsets 0, 4 and 8. This returns the address of
     /// the third word, which cmi and cmm use as the upper bound.
     /// </summary>
-    internal static unsafe std.ln** ecb(std.pa* self)
+    internal static unsafe std.String** ecb(std.StringVectorBase* self)
     {
-        std.ln** result = (std.ln**)(((int)cmb(self)) + 8);
+        std.String** result = (std.String**)(((int)cmb(self)) + 8);
         return result;
     }
 
-    internal static unsafe std.oy* ece(std.pa* self)
+    internal static unsafe std.StringAllocatorWrapper* ece(std.StringVectorBase* self)
     {
-        std.oy* result = ecf(((std.pp*)(self)));
+        std.StringAllocatorWrapper* result = ecf(((std.StringVectorPair*)(self)));
         return result;
     }
 
-    internal static unsafe uint cmm(std.mc* self)
+    internal static unsafe uint cmm(std.StringVector* self)
     {
         // Capacity in elements: the word at offset 8 minus the pointer from cls, divided by 24. A
         // 240-byte span gives 10.
-        uint result = (uint)((*((int*)ecb((std.pa*)self)) - *((int*)cls((std.pa*)self))) / 24);
+        uint result = (uint)((*((int*)ecb((std.StringVectorBase*)self)) - *((int*)cls((std.StringVectorBase*)self))) / 24);
         return result;
     }
 
-    internal static unsafe void cmn(std.pr* self, std.ln* _Ptr, uint _Count)
+    internal static unsafe void cmn(std.StringAllocator* self, std.String* _Ptr, uint _Count)
     {
         // Releases a buffer with the same count and 24-byte element size that cmp passes when
         // allocating.
         bls(_Ptr, _Count, 24);
     }
 
-    internal static unsafe std.oy* ecf(std.pp* self)
+    internal static unsafe std.StringAllocatorWrapper* ecf(std.StringVectorPair* self)
     {
-        std.oy* result = ((std.oy*)(self));
+        std.StringAllocatorWrapper* result = ((std.StringAllocatorWrapper*)(self));
         return result;
     }
 
-    internal static unsafe uint cmo(std.pr* _Al)
+    internal static unsafe uint cmo(std.StringAllocator* _Al)
     {
         uint result = cmq(_Al);
         return result;
     }
 
-    internal static unsafe std.ln* cmp(std.pr* self, uint _Count)
+    internal static unsafe std.String* cmp(std.StringAllocator* self, uint _Count)
     {
         // Allocates room for _Count elements of 24 bytes each. Count and element size are passed
         // to blr separately rather than multiplied here.
-        std.ln* result = ((std.ln*)(blr(_Count, 24, true)));
+        std.String* result = ((std.String*)(blr(_Count, 24, true)));
         return result;
     }
 
@@ -161,61 +161,61 @@ internal partial class Module1
     /// The largest element count whose byte size fits in 32 bits for 24-byte elements: 4294967295 /
     /// 24 rounds down to 178956970, and 178956970 * 24 = 4294967280.
     /// </summary>
-    internal static unsafe uint cmq(std.pr* self)
+    internal static unsafe uint cmq(std.StringAllocator* self)
     {
         uint result = 178956970;
         return result;
     }
 
-    internal static unsafe std.ln* cmr(std.ln* _Val)
+    internal static unsafe std.String* cmr(std.String* _Val)
     {
-        std.ln* result = _Val;
+        std.String* result = _Val;
         return result;
     }
 
-    internal static unsafe std.ln* cms(std.ln* _Ptr)
+    internal static unsafe std.String* cms(std.String* _Ptr)
     {
-        std.ln* result = _Ptr;
+        std.String* result = _Ptr;
         return result;
     }
 
-    internal static unsafe void cmt(std.oy* self, std.ln* _Ptr, std.ln* value)
+    internal static unsafe void cmt(std.StringAllocatorWrapper* self, std.String* _Ptr, std.String* value)
     {
-        cnc(((std.pr*)(self)), _Ptr, cnb(value));
+        cnc(((std.StringAllocator*)(self)), _Ptr, cnb(value));
     }
 
-    internal static unsafe void cmu(std.oy* self, std.ln* _Ptr, std.ln* value)
+    internal static unsafe void cmu(std.StringAllocatorWrapper* self, std.String* _Ptr, std.String* value)
     {
-        cne(((std.pr*)(self)), _Ptr, cnd(value));
+        cne(((std.StringAllocator*)(self)), _Ptr, cnd(value));
     }
 
     /// <summary>
     /// Builds an empty vector. The allocator part is set up first, then all three pointer words are
     /// zeroed, so size and capacity both read 0.
     /// </summary>
-    internal static unsafe std.pp* cmv(std.pp* self, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std.StringVectorPair* cmv(std.StringVectorPair* self, std._Zero_then_variadic_args_t tag)
     {
-        cmz(((std.oy*)(self)));
-        cmy(((std.pq*)(self)));
+        cmz(((std.StringAllocatorWrapper*)(self)));
+        cmy(((std.StringVectorValue*)(self)));
         return self;
     }
 
-    internal static unsafe std.ln* cmw(std.mc* self, std.ln* _First, std.ln* _Last, std.ln* _Ptr)
+    internal static unsafe std.String* cmw(std.StringVector* self, std.String* _First, std.String* _Last, std.String* _Ptr)
     {
-        std.ln* result = cnf(_First, _Last, _Ptr, clt(((std.pa*)(self))));
+        std.String* result = cnf(_First, _Last, _Ptr, clt(((std.StringVectorBase*)(self))));
         return result;
     }
 
-    internal static unsafe void cmx(std.ln* _First, std.ln* _Last, std.oy* _Al)
+    internal static unsafe void cmx(std.String* _First, std.String* _Last, std.StringAllocatorWrapper* _Al)
     {
-        std.kl tag = default(std.kl);
+        std.false_type tag = default(std.false_type);
         cng(_First, _Last, _Al, tag);
     }
 
     /// <summary>
     /// Zeroes the pointer words at offsets 0, 4 and 8.
     /// </summary>
-    internal static unsafe std.pq* cmy(std.pq* self)
+    internal static unsafe std.StringVectorValue* cmy(std.StringVectorValue* self)
     {
         *((int*)self) = 0;
         *((int*)(((int)self) + 4)) = 0;
@@ -223,35 +223,35 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.oy* cmz(std.oy* self)
+    internal static unsafe std.StringAllocatorWrapper* cmz(std.StringAllocatorWrapper* self)
     {
-        cna(((std.pr*)(self)));
+        cna(((std.StringAllocator*)(self)));
         return self;
     }
 
-    internal static unsafe std.pr* cna(std.pr* self)
+    internal static unsafe std.StringAllocator* cna(std.StringAllocator* self)
     {
         return self;
     }
 
-    internal static unsafe std.ln* cnb(std.ln* _Arg)
+    internal static unsafe std.String* cnb(std.String* _Arg)
     {
-        std.ln* result = _Arg;
+        std.String* result = _Arg;
         return result;
     }
 
-    internal static unsafe void cnc(std.pr* _Al, std.ln* _Ptr, std.ln* value)
+    internal static unsafe void cnc(std.StringAllocator* _Al, std.String* _Ptr, std.String* value)
     {
         cnh(_Al, _Ptr, cnb(value));
     }
 
-    internal static unsafe std.ln* cnd(std.ln* _Arg)
+    internal static unsafe std.String* cnd(std.String* _Arg)
     {
-        std.ln* result = _Arg;
+        std.String* result = _Arg;
         return result;
     }
 
-    internal static unsafe void cne(std.pr* _Al, std.ln* _Ptr, std.ln* value)
+    internal static unsafe void cne(std.StringAllocator* _Al, std.String* _Ptr, std.String* value)
     {
         cni(_Al, _Ptr, cnd(value));
     }
@@ -260,62 +260,62 @@ internal partial class Module1
     /// Destroys each element in place, stepping 24 bytes at a time. Equal pointers destroy nothing.
     /// _Last must be reachable from _First in 24-byte steps, or the loop never meets it.
     /// </summary>
-    internal static unsafe void cng(std.ln* _First, std.ln* _Last, std.oy* _Al, std.kl tag)
+    internal static unsafe void cng(std.String* _First, std.String* _Last, std.StringAllocatorWrapper* _Al, std.false_type tag)
     {
         while (((int)_First) != ((int)_Last))
         {
             cnm(_Al, cms(_First));
-            _First = (std.ln*)(((int)_First) + 24);
+            _First = (std.String*)(((int)_First) + 24);
         }
     }
 
-    internal static unsafe std.ln* cnj(std.ln* _Src)
+    internal static unsafe std.String* cnj(std.String* _Src)
     {
-        std.ln* result = _Src;
+        std.String* result = _Src;
         return result;
     }
 
     /// <summary>
     /// Writes _Src into the slot at _Dest as a 32-bit word and returns the slot.
     /// </summary>
-    internal static unsafe std.ln** cnl(std.ln** _Dest, std.ln* _Src)
+    internal static unsafe std.String** cnl(std.String** _Dest, std.String* _Src)
     {
         *((int*)(_Dest)) = ((int)(_Src));
-        std.ln** result = _Dest;
+        std.String** result = _Dest;
         return result;
     }
 
-    internal static unsafe void cnm(std.oy* self, std.ln* _Ptr)
+    internal static unsafe void cnm(std.StringAllocatorWrapper* self, std.String* _Ptr)
     {
-        cnp(((std.pr*)(self)), _Ptr);
+        cnp(((std.StringAllocator*)(self)), _Ptr);
     }
 
-    internal static unsafe void cnp(std.pr* _Al, std.ln* _Ptr)
+    internal static unsafe void cnp(std.StringAllocator* _Al, std.String* _Ptr)
     {
         cns(_Al, _Ptr);
     }
 
-    internal static unsafe std.ln* cnq(std.ln* _Arg)
+    internal static unsafe std.String* cnq(std.String* _Arg)
     {
-        std.ln* result = _Arg;
+        std.String* result = _Arg;
         return result;
     }
 
-    internal static unsafe void cnr(std.oy* self, std.ln* _Ptr, std.ln* value)
+    internal static unsafe void cnr(std.StringAllocatorWrapper* self, std.String* _Ptr, std.String* value)
     {
-        cnu(((std.pr*)(self)), _Ptr, cbh(value));
+        cnu(((std.StringAllocator*)(self)), _Ptr, cbh(value));
     }
 
     /// <summary>
     /// Flag 0 runs only the element's own cleanup. The 24 bytes stay part of the vector buffer and
     /// are released with it.
     /// </summary>
-    internal static unsafe void cns(std.pr* self, std.ln* _Ptr)
+    internal static unsafe void cns(std.StringAllocator* self, std.String* _Ptr)
     {
         cnt(_Ptr, 0);
     }
 
-    internal static unsafe void* cnt(std.ln* self, uint flags)
+    internal static unsafe void* cnt(std.String* self, uint flags)
     {
         bmn(self);
         // Bit 1 also frees the 24-byte block itself. cns never sets it.
@@ -327,7 +327,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void cnu(std.pr* _Al, std.ln* _Ptr, std.ln* value)
+    internal static unsafe void cnu(std.StringAllocator* _Al, std.String* _Ptr, std.String* value)
     {
         cnv(_Al, _Ptr, cbh(value));
     }
@@ -336,10 +336,10 @@ internal partial class Module1
     /// Constructs a copy of value in place at _Ptr through placement new. When the returned place
     /// is null, nothing is constructed.
     /// </summary>
-    internal static unsafe void cnv(std.pr* self, std.ln* _Ptr, std.ln* value)
+    internal static unsafe void cnv(std.StringAllocator* self, std.String* _Ptr, std.String* value)
     {
-        std.ln* place = ((std.ln*)(@new(24, ((void*)(_Ptr)))));
-        std.ln* constructed;
+        std.String* place = ((std.String*)(@new(24, ((void*)(_Ptr)))));
+        std.String* constructed;
         if ((place != null))
         {
             constructed = eal(place, cbh(value));
@@ -354,9 +354,9 @@ internal partial class Module1
     /// Returns the address _Off bytes into the buffer from bnl. No bound is checked against the
     /// string's length.
     /// </summary>
-    internal static unsafe sbyte* cnz(std.ln* self, uint _Off)
+    internal static unsafe sbyte* cnz(std.String* self, uint _Off)
     {
-        sbyte* result = (sbyte*)(((int)bnl((std.ny*)self)) + (int)_Off);
+        sbyte* result = (sbyte*)(((int)bnl((std.StringValue*)self)) + (int)_Off);
         return result;
     }
 
@@ -397,25 +397,25 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* coi(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = bug((std.ln*)(((int)self) + 12));
+        sbyte* result = bug((std.String*)(((int)self) + 12));
         return result;
     }
 
     internal static unsafe sbyte* cok(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = bug((std.ln*)(((int)self) + 36));
+        sbyte* result = bug((std.String*)(((int)self) + 36));
         return result;
     }
 
     internal static unsafe sbyte* com(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = bug((std.ln*)(((int)self) + 60));
+        sbyte* result = bug((std.String*)(((int)self) + 60));
         return result;
     }
 
     internal static unsafe sbyte* coo(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = bug((std.ln*)(((int)self) + 84));
+        sbyte* result = bug((std.String*)(((int)self) + 84));
         return result;
     }
 
@@ -434,9 +434,9 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.ln* byr(std.ln* self, sbyte* _Ptr)
+    internal static unsafe std.String* byr(std.String* self, sbyte* _Ptr)
     {
-        std.ln* result = bnp(self, _Ptr);
+        std.String* result = bnp(self, _Ptr);
         return result;
     }
 
@@ -514,7 +514,7 @@ internal partial class Module1
     internal static unsafe int cpd(CYSAREX.Foundation.Struct.CGroup* self)
     {
         // The count comes from the vector at offset 12. It is cast from the unsigned size to int.
-        int result = (int)czs((std.afu*)(((int)self) + 12));
+        int result = (int)czs((std.CharPtrVector*)(((int)self) + 12));
         return result;
     }
 
@@ -523,10 +523,10 @@ internal partial class Module1
         sbyte* found = (sbyte*)0;
         // Negative and too-large indexes both return null. The uint cast is reached only after
         // index is known to be non-negative, so -1 cannot wrap into a large valid index.
-        if (index >= 0 && (uint)index < czs((std.afu*)(((int)self) + 12)))
+        if (index >= 0 && (uint)index < czs((std.CharPtrVector*)(((int)self) + 12)))
         {
             // Each slot holds a 32-bit pointer to a C string. It is returned as stored.
-            found = (sbyte*)(*((int*)czr((std.afu*)(((int)self) + 12), (uint)index)));
+            found = (sbyte*)(*((int*)czr((std.CharPtrVector*)(((int)self) + 12), (uint)index)));
         }
         sbyte* result = found;
         return result;
@@ -535,7 +535,7 @@ internal partial class Module1
     internal static unsafe int cpm(CYSAREX.Foundation.Struct.CGroups* self)
     {
         // The count comes from the vector at offset 4 of CGroups.
-        int result = (int)czh((std.afr*)(((int)self) + 4));
+        int result = (int)czh((std.GroupVector*)(((int)self) + 4));
         return result;
     }
 
@@ -543,11 +543,11 @@ internal partial class Module1
     {
         libts.service.ios.framework.ContactGroupData* found = (libts.service.ios.framework.ContactGroupData*)0;
         // Same bounds rule as cpe: out-of-range or negative indexes return null.
-        if (index >= 0 && (uint)index < czh((std.afr*)(((int)self) + 4)))
+        if (index >= 0 && (uint)index < czh((std.GroupVector*)(((int)self) + 4)))
         {
             // Each slot holds a 32-bit pointer to a ContactGroupData. The pointer is returned as
             // stored.
-            found = (libts.service.ios.framework.ContactGroupData*)(*((int*)czg((std.afr*)(((int)self) + 4), (uint)index)));
+            found = (libts.service.ios.framework.ContactGroupData*)(*((int*)czg((std.GroupVector*)(((int)self) + 4), (uint)index)));
         }
         libts.service.ios.framework.ContactGroupData* result = found;
         return result;

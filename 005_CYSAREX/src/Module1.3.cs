@@ -15,9 +15,9 @@ internal partial class Module1
 		ContactUrlData* sl=null;
 		// index >= 0 is tested before the uint cast, so a negative index is turned away here. This
 		// check matters because cxo does no bounds checking of its own.
-		if ((index >= 0) && (uint)index < cxp((aff*)((byte*)s + 116)))
+		if ((index >= 0) && (uint)index < cxp((UrlVector*)((byte*)s + 116)))
 		{
-			sl = *cxo((aff*)((byte*)s + 116), (uint)index);
+			sl = *cxo((UrlVector*)((byte*)s + 116), (uint)index);
 		}
 		return sl;
 	}
@@ -28,9 +28,9 @@ internal partial class Module1
 	internal unsafe static ContactDateData* cvi(CContact* s, int index)
 	{
 		ContactDateData* sl=null;
-		if ((index >= 0) && (uint)index < cxe((afc*)((byte*)s + 128)))
+		if ((index >= 0) && (uint)index < cxe((DateVector*)((byte*)s + 128)))
 		{
-			sl = *cxd((afc*)((byte*)s + 128), (uint)index);
+			sl = *cxd((DateVector*)((byte*)s + 128), (uint)index);
 		}
 		return sl;
 	}
@@ -42,9 +42,9 @@ internal partial class Module1
 	internal unsafe static ContactIMData* cvj(CContact* s, int index)
 	{
 		ContactIMData* sl=null;
-		if ((index >= 0) && (uint)index < cwt((aez*)((byte*)s + 140)))
+		if ((index >= 0) && (uint)index < cwt((IMVector*)((byte*)s + 140)))
 		{
-			sl = *cws((aez*)((byte*)s + 140), (uint)index);
+			sl = *cws((IMVector*)((byte*)s + 140), (uint)index);
 		}
 		return sl;
 	}
@@ -56,9 +56,9 @@ internal partial class Module1
 	internal unsafe static ContactRelatedNameData* cvk(CContact* s, int index)
 	{
 		ContactRelatedNameData* sl=null;
-		if ((index >= 0) && (uint)index < cwi((aew*)((byte*)s + 152)))
+		if ((index >= 0) && (uint)index < cwi((RelatedNameVector*)((byte*)s + 152)))
 		{
-			sl = *cwh((aew*)((byte*)s + 152), (uint)index);
+			sl = *cwh((RelatedNameVector*)((byte*)s + 152), (uint)index);
 		}
 		return sl;
 	}
@@ -71,36 +71,36 @@ internal partial class Module1
 	/// U1 makes the bool cross to native callers as a single byte.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cwc(aeu* s, aeu* _Right)
+	internal unsafe static bool cwc(RelatedNameConstIterator* s, RelatedNameConstIterator* _Right)
 	{
 		// Inequality is only ever the negation of czx, so the two can never disagree.
 		return !czx(s, _Right);
 	}
 	
-	internal unsafe static aev* cwd(aev* s)
+	internal unsafe static RelatedNameIterator* cwd(RelatedNameIterator* s)
 	{
-		czy((aeu*)s);
+		czy((RelatedNameConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactRelatedNameData** cwe(aev* s)
+	internal unsafe static ContactRelatedNameData** cwe(RelatedNameIterator* s)
 	{
-		return czz((aeu*)s);
+		return czz((RelatedNameConstIterator*)s);
 	}
 	
 	/// <summary>
 	/// Assigning a list to itself leaves it unchanged. Otherwise each call pairs a field of s with
 	/// the same field of _Right.
 	/// </summary>
-	internal unsafe static void cwf(aew* s, aew* _Right)
+	internal unsafe static void cwf(RelatedNameVector* s, RelatedNameVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dlr(daf((afv*)s), daf((afv*)_Right));
-			dag((afv*)s, (afv*)_Right);
-			dls(eck((afv*)s), eck((afv*)_Right));
-			dls(ecj((afv*)s), ecj((afv*)_Right));
-			dls(dab((afv*)s), dab((afv*)_Right));
+			dlr(daf((RelatedNameVectorBase*)s), daf((RelatedNameVectorBase*)_Right));
+			dag((RelatedNameVectorBase*)s, (RelatedNameVectorBase*)_Right);
+			dls(eck((RelatedNameVectorBase*)s), eck((RelatedNameVectorBase*)_Right));
+			dls(ecj((RelatedNameVectorBase*)s), ecj((RelatedNameVectorBase*)_Right));
+			dls(dab((RelatedNameVectorBase*)s), dab((RelatedNameVectorBase*)_Right));
 		}
 	}
 	
@@ -108,7 +108,7 @@ internal partial class Module1
 	/// Appends _Val. eck holds the first slot, ecj the slot one past the last used one, and dab the
 	/// slot one past the storage. So ecj == dab means the list is full.
 	/// </summary>
-	internal unsafe static void cwg(aew* s, ContactRelatedNameData** _Val)
+	internal unsafe static void cwg(RelatedNameVector* s, ContactRelatedNameData** _Val)
 	{
 		uint num;
 		// When dal holds for _Val, its place is kept as a slot offset rather than a raw pointer.
@@ -117,28 +117,28 @@ internal partial class Module1
 		{
 			// The byte distance is divided by the 4-byte slot size. For example, _Val 8 bytes past
 			// the first slot gives num 2.
-			num = (uint)(((long)dlt(_Val) - (long)dlu(*eck((afv*)s))) >> 2);
-			if (*ecj((afv*)s) == *dab((afv*)s))
+			num = (uint)(((long)dlt(_Val) - (long)dlu(*eck((RelatedNameVectorBase*)s))) >> 2);
+			if (*ecj((RelatedNameVectorBase*)s) == *dab((RelatedNameVectorBase*)s))
 			{
 				// The list grows only when every slot is used, and then by one slot.
 				dak(s, 1u);
 			}
-			dai(s, *ecj((afv*)s), *ecj((afv*)s));
+			dai(s, *ecj((RelatedNameVectorBase*)s), *ecj((RelatedNameVectorBase*)s));
 			// The source is rebuilt as *eck + num after any growth. The end only advances by 4
 			// once the new slot is written, so the count never includes an unwritten slot.
-			dlv(daf((afv*)s), dlu(*ecj((afv*)s)), *eck((afv*)s) + num);
-			*(int*)ecj((afv*)s) += 4;
+			dlv(daf((RelatedNameVectorBase*)s), dlu(*ecj((RelatedNameVectorBase*)s)), *eck((RelatedNameVectorBase*)s) + num);
+			*(int*)ecj((RelatedNameVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*ecj((afv*)s) == *dab((afv*)s))
+			if (*ecj((RelatedNameVectorBase*)s) == *dab((RelatedNameVectorBase*)s))
 			{
 				dak(s, 1u);
 			}
-			dai(s, *ecj((afv*)s), *ecj((afv*)s));
+			dai(s, *ecj((RelatedNameVectorBase*)s), *ecj((RelatedNameVectorBase*)s));
 			// On this path _Val is passed on exactly as given.
-			dlw(daf((afv*)s), dlu(*ecj((afv*)s)), _Val);
-			*(int*)ecj((afv*)s) += 4;
+			dlw(daf((RelatedNameVectorBase*)s), dlu(*ecj((RelatedNameVectorBase*)s)), _Val);
+			*(int*)ecj((RelatedNameVectorBase*)s) += 4;
 		}
 	}
 	
@@ -146,9 +146,9 @@ internal partial class Module1
 	/// There is no bounds check, so _Pos must be below cwi(s), as cvk ensures. The step is in whole
 	/// slots: _Pos 2 lands 8 bytes past the first slot.
 	/// </summary>
-	internal unsafe static ContactRelatedNameData** cwh(aew* s, uint _Pos)
+	internal unsafe static ContactRelatedNameData** cwh(RelatedNameVector* s, uint _Pos)
 	{
-		return *eck((afv*)s) + _Pos;
+		return *eck((RelatedNameVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
@@ -156,767 +156,767 @@ internal partial class Module1
 	/// checked context, a negative span makes the cast to ulong throw OverflowException instead of
 	/// giving a huge count.
 	/// </summary>
-	internal unsafe static uint cwi(aew* s)
+	internal unsafe static uint cwi(RelatedNameVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dac((afv*)s) - *(int*)dad((afv*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)dac((RelatedNameVectorBase*)s) - *(int*)dad((RelatedNameVectorBase*)s))) >> 2));
 	}
 	
 	/// <summary>
 	/// Starts t at the one-past-last slot. cwk starts it at the first slot, so on an empty list
 	/// both give the same position.
 	/// </summary>
-	internal unsafe static aev* cwj(aew* s, aev* t)
+	internal unsafe static RelatedNameIterator* cwj(RelatedNameVector* s, RelatedNameIterator* t)
 	{
-		daa(t, *ecj((afv*)s), (_Container_base0*)dae((afv*)s));
+		daa(t, *ecj((RelatedNameVectorBase*)s), (_Container_base0*)dae((RelatedNameVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static aev* cwk(aew* s, aev* t)
+	internal unsafe static RelatedNameIterator* cwk(RelatedNameVector* s, RelatedNameIterator* t)
 	{
-		daa(t, *eck((afv*)s), (_Container_base0*)dae((afv*)s));
+		daa(t, *eck((RelatedNameVectorBase*)s), (_Container_base0*)dae((RelatedNameVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cwl(aew* s)
+	internal unsafe static void cwl(RelatedNameVector* s)
 	{
 		daj(s);
 	}
 	
-	internal unsafe static aew* cwm(aew* s)
+	internal unsafe static RelatedNameVector* cwm(RelatedNameVector* s)
 	{
-		dah((afv*)s);
+		dah((RelatedNameVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cwn(aex* s, aex* _Right)
+	internal unsafe static bool cwn(IMConstIterator* s, IMConstIterator* _Right)
 	{
 		return !dam(s, _Right);
 	}
 	
-	internal unsafe static aey* cwo(aey* s)
+	internal unsafe static IMIterator* cwo(IMIterator* s)
 	{
-		dan((aex*)s);
+		dan((IMConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactIMData** cwp(aey* s)
+	internal unsafe static ContactIMData** cwp(IMIterator* s)
 	{
-		return dao((aex*)s);
+		return dao((IMConstIterator*)s);
 	}
 	
 	/// <summary>
 	/// Same self-assignment guard and field pairing as cwf, for instant-messaging lists.
 	/// </summary>
-	internal unsafe static void cwq(aez* s, aez* _Right)
+	internal unsafe static void cwq(IMVector* s, IMVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dlx(dau((afz*)s), dau((afz*)_Right));
-			dav((afz*)s, (afz*)_Right);
-			dly(ecp((afz*)s), ecp((afz*)_Right));
-			dly(eco((afz*)s), eco((afz*)_Right));
-			dly(daq((afz*)s), daq((afz*)_Right));
+			dlx(dau((IMVectorBase*)s), dau((IMVectorBase*)_Right));
+			dav((IMVectorBase*)s, (IMVectorBase*)_Right);
+			dly(ecp((IMVectorBase*)s), ecp((IMVectorBase*)_Right));
+			dly(eco((IMVectorBase*)s), eco((IMVectorBase*)_Right));
+			dly(daq((IMVectorBase*)s), daq((IMVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
 	/// Same append as cwg. The offset num survives growth by daz.
 	/// </summary>
-	internal unsafe static void cwr(aez* s, ContactIMData** _Val)
+	internal unsafe static void cwr(IMVector* s, ContactIMData** _Val)
 	{
 		uint num;
 		if (dba(s, dlz(_Val)))
 		{
-			num = (uint)(((long)dlz(_Val) - (long)dma(*ecp((afz*)s))) >> 2);
-			if (*eco((afz*)s) == *daq((afz*)s))
+			num = (uint)(((long)dlz(_Val) - (long)dma(*ecp((IMVectorBase*)s))) >> 2);
+			if (*eco((IMVectorBase*)s) == *daq((IMVectorBase*)s))
 			{
 				daz(s, 1u);
 			}
-			dax(s, *eco((afz*)s), *eco((afz*)s));
-			dmb(dau((afz*)s), dma(*eco((afz*)s)), *ecp((afz*)s) + num);
-			*(int*)eco((afz*)s) += 4;
+			dax(s, *eco((IMVectorBase*)s), *eco((IMVectorBase*)s));
+			dmb(dau((IMVectorBase*)s), dma(*eco((IMVectorBase*)s)), *ecp((IMVectorBase*)s) + num);
+			*(int*)eco((IMVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*eco((afz*)s) == *daq((afz*)s))
+			if (*eco((IMVectorBase*)s) == *daq((IMVectorBase*)s))
 			{
 				daz(s, 1u);
 			}
-			dax(s, *eco((afz*)s), *eco((afz*)s));
-			dmc(dau((afz*)s), dma(*eco((afz*)s)), _Val);
-			*(int*)eco((afz*)s) += 4;
+			dax(s, *eco((IMVectorBase*)s), *eco((IMVectorBase*)s));
+			dmc(dau((IMVectorBase*)s), dma(*eco((IMVectorBase*)s)), _Val);
+			*(int*)eco((IMVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
 	/// There is no bounds check, so _Pos must be below cwt(s).
 	/// </summary>
-	internal unsafe static ContactIMData** cws(aez* s, uint _Pos)
+	internal unsafe static ContactIMData** cws(IMVector* s, uint _Pos)
 	{
-		return *ecp((afz*)s) + _Pos;
+		return *ecp((IMVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Same count as cwi: byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint cwt(aez* s)
+	internal unsafe static uint cwt(IMVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dar((afz*)s) - *(int*)das((afz*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)dar((IMVectorBase*)s) - *(int*)das((IMVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static aey* cwu(aez* s, aey* t)
+	internal unsafe static IMIterator* cwu(IMVector* s, IMIterator* t)
 	{
-		dap(t, *eco((afz*)s), (_Container_base0*)dat((afz*)s));
+		dap(t, *eco((IMVectorBase*)s), (_Container_base0*)dat((IMVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static aey* cwv(aez* s, aey* t)
+	internal unsafe static IMIterator* cwv(IMVector* s, IMIterator* t)
 	{
-		dap(t, *ecp((afz*)s), (_Container_base0*)dat((afz*)s));
+		dap(t, *ecp((IMVectorBase*)s), (_Container_base0*)dat((IMVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cww(aez* s)
+	internal unsafe static void cww(IMVector* s)
 	{
 		day(s);
 	}
 	
-	internal unsafe static aez* cwx(aez* s)
+	internal unsafe static IMVector* cwx(IMVector* s)
 	{
-		daw((afz*)s);
+		daw((IMVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cwy(afa* s, afa* _Right)
+	internal unsafe static bool cwy(DateConstIterator* s, DateConstIterator* _Right)
 	{
 		return !dbb(s, _Right);
 	}
 	
-	internal unsafe static afb* cwz(afb* s)
+	internal unsafe static DateIterator* cwz(DateIterator* s)
 	{
-		dbc((afa*)s);
+		dbc((DateConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactDateData** cxa(afb* s)
+	internal unsafe static ContactDateData** cxa(DateIterator* s)
 	{
-		return dbd((afa*)s);
+		return dbd((DateConstIterator*)s);
 	}
 	
 	/// <summary>
 	/// Same self-assignment guard and field pairing as cwf, for date lists.
 	/// </summary>
-	internal unsafe static void cxb(afc* s, afc* _Right)
+	internal unsafe static void cxb(DateVector* s, DateVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dmd(dbj((agd*)s), dbj((agd*)_Right));
-			dbk((agd*)s, (agd*)_Right);
-			dme(ecu((agd*)s), ecu((agd*)_Right));
-			dme(ect((agd*)s), ect((agd*)_Right));
-			dme(dbf((agd*)s), dbf((agd*)_Right));
+			dmd(dbj((DateVectorBase*)s), dbj((DateVectorBase*)_Right));
+			dbk((DateVectorBase*)s, (DateVectorBase*)_Right);
+			dme(ecu((DateVectorBase*)s), ecu((DateVectorBase*)_Right));
+			dme(ect((DateVectorBase*)s), ect((DateVectorBase*)_Right));
+			dme(dbf((DateVectorBase*)s), dbf((DateVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
 	/// Same append as cwg. The offset num survives growth by dbo.
 	/// </summary>
-	internal unsafe static void cxc(afc* s, ContactDateData** _Val)
+	internal unsafe static void cxc(DateVector* s, ContactDateData** _Val)
 	{
 		uint num;
 		if (dbp(s, dmf(_Val)))
 		{
-			num = (uint)(((long)dmf(_Val) - (long)dmg(*ecu((agd*)s))) >> 2);
-			if (*ect((agd*)s) == *dbf((agd*)s))
+			num = (uint)(((long)dmf(_Val) - (long)dmg(*ecu((DateVectorBase*)s))) >> 2);
+			if (*ect((DateVectorBase*)s) == *dbf((DateVectorBase*)s))
 			{
 				dbo(s, 1u);
 			}
-			dbm(s, *ect((agd*)s), *ect((agd*)s));
-			dmh(dbj((agd*)s), dmg(*ect((agd*)s)), *ecu((agd*)s) + num);
-			*(int*)ect((agd*)s) += 4;
+			dbm(s, *ect((DateVectorBase*)s), *ect((DateVectorBase*)s));
+			dmh(dbj((DateVectorBase*)s), dmg(*ect((DateVectorBase*)s)), *ecu((DateVectorBase*)s) + num);
+			*(int*)ect((DateVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*ect((agd*)s) == *dbf((agd*)s))
+			if (*ect((DateVectorBase*)s) == *dbf((DateVectorBase*)s))
 			{
 				dbo(s, 1u);
 			}
-			dbm(s, *ect((agd*)s), *ect((agd*)s));
-			dmi(dbj((agd*)s), dmg(*ect((agd*)s)), _Val);
-			*(int*)ect((agd*)s) += 4;
+			dbm(s, *ect((DateVectorBase*)s), *ect((DateVectorBase*)s));
+			dmi(dbj((DateVectorBase*)s), dmg(*ect((DateVectorBase*)s)), _Val);
+			*(int*)ect((DateVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
 	/// There is no bounds check, so _Pos must be below cxe(s).
 	/// </summary>
-	internal unsafe static ContactDateData** cxd(afc* s, uint _Pos)
+	internal unsafe static ContactDateData** cxd(DateVector* s, uint _Pos)
 	{
-		return *ecu((agd*)s) + _Pos;
+		return *ecu((DateVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4. For example, 8 bytes gives 2 dates.
 	/// </summary>
-	internal unsafe static uint cxe(afc* s)
+	internal unsafe static uint cxe(DateVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dbg((agd*)s) - *(int*)dbh((agd*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)dbg((DateVectorBase*)s) - *(int*)dbh((DateVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static afb* cxf(afc* s, afb* t)
+	internal unsafe static DateIterator* cxf(DateVector* s, DateIterator* t)
 	{
-		dbe(t, *ect((agd*)s), (_Container_base0*)dbi((agd*)s));
+		dbe(t, *ect((DateVectorBase*)s), (_Container_base0*)dbi((DateVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static afb* cxg(afc* s, afb* t)
+	internal unsafe static DateIterator* cxg(DateVector* s, DateIterator* t)
 	{
-		dbe(t, *ecu((agd*)s), (_Container_base0*)dbi((agd*)s));
+		dbe(t, *ecu((DateVectorBase*)s), (_Container_base0*)dbi((DateVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cxh(afc* s)
+	internal unsafe static void cxh(DateVector* s)
 	{
 		dbn(s);
 	}
 	
-	internal unsafe static afc* cxi(afc* s)
+	internal unsafe static DateVector* cxi(DateVector* s)
 	{
-		dbl((agd*)s);
+		dbl((DateVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cxj(afd* s, afd* _Right)
+	internal unsafe static bool cxj(UrlConstIterator* s, UrlConstIterator* _Right)
 	{
 		return !dbq(s, _Right);
 	}
 	
-	internal unsafe static afe* cxk(afe* s)
+	internal unsafe static UrlIterator* cxk(UrlIterator* s)
 	{
-		dbr((afd*)s);
+		dbr((UrlConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactUrlData** cxl(afe* s)
+	internal unsafe static ContactUrlData** cxl(UrlIterator* s)
 	{
-		return dbs((afd*)s);
+		return dbs((UrlConstIterator*)s);
 	}
 	
 	/// <summary>
 	/// Same self-assignment guard and field pairing as cwf, for web address lists.
 	/// </summary>
-	internal unsafe static void cxm(aff* s, aff* _Right)
+	internal unsafe static void cxm(UrlVector* s, UrlVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dmj(dby((agh*)s), dby((agh*)_Right));
-			dbz((agh*)s, (agh*)_Right);
-			dmk(ecz((agh*)s), ecz((agh*)_Right));
-			dmk(ecy((agh*)s), ecy((agh*)_Right));
-			dmk(dbu((agh*)s), dbu((agh*)_Right));
+			dmj(dby((UrlVectorBase*)s), dby((UrlVectorBase*)_Right));
+			dbz((UrlVectorBase*)s, (UrlVectorBase*)_Right);
+			dmk(ecz((UrlVectorBase*)s), ecz((UrlVectorBase*)_Right));
+			dmk(ecy((UrlVectorBase*)s), ecy((UrlVectorBase*)_Right));
+			dmk(dbu((UrlVectorBase*)s), dbu((UrlVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
 	/// Same append as cwg. The offset num survives growth by dcd.
 	/// </summary>
-	internal unsafe static void cxn(aff* s, ContactUrlData** _Val)
+	internal unsafe static void cxn(UrlVector* s, ContactUrlData** _Val)
 	{
 		uint num;
 		if (dce(s, dml(_Val)))
 		{
-			num = (uint)(((long)dml(_Val) - (long)dmm(*ecz((agh*)s))) >> 2);
-			if (*ecy((agh*)s) == *dbu((agh*)s))
+			num = (uint)(((long)dml(_Val) - (long)dmm(*ecz((UrlVectorBase*)s))) >> 2);
+			if (*ecy((UrlVectorBase*)s) == *dbu((UrlVectorBase*)s))
 			{
 				dcd(s, 1u);
 			}
-			dcb(s, *ecy((agh*)s), *ecy((agh*)s));
-			dmn(dby((agh*)s), dmm(*ecy((agh*)s)), *ecz((agh*)s) + num);
-			*(int*)ecy((agh*)s) += 4;
+			dcb(s, *ecy((UrlVectorBase*)s), *ecy((UrlVectorBase*)s));
+			dmn(dby((UrlVectorBase*)s), dmm(*ecy((UrlVectorBase*)s)), *ecz((UrlVectorBase*)s) + num);
+			*(int*)ecy((UrlVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*ecy((agh*)s) == *dbu((agh*)s))
+			if (*ecy((UrlVectorBase*)s) == *dbu((UrlVectorBase*)s))
 			{
 				dcd(s, 1u);
 			}
-			dcb(s, *ecy((agh*)s), *ecy((agh*)s));
-			dmo(dby((agh*)s), dmm(*ecy((agh*)s)), _Val);
-			*(int*)ecy((agh*)s) += 4;
+			dcb(s, *ecy((UrlVectorBase*)s), *ecy((UrlVectorBase*)s));
+			dmo(dby((UrlVectorBase*)s), dmm(*ecy((UrlVectorBase*)s)), _Val);
+			*(int*)ecy((UrlVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
 	/// There is no bounds check, so _Pos must be below cxp(s).
 	/// </summary>
-	internal unsafe static ContactUrlData** cxo(aff* s, uint _Pos)
+	internal unsafe static ContactUrlData** cxo(UrlVector* s, uint _Pos)
 	{
-		return *ecz((agh*)s) + _Pos;
+		return *ecz((UrlVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint cxp(aff* s)
+	internal unsafe static uint cxp(UrlVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dbv((agh*)s) - *(int*)dbw((agh*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)dbv((UrlVectorBase*)s) - *(int*)dbw((UrlVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static afe* cxq(aff* s, afe* t)
+	internal unsafe static UrlIterator* cxq(UrlVector* s, UrlIterator* t)
 	{
-		dbt(t, *ecy((agh*)s), (_Container_base0*)dbx((agh*)s));
+		dbt(t, *ecy((UrlVectorBase*)s), (_Container_base0*)dbx((UrlVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static afe* cxr(aff* s, afe* t)
+	internal unsafe static UrlIterator* cxr(UrlVector* s, UrlIterator* t)
 	{
-		dbt(t, *ecz((agh*)s), (_Container_base0*)dbx((agh*)s));
+		dbt(t, *ecz((UrlVectorBase*)s), (_Container_base0*)dbx((UrlVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cxs(aff* s)
+	internal unsafe static void cxs(UrlVector* s)
 	{
 		dcc(s);
 	}
 	
-	internal unsafe static aff* cxt(aff* s)
+	internal unsafe static UrlVector* cxt(UrlVector* s)
 	{
-		dca((agh*)s);
+		dca((UrlVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cxu(afg* s, afg* _Right)
+	internal unsafe static bool cxu(EmailConstIterator* s, EmailConstIterator* _Right)
 	{
 		return !dcf(s, _Right);
 	}
 	
-	internal unsafe static afh* cxv(afh* s)
+	internal unsafe static EmailIterator* cxv(EmailIterator* s)
 	{
-		dcg((afg*)s);
+		dcg((EmailConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactEmailData** cxw(afh* s)
+	internal unsafe static ContactEmailData** cxw(EmailIterator* s)
 	{
-		return dch((afg*)s);
+		return dch((EmailConstIterator*)s);
 	}
 	
 	/// <summary>
 	/// Same self-assignment guard and field pairing as cwf, for email lists.
 	/// </summary>
-	internal unsafe static void cxx(afi* s, afi* _Right)
+	internal unsafe static void cxx(EmailVector* s, EmailVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dmp(dcn((agl*)s), dcn((agl*)_Right));
-			dco((agl*)s, (agl*)_Right);
-			dmq(ede((agl*)s), ede((agl*)_Right));
-			dmq(edd((agl*)s), edd((agl*)_Right));
-			dmq(dcj((agl*)s), dcj((agl*)_Right));
+			dmp(dcn((EmailVectorBase*)s), dcn((EmailVectorBase*)_Right));
+			dco((EmailVectorBase*)s, (EmailVectorBase*)_Right);
+			dmq(ede((EmailVectorBase*)s), ede((EmailVectorBase*)_Right));
+			dmq(edd((EmailVectorBase*)s), edd((EmailVectorBase*)_Right));
+			dmq(dcj((EmailVectorBase*)s), dcj((EmailVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
 	/// Same append as cwg. The offset num survives growth by dcs.
 	/// </summary>
-	internal unsafe static void cxy(afi* s, ContactEmailData** _Val)
+	internal unsafe static void cxy(EmailVector* s, ContactEmailData** _Val)
 	{
 		uint num;
 		if (dct(s, dmr(_Val)))
 		{
-			num = (uint)(((long)dmr(_Val) - (long)dms(*ede((agl*)s))) >> 2);
-			if (*edd((agl*)s) == *dcj((agl*)s))
+			num = (uint)(((long)dmr(_Val) - (long)dms(*ede((EmailVectorBase*)s))) >> 2);
+			if (*edd((EmailVectorBase*)s) == *dcj((EmailVectorBase*)s))
 			{
 				dcs(s, 1u);
 			}
-			dcq(s, *edd((agl*)s), *edd((agl*)s));
-			dmt(dcn((agl*)s), dms(*edd((agl*)s)), *ede((agl*)s) + num);
-			*(int*)edd((agl*)s) += 4;
+			dcq(s, *edd((EmailVectorBase*)s), *edd((EmailVectorBase*)s));
+			dmt(dcn((EmailVectorBase*)s), dms(*edd((EmailVectorBase*)s)), *ede((EmailVectorBase*)s) + num);
+			*(int*)edd((EmailVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*edd((agl*)s) == *dcj((agl*)s))
+			if (*edd((EmailVectorBase*)s) == *dcj((EmailVectorBase*)s))
 			{
 				dcs(s, 1u);
 			}
-			dcq(s, *edd((agl*)s), *edd((agl*)s));
-			dmu(dcn((agl*)s), dms(*edd((agl*)s)), _Val);
-			*(int*)edd((agl*)s) += 4;
+			dcq(s, *edd((EmailVectorBase*)s), *edd((EmailVectorBase*)s));
+			dmu(dcn((EmailVectorBase*)s), dms(*edd((EmailVectorBase*)s)), _Val);
+			*(int*)edd((EmailVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
 	/// There is no bounds check, so _Pos must be below cya(s).
 	/// </summary>
-	internal unsafe static ContactEmailData** cxz(afi* s, uint _Pos)
+	internal unsafe static ContactEmailData** cxz(EmailVector* s, uint _Pos)
 	{
-		return *ede((agl*)s) + _Pos;
+		return *ede((EmailVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint cya(afi* s)
+	internal unsafe static uint cya(EmailVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dck((agl*)s) - *(int*)dcl((agl*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)dck((EmailVectorBase*)s) - *(int*)dcl((EmailVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static afh* cyb(afi* s, afh* t)
+	internal unsafe static EmailIterator* cyb(EmailVector* s, EmailIterator* t)
 	{
-		dci(t, *edd((agl*)s), (_Container_base0*)dcm((agl*)s));
+		dci(t, *edd((EmailVectorBase*)s), (_Container_base0*)dcm((EmailVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static afh* cyc(afi* s, afh* t)
+	internal unsafe static EmailIterator* cyc(EmailVector* s, EmailIterator* t)
 	{
-		dci(t, *ede((agl*)s), (_Container_base0*)dcm((agl*)s));
+		dci(t, *ede((EmailVectorBase*)s), (_Container_base0*)dcm((EmailVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cyd(afi* s)
+	internal unsafe static void cyd(EmailVector* s)
 	{
 		dcr(s);
 	}
 	
-	internal unsafe static afi* cye(afi* s)
+	internal unsafe static EmailVector* cye(EmailVector* s)
 	{
-		dcp((agl*)s);
+		dcp((EmailVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cyf(afj* s, afj* _Right)
+	internal unsafe static bool cyf(PhoneNumberConstIterator* s, PhoneNumberConstIterator* _Right)
 	{
 		return !dcu(s, _Right);
 	}
 	
-	internal unsafe static afk* cyg(afk* s)
+	internal unsafe static PhoneNumberIterator* cyg(PhoneNumberIterator* s)
 	{
-		dcv((afj*)s);
+		dcv((PhoneNumberConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactPhoneNumberData** cyh(afk* s)
+	internal unsafe static ContactPhoneNumberData** cyh(PhoneNumberIterator* s)
 	{
-		return dcw((afj*)s);
+		return dcw((PhoneNumberConstIterator*)s);
 	}
 	
 	/// <summary>
 	/// Same self-assignment guard and field pairing as cwf, for phone number lists.
 	/// </summary>
-	internal unsafe static void cyi(afl* s, afl* _Right)
+	internal unsafe static void cyi(PhoneNumberVector* s, PhoneNumberVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dmv(ddc((agp*)s), ddc((agp*)_Right));
-			ddd((agp*)s, (agp*)_Right);
-			dmw(edj((agp*)s), edj((agp*)_Right));
-			dmw(edi((agp*)s), edi((agp*)_Right));
-			dmw(dcy((agp*)s), dcy((agp*)_Right));
+			dmv(ddc((PhoneNumberVectorBase*)s), ddc((PhoneNumberVectorBase*)_Right));
+			ddd((PhoneNumberVectorBase*)s, (PhoneNumberVectorBase*)_Right);
+			dmw(edj((PhoneNumberVectorBase*)s), edj((PhoneNumberVectorBase*)_Right));
+			dmw(edi((PhoneNumberVectorBase*)s), edi((PhoneNumberVectorBase*)_Right));
+			dmw(dcy((PhoneNumberVectorBase*)s), dcy((PhoneNumberVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
 	/// Same append as cwg. The offset num survives growth by ddh.
 	/// </summary>
-	internal unsafe static void cyj(afl* s, ContactPhoneNumberData** _Val)
+	internal unsafe static void cyj(PhoneNumberVector* s, ContactPhoneNumberData** _Val)
 	{
 		uint num;
 		if (ddi(s, dmx(_Val)))
 		{
-			num = (uint)(((long)dmx(_Val) - (long)dmy(*edj((agp*)s))) >> 2);
-			if (*edi((agp*)s) == *dcy((agp*)s))
+			num = (uint)(((long)dmx(_Val) - (long)dmy(*edj((PhoneNumberVectorBase*)s))) >> 2);
+			if (*edi((PhoneNumberVectorBase*)s) == *dcy((PhoneNumberVectorBase*)s))
 			{
 				ddh(s, 1u);
 			}
-			ddf(s, *edi((agp*)s), *edi((agp*)s));
-			dmz(ddc((agp*)s), dmy(*edi((agp*)s)), *edj((agp*)s) + num);
-			*(int*)edi((agp*)s) += 4;
+			ddf(s, *edi((PhoneNumberVectorBase*)s), *edi((PhoneNumberVectorBase*)s));
+			dmz(ddc((PhoneNumberVectorBase*)s), dmy(*edi((PhoneNumberVectorBase*)s)), *edj((PhoneNumberVectorBase*)s) + num);
+			*(int*)edi((PhoneNumberVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*edi((agp*)s) == *dcy((agp*)s))
+			if (*edi((PhoneNumberVectorBase*)s) == *dcy((PhoneNumberVectorBase*)s))
 			{
 				ddh(s, 1u);
 			}
-			ddf(s, *edi((agp*)s), *edi((agp*)s));
-			dna(ddc((agp*)s), dmy(*edi((agp*)s)), _Val);
-			*(int*)edi((agp*)s) += 4;
+			ddf(s, *edi((PhoneNumberVectorBase*)s), *edi((PhoneNumberVectorBase*)s));
+			dna(ddc((PhoneNumberVectorBase*)s), dmy(*edi((PhoneNumberVectorBase*)s)), _Val);
+			*(int*)edi((PhoneNumberVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
 	/// There is no bounds check, so _Pos must be below cyl(s).
 	/// </summary>
-	internal unsafe static ContactPhoneNumberData** cyk(afl* s, uint _Pos)
+	internal unsafe static ContactPhoneNumberData** cyk(PhoneNumberVector* s, uint _Pos)
 	{
-		return *edj((agp*)s) + _Pos;
+		return *edj((PhoneNumberVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint cyl(afl* s)
+	internal unsafe static uint cyl(PhoneNumberVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dcz((agp*)s) - *(int*)dda((agp*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)dcz((PhoneNumberVectorBase*)s) - *(int*)dda((PhoneNumberVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static afk* cym(afl* s, afk* t)
+	internal unsafe static PhoneNumberIterator* cym(PhoneNumberVector* s, PhoneNumberIterator* t)
 	{
-		dcx(t, *edi((agp*)s), (_Container_base0*)ddb((agp*)s));
+		dcx(t, *edi((PhoneNumberVectorBase*)s), (_Container_base0*)ddb((PhoneNumberVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static afk* cyn(afl* s, afk* t)
+	internal unsafe static PhoneNumberIterator* cyn(PhoneNumberVector* s, PhoneNumberIterator* t)
 	{
-		dcx(t, *edj((agp*)s), (_Container_base0*)ddb((agp*)s));
+		dcx(t, *edj((PhoneNumberVectorBase*)s), (_Container_base0*)ddb((PhoneNumberVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cyo(afl* s)
+	internal unsafe static void cyo(PhoneNumberVector* s)
 	{
 		ddg(s);
 	}
 	
-	internal unsafe static afl* cyp(afl* s)
+	internal unsafe static PhoneNumberVector* cyp(PhoneNumberVector* s)
 	{
-		dde((agp*)s);
+		dde((PhoneNumberVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cyq(afm* s, afm* _Right)
+	internal unsafe static bool cyq(AddressConstIterator* s, AddressConstIterator* _Right)
 	{
 		return !ddj(s, _Right);
 	}
 	
-	internal unsafe static afn* cyr(afn* s)
+	internal unsafe static AddressIterator* cyr(AddressIterator* s)
 	{
-		ddk((afm*)s);
+		ddk((AddressConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactAddressData** cys(afn* s)
+	internal unsafe static ContactAddressData** cys(AddressIterator* s)
 	{
-		return ddl((afm*)s);
+		return ddl((AddressConstIterator*)s);
 	}
 	
 	/// <summary>
 	/// Same self-assignment guard and field pairing as cwf, for address lists.
 	/// </summary>
-	internal unsafe static void cyt(afo* s, afo* _Right)
+	internal unsafe static void cyt(AddressVector* s, AddressVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dnb(ddr((agt*)s), ddr((agt*)_Right));
-			dds((agt*)s, (agt*)_Right);
-			dnc(edo((agt*)s), edo((agt*)_Right));
-			dnc(edn((agt*)s), edn((agt*)_Right));
-			dnc(ddn((agt*)s), ddn((agt*)_Right));
+			dnb(ddr((AddressVectorBase*)s), ddr((AddressVectorBase*)_Right));
+			dds((AddressVectorBase*)s, (AddressVectorBase*)_Right);
+			dnc(edo((AddressVectorBase*)s), edo((AddressVectorBase*)_Right));
+			dnc(edn((AddressVectorBase*)s), edn((AddressVectorBase*)_Right));
+			dnc(ddn((AddressVectorBase*)s), ddn((AddressVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
 	/// Same append as cwg. The offset num survives growth by ddw.
 	/// </summary>
-	internal unsafe static void cyu(afo* s, ContactAddressData** _Val)
+	internal unsafe static void cyu(AddressVector* s, ContactAddressData** _Val)
 	{
 		uint num;
 		if (ddx(s, dnd(_Val)))
 		{
-			num = (uint)(((long)dnd(_Val) - (long)dne(*edo((agt*)s))) >> 2);
-			if (*edn((agt*)s) == *ddn((agt*)s))
+			num = (uint)(((long)dnd(_Val) - (long)dne(*edo((AddressVectorBase*)s))) >> 2);
+			if (*edn((AddressVectorBase*)s) == *ddn((AddressVectorBase*)s))
 			{
 				ddw(s, 1u);
 			}
-			ddu(s, *edn((agt*)s), *edn((agt*)s));
-			dnf(ddr((agt*)s), dne(*edn((agt*)s)), *edo((agt*)s) + num);
-			*(int*)edn((agt*)s) += 4;
+			ddu(s, *edn((AddressVectorBase*)s), *edn((AddressVectorBase*)s));
+			dnf(ddr((AddressVectorBase*)s), dne(*edn((AddressVectorBase*)s)), *edo((AddressVectorBase*)s) + num);
+			*(int*)edn((AddressVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*edn((agt*)s) == *ddn((agt*)s))
+			if (*edn((AddressVectorBase*)s) == *ddn((AddressVectorBase*)s))
 			{
 				ddw(s, 1u);
 			}
-			ddu(s, *edn((agt*)s), *edn((agt*)s));
-			dng(ddr((agt*)s), dne(*edn((agt*)s)), _Val);
-			*(int*)edn((agt*)s) += 4;
+			ddu(s, *edn((AddressVectorBase*)s), *edn((AddressVectorBase*)s));
+			dng(ddr((AddressVectorBase*)s), dne(*edn((AddressVectorBase*)s)), _Val);
+			*(int*)edn((AddressVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
 	/// There is no bounds check, so _Pos must be below cyw(s).
 	/// </summary>
-	internal unsafe static ContactAddressData** cyv(afo* s, uint _Pos)
+	internal unsafe static ContactAddressData** cyv(AddressVector* s, uint _Pos)
 	{
-		return *edo((agt*)s) + _Pos;
+		return *edo((AddressVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint cyw(afo* s)
+	internal unsafe static uint cyw(AddressVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)ddo((agt*)s) - *(int*)ddp((agt*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)ddo((AddressVectorBase*)s) - *(int*)ddp((AddressVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static afn* cyx(afo* s, afn* t)
+	internal unsafe static AddressIterator* cyx(AddressVector* s, AddressIterator* t)
 	{
-		ddm(t, *edn((agt*)s), (_Container_base0*)ddq((agt*)s));
+		ddm(t, *edn((AddressVectorBase*)s), (_Container_base0*)ddq((AddressVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static afn* cyy(afo* s, afn* t)
+	internal unsafe static AddressIterator* cyy(AddressVector* s, AddressIterator* t)
 	{
-		ddm(t, *edo((agt*)s), (_Container_base0*)ddq((agt*)s));
+		ddm(t, *edo((AddressVectorBase*)s), (_Container_base0*)ddq((AddressVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cyz(afo* s)
+	internal unsafe static void cyz(AddressVector* s)
 	{
 		ddv(s);
 	}
 	
-	internal unsafe static afo* cza(afo* s)
+	internal unsafe static AddressVector* cza(AddressVector* s)
 	{
-		ddt((agt*)s);
+		ddt((AddressVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool czb(afp* s, afp* _Right)
+	internal unsafe static bool czb(GroupConstIterator* s, GroupConstIterator* _Right)
 	{
 		return !ddy(s, _Right);
 	}
 	
-	internal unsafe static afq* czc(afq* s)
+	internal unsafe static GroupIterator* czc(GroupIterator* s)
 	{
-		ddz((afp*)s);
+		ddz((GroupConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactGroupData** czd(afq* s)
+	internal unsafe static ContactGroupData** czd(GroupIterator* s)
 	{
-		return dea((afp*)s);
+		return dea((GroupConstIterator*)s);
 	}
 	
 	/// <summary>
 	/// Same self-assignment guard and field pairing as cwf, for group lists.
 	/// </summary>
-	internal unsafe static void cze(afr* s, afr* _Right)
+	internal unsafe static void cze(GroupVector* s, GroupVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dnh(deg((agx*)s), deg((agx*)_Right));
-			deh((agx*)s, (agx*)_Right);
-			dni(edt((agx*)s), edt((agx*)_Right));
-			dni(eds((agx*)s), eds((agx*)_Right));
-			dni(dec((agx*)s), dec((agx*)_Right));
+			dnh(deg((GroupVectorBase*)s), deg((GroupVectorBase*)_Right));
+			deh((GroupVectorBase*)s, (GroupVectorBase*)_Right);
+			dni(edt((GroupVectorBase*)s), edt((GroupVectorBase*)_Right));
+			dni(eds((GroupVectorBase*)s), eds((GroupVectorBase*)_Right));
+			dni(dec((GroupVectorBase*)s), dec((GroupVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
 	/// Same append as cwg. The offset num survives growth by del.
 	/// </summary>
-	internal unsafe static void czf(afr* s, ContactGroupData** _Val)
+	internal unsafe static void czf(GroupVector* s, ContactGroupData** _Val)
 	{
 		uint num;
 		if (dem(s, dnj(_Val)))
 		{
-			num = (uint)(((long)dnj(_Val) - (long)dnk(*edt((agx*)s))) >> 2);
-			if (*eds((agx*)s) == *dec((agx*)s))
+			num = (uint)(((long)dnj(_Val) - (long)dnk(*edt((GroupVectorBase*)s))) >> 2);
+			if (*eds((GroupVectorBase*)s) == *dec((GroupVectorBase*)s))
 			{
 				del(s, 1u);
 			}
-			dej(s, *eds((agx*)s), *eds((agx*)s));
-			dnl(deg((agx*)s), dnk(*eds((agx*)s)), *edt((agx*)s) + num);
-			*(int*)eds((agx*)s) += 4;
+			dej(s, *eds((GroupVectorBase*)s), *eds((GroupVectorBase*)s));
+			dnl(deg((GroupVectorBase*)s), dnk(*eds((GroupVectorBase*)s)), *edt((GroupVectorBase*)s) + num);
+			*(int*)eds((GroupVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*eds((agx*)s) == *dec((agx*)s))
+			if (*eds((GroupVectorBase*)s) == *dec((GroupVectorBase*)s))
 			{
 				del(s, 1u);
 			}
-			dej(s, *eds((agx*)s), *eds((agx*)s));
-			dnm(deg((agx*)s), dnk(*eds((agx*)s)), _Val);
-			*(int*)eds((agx*)s) += 4;
+			dej(s, *eds((GroupVectorBase*)s), *eds((GroupVectorBase*)s));
+			dnm(deg((GroupVectorBase*)s), dnk(*eds((GroupVectorBase*)s)), _Val);
+			*(int*)eds((GroupVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
 	/// There is no bounds check, so _Pos must be below czh(s).
 	/// </summary>
-	internal unsafe static ContactGroupData** czg(afr* s, uint _Pos)
+	internal unsafe static ContactGroupData** czg(GroupVector* s, uint _Pos)
 	{
-		return *edt((agx*)s) + _Pos;
+		return *edt((GroupVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint czh(afr* s)
+	internal unsafe static uint czh(GroupVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)ded((agx*)s) - *(int*)dee((agx*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)ded((GroupVectorBase*)s) - *(int*)dee((GroupVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static afq* czi(afr* s, afq* t)
+	internal unsafe static GroupIterator* czi(GroupVector* s, GroupIterator* t)
 	{
-		deb(t, *eds((agx*)s), (_Container_base0*)def((agx*)s));
+		deb(t, *eds((GroupVectorBase*)s), (_Container_base0*)def((GroupVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static afq* czj(afr* s, afq* t)
+	internal unsafe static GroupIterator* czj(GroupVector* s, GroupIterator* t)
 	{
-		deb(t, *edt((agx*)s), (_Container_base0*)def((agx*)s));
+		deb(t, *edt((GroupVectorBase*)s), (_Container_base0*)def((GroupVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void czk(afr* s)
+	internal unsafe static void czk(GroupVector* s)
 	{
 		dek(s);
 	}
 	
-	internal unsafe static afr* czl(afr* s)
+	internal unsafe static GroupVector* czl(GroupVector* s)
 	{
-		dei((agx*)s);
+		dei((GroupVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool czm(afs* s, afs* _Right)
+	internal unsafe static bool czm(CharPtrConstIterator* s, CharPtrConstIterator* _Right)
 	{
 		return !den(s, _Right);
 	}
 	
-	internal unsafe static aft* czn(aft* s)
+	internal unsafe static CharPtrIterator* czn(CharPtrIterator* s)
 	{
-		deo((afs*)s);
+		deo((CharPtrConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static sbyte** czo(aft* s)
+	internal unsafe static sbyte** czo(CharPtrIterator* s)
 	{
-		return dep((afs*)s);
+		return dep((CharPtrConstIterator*)s);
 	}
 	
 	/// <summary>
 	/// Same self-assignment guard and field pairing as cwf, for lists of text pointers.
 	/// </summary>
-	internal unsafe static void czp(afu* s, afu* _Right)
+	internal unsafe static void czp(CharPtrVector* s, CharPtrVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dnn(dev((ahb*)s), dev((ahb*)_Right));
-			dew((ahb*)s, (ahb*)_Right);
-			dno(edy((ahb*)s), edy((ahb*)_Right));
-			dno(edx((ahb*)s), edx((ahb*)_Right));
-			dno(der((ahb*)s), der((ahb*)_Right));
+			dnn(dev((CharPtrVectorBase*)s), dev((CharPtrVectorBase*)_Right));
+			dew((CharPtrVectorBase*)s, (CharPtrVectorBase*)_Right);
+			dno(edy((CharPtrVectorBase*)s), edy((CharPtrVectorBase*)_Right));
+			dno(edx((CharPtrVectorBase*)s), edx((CharPtrVectorBase*)_Right));
+			dno(der((CharPtrVectorBase*)s), der((CharPtrVectorBase*)_Right));
 		}
 	}
 }

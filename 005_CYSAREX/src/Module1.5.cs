@@ -56,18 +56,18 @@ internal unsafe partial class Module1
     /// The 24-byte string keeps its text in place while the capacity at offset 20 is below 16, and
     /// behind the pointer in its first word from then on. The length is at offset 16.
     /// </summary>
-    internal static sbyte* bnl(std.ny* self) => *(uint*)((int)self + 20) < 16u ? (sbyte*)self : *(sbyte**)self;
+    internal static sbyte* bnl(std.StringValue* self) => *(uint*)((int)self + 20) < 16u ? (sbyte*)self : *(sbyte**)self;
 
     /// <summary>
     /// The zero-terminated text of the string.
     /// </summary>
-    internal static sbyte* bug(std.ln* self) => bnl((std.ny*)self);
+    internal static sbyte* bug(std.String* self) => bnl((std.StringValue*)self);
 
     /// <summary>
     /// Releases the text block when the string has one, then leaves it empty in place (capacity 15,
     /// length 0), so a second call frees nothing.
     /// </summary>
-    internal static void bmn(std.ln* self)
+    internal static void bmn(std.String* self)
     {
         uint capacity = *(uint*)((int)self + 20);
         if (capacity >= 16u)
@@ -84,7 +84,7 @@ internal unsafe partial class Module1
     /// plus the terminator; a shorter one reuses the buffer. memmove lets _Ptr point into the
     /// string's own text.
     /// </summary>
-    internal static std.ln* bnp(std.ln* self, sbyte* _Ptr)
+    internal static std.String* bnp(std.String* self, sbyte* _Ptr)
     {
         uint length = strlen(_Ptr);
         if (length > *(uint*)((int)self + 20))
@@ -94,7 +94,7 @@ internal unsafe partial class Module1
             *(sbyte**)self = block;
             *(uint*)((int)self + 20) = length;
         }
-        memmove((void*)bnl((std.ny*)self), (void*)_Ptr, length);
+        memmove((void*)bnl((std.StringValue*)self), (void*)_Ptr, length);
         *(uint*)((int)self + 16) = length;
         *cnz(self, length) = 0;
         return self;
@@ -104,7 +104,7 @@ internal unsafe partial class Module1
     /// Copy construction in raw memory at self: the length of _Right and its text with the
     /// terminator, in place when it fits 15 bytes, else in a block of exactly that size.
     /// </summary>
-    internal static std.ln* eal(std.ln* self, std.ln* _Right)
+    internal static std.String* eal(std.String* self, std.String* _Right)
     {
         uint length = *(uint*)((int)_Right + 16);
         sbyte* text = (sbyte*)self;
@@ -121,23 +121,23 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.ln* cbh(std.ln* _Arg) => _Arg;
+    internal static std.String* cbh(std.String* _Arg) => _Arg;
 
     /// <summary>
     /// The words at offsets 4 and 0 of the string vector, which cmi and cmm subtract from the word
     /// at 8 that ecb gives.
     /// </summary>
-    internal static std.ln** clr(std.pa* self) => (std.ln**)((int)cmb(self) + 4);
+    internal static std.String** clr(std.StringVectorBase* self) => (std.String**)((int)cmb(self) + 4);
 
-    internal static std.ln** cls(std.pa* self) => (std.ln**)cmb(self);
+    internal static std.String** cls(std.StringVectorBase* self) => (std.String**)cmb(self);
 
-    internal static std.oy* clt(std.pa* self) => clz((std.pp*)self);
+    internal static std.StringAllocatorWrapper* clt(std.StringVectorBase* self) => clz((std.StringVectorPair*)self);
 
     /// <summary>
     /// Builds copies of [_First, _Last) in the raw storage at _Ptr, 24 bytes at a time, and returns
     /// the end of what was built.
     /// </summary>
-    internal static std.ln* cnf(std.ln* _First, std.ln* _Last, std.ln* _Ptr, std.oy* _Al)
+    internal static std.String* cnf(std.String* _First, std.String* _Last, std.String* _Ptr, std.StringAllocatorWrapper* _Al)
     {
         for (; _First != _Last; _First++, _Ptr++)
         {
@@ -150,7 +150,7 @@ internal unsafe partial class Module1
     /// Both construct through cnv: the new string is a copy, and the source keeps its text until
     /// its own destroy releases it.
     /// </summary>
-    internal static void cnh(std.pr* _Al, std.ln* _Ptr, std.ln* value) => cnv(_Al, _Ptr, cbh(value));
+    internal static void cnh(std.StringAllocator* _Al, std.String* _Ptr, std.String* value) => cnv(_Al, _Ptr, cbh(value));
 
-    internal static void cni(std.pr* _Al, std.ln* _Ptr, std.ln* value) => cnv(_Al, _Ptr, cbh(value));
+    internal static void cni(std.StringAllocator* _Al, std.String* _Ptr, std.String* value) => cnv(_Al, _Ptr, cbh(value));
 }

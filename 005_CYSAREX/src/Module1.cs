@@ -11,25 +11,25 @@ internal partial class Module1 {
   /// managed objects. Without the attribute that guarantee is gone.
   /// </summary>
   [FixedAddressValueType]
-  internal  static  b.Progress progress1;
+  internal  static  CrtImplementationDetails.Progress progress1;
 
   [FixedAddressValueType]
   internal  static  int progressValue1;
 
   [FixedAddressValueType]
-  internal  static  b.Progress progress2;
+  internal  static  CrtImplementationDetails.Progress progress2;
 
   [FixedAddressValueType]
   internal  static  int progressValue2;
 
   [FixedAddressValueType]
-  internal  static  b.Progress progress3;
+  internal  static  CrtImplementationDetails.Progress progress3;
 
   [FixedAddressValueType]
   internal  static  bool progressFlag;
 
   [FixedAddressValueType]
-  internal  static  b.Progress progress4;
+  internal  static  CrtImplementationDetails.Progress progress4;
 
   [FixedAddressValueType]
   internal  static unsafe delegate*<void> * __onexitend_app_domain;
@@ -150,7 +150,7 @@ internal partial class Module1 {
   internal extern static unsafe double atof(sbyte* p0);
 
   [MethodImpl(MethodImplOptions.Unmanaged), DllImport("msvcp140.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
-  internal extern static unsafe std.ln* AppendToStream(std.ln* p0, std.mi* p1, uint p2);
+  internal extern static unsafe std.String* AppendToStream(std.String* p0, std.mi* p1, uint p2);
 
   /// <summary>
   /// Both length functions scan to the terminating zero and exclude it from the count, so "abc"

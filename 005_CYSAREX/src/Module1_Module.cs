@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Native progress record. Module1 keeps four of them at fixed addresses for native code.

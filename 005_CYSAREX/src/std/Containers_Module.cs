@@ -28,7 +28,7 @@ namespace std
     }
 
     [NativeCppClass]
-    internal struct kl
+    internal struct false_type
     {
     }
 
@@ -38,7 +38,7 @@ namespace std
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     [NativeCppClass]
-    internal struct ln
+    internal struct String
     {
     }
 
@@ -47,7 +47,7 @@ namespace std
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     [NativeCppClass]
-    internal struct ny
+    internal struct StringValue
     {
     }
 
@@ -57,66 +57,66 @@ namespace std
     }
 
     /// <summary>
-    /// Vectors: three 32-bit pointer words at 0, 4 and 8 (first, last, end of storage). mc holds
+    /// Vectors: three 32-bit pointer words at 0, 4 and 8 (first, last, end of storage). StringVector holds
     /// 24-byte strings; the others hold 4-byte pointers.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     [NativeCppClass]
-    internal struct mc
+    internal struct StringVector
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     [NativeCppClass]
-    internal struct aew
+    internal struct RelatedNameVector
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     [NativeCppClass]
-    internal struct aez
+    internal struct IMVector
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     [NativeCppClass]
-    internal struct afc
+    internal struct DateVector
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     [NativeCppClass]
-    internal struct aff
+    internal struct UrlVector
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     [NativeCppClass]
-    internal struct afi
+    internal struct EmailVector
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     [NativeCppClass]
-    internal struct afl
+    internal struct PhoneNumberVector
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     [NativeCppClass]
-    internal struct afo
+    internal struct AddressVector
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     [NativeCppClass]
-    internal struct afr
+    internal struct GroupVector
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 12)]
     [NativeCppClass]
-    internal struct afu
+    internal struct CharPtrVector
     {
     }
 
@@ -125,109 +125,109 @@ namespace std
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct aeu
+    internal struct RelatedNameConstIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct aev
+    internal struct RelatedNameIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct aex
+    internal struct IMConstIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct aey
+    internal struct IMIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afa
+    internal struct DateConstIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afb
+    internal struct DateIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afd
+    internal struct UrlConstIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afe
+    internal struct UrlIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afg
+    internal struct EmailConstIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afh
+    internal struct EmailIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afj
+    internal struct PhoneNumberConstIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afk
+    internal struct PhoneNumberIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afm
+    internal struct AddressConstIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afn
+    internal struct AddressIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afp
+    internal struct GroupConstIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afq
+    internal struct GroupIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct afs
+    internal struct CharPtrConstIterator
     {
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct aft
+    internal struct CharPtrIterator
     {
     }
 
@@ -236,252 +236,252 @@ namespace std
     /// the same address.
     /// </summary>
     [NativeCppClass]
-    internal struct pa
+    internal struct StringVectorBase
     {
     }
 
     [NativeCppClass]
-    internal struct pp
+    internal struct StringVectorPair
     {
     }
 
     [NativeCppClass]
-    internal struct pq
+    internal struct StringVectorValue
     {
     }
 
     [NativeCppClass]
-    internal struct oy
+    internal struct StringAllocatorWrapper
     {
     }
 
     [NativeCppClass]
-    internal struct pr
+    internal struct StringAllocator
     {
     }
 
     [NativeCppClass]
-    internal struct afv
+    internal struct RelatedNameVectorBase
     {
     }
 
     [NativeCppClass]
-    internal struct afw
+    internal struct RelatedNameVectorValue
     {
     }
 
     [NativeCppClass]
-    internal struct afx
+    internal struct RelatedNameAllocatorWrapper
     {
     }
 
     [NativeCppClass]
-    internal struct ahf
+    internal struct RelatedNameVectorPair
     {
     }
 
     [NativeCppClass]
-    internal struct aho
+    internal struct RelatedNameAllocator
     {
     }
 
     [NativeCppClass]
-    internal struct afz
+    internal struct IMVectorBase
     {
     }
 
     [NativeCppClass]
-    internal struct aga
+    internal struct IMVectorValue
     {
     }
 
     [NativeCppClass]
-    internal struct agb
+    internal struct IMAllocatorWrapper
     {
     }
 
     [NativeCppClass]
-    internal struct ahg
+    internal struct IMVectorPair
     {
     }
 
     [NativeCppClass]
-    internal struct ahp
+    internal struct IMAllocator
     {
     }
 
     [NativeCppClass]
-    internal struct agd
+    internal struct DateVectorBase
     {
     }
 
     [NativeCppClass]
-    internal struct age
+    internal struct DateVectorValue
     {
     }
 
     [NativeCppClass]
-    internal struct agf
+    internal struct DateAllocatorWrapper
     {
     }
 
     [NativeCppClass]
-    internal struct ahh
+    internal struct DateVectorPair
     {
     }
 
     [NativeCppClass]
-    internal struct ahq
+    internal struct DateAllocator
     {
     }
 
     [NativeCppClass]
-    internal struct agh
+    internal struct UrlVectorBase
     {
     }
 
     [NativeCppClass]
-    internal struct agi
+    internal struct UrlVectorValue
     {
     }
 
     [NativeCppClass]
-    internal struct agj
+    internal struct UrlAllocatorWrapper
     {
     }
 
     [NativeCppClass]
-    internal struct ahi
+    internal struct UrlVectorPair
     {
     }
 
     [NativeCppClass]
-    internal struct ahr
+    internal struct UrlAllocator
     {
     }
 
     [NativeCppClass]
-    internal struct agl
+    internal struct EmailVectorBase
     {
     }
 
     [NativeCppClass]
-    internal struct agm
+    internal struct EmailVectorValue
     {
     }
 
     [NativeCppClass]
-    internal struct agn
+    internal struct EmailAllocatorWrapper
     {
     }
 
     [NativeCppClass]
-    internal struct ahj
+    internal struct EmailVectorPair
     {
     }
 
     [NativeCppClass]
-    internal struct ahs
+    internal struct EmailAllocator
     {
     }
 
     [NativeCppClass]
-    internal struct agp
+    internal struct PhoneNumberVectorBase
     {
     }
 
     [NativeCppClass]
-    internal struct agq
+    internal struct PhoneNumberVectorValue
     {
     }
 
     [NativeCppClass]
-    internal struct agr
+    internal struct PhoneNumberAllocatorWrapper
     {
     }
 
     [NativeCppClass]
-    internal struct ahk
+    internal struct PhoneNumberVectorPair
     {
     }
 
     [NativeCppClass]
-    internal struct aht
+    internal struct PhoneNumberAllocator
     {
     }
 
     [NativeCppClass]
-    internal struct agt
+    internal struct AddressVectorBase
     {
     }
 
     [NativeCppClass]
-    internal struct agu
+    internal struct AddressVectorValue
     {
     }
 
     [NativeCppClass]
-    internal struct agv
+    internal struct AddressAllocatorWrapper
     {
     }
 
     [NativeCppClass]
-    internal struct ahl
+    internal struct AddressVectorPair
     {
     }
 
     [NativeCppClass]
-    internal struct ahu
+    internal struct AddressAllocator
     {
     }
 
     [NativeCppClass]
-    internal struct agx
+    internal struct GroupVectorBase
     {
     }
 
     [NativeCppClass]
-    internal struct agy
+    internal struct GroupVectorValue
     {
     }
 
     [NativeCppClass]
-    internal struct agz
+    internal struct GroupAllocatorWrapper
     {
     }
 
     [NativeCppClass]
-    internal struct ahm
+    internal struct GroupVectorPair
     {
     }
 
     [NativeCppClass]
-    internal struct ahv
+    internal struct GroupAllocator
     {
     }
 
     [NativeCppClass]
-    internal struct ahb
+    internal struct CharPtrVectorBase
     {
     }
 
     [NativeCppClass]
-    internal struct ahc
+    internal struct CharPtrVectorValue
     {
     }
 
     [NativeCppClass]
-    internal struct ahd
+    internal struct CharPtrAllocatorWrapper
     {
     }
 
     [NativeCppClass]
-    internal struct ahn
+    internal struct CharPtrVectorPair
     {
     }
 
     [NativeCppClass]
-    internal struct ahw
+    internal struct CharPtrAllocator
     {
     }
 }

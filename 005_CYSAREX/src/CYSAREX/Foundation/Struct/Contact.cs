@@ -37,13 +37,13 @@ namespace CYSAREX.Foundation.Struct
         public int m_Type;
         public void* m_pThumbnail;
         public long m_nThumbnailLength;
-        public std.afo m_AddressDataList;
-        public std.afl m_PhoneDataList;
-        public std.afi m_EmailDataList;
-        public std.aff m_SocialDataList;
-        public std.afc m_URLDataList;
-        public std.aez m_IMDataList;
-        public std.aew m_RelatedDataList;
+        public std.AddressVector m_AddressDataList;
+        public std.PhoneNumberVector m_PhoneDataList;
+        public std.EmailVector m_EmailDataList;
+        public std.UrlVector m_SocialDataList;
+        public std.DateVector m_URLDataList;
+        public std.IMVector m_IMDataList;
+        public std.RelatedNameVector m_RelatedDataList;
     }
 
     /// <summary>
