@@ -1,31 +1,31 @@
 internal partial class Module1
 {
-    internal static unsafe std.StringAllocatorWrapper* clz(std.StringVectorPair* self)
+    internal static unsafe std.StringAllocatorWrapper* StringVectorPairGetFirst(std.StringVectorPair* self)
     {
         std.StringAllocatorWrapper* result = ((std.StringAllocatorWrapper*)(self));
         return result;
     }
 
-    internal static unsafe void cma(std.StringAllocatorWrapper* self, std.String* _Ptr, uint _Count)
+    internal static unsafe void StringAllocatorWrapperDeallocate(std.StringAllocatorWrapper* self, std.String* _Ptr, uint _Count)
     {
-        cmn(((std.StringAllocator*)(self)), _Ptr, _Count);
+        StringAllocatorDeallocate(((std.StringAllocator*)(self)), _Ptr, _Count);
     }
 
-    internal static unsafe std.StringVectorValue* cmb(std.StringVectorBase* self)
+    internal static unsafe std.StringVectorValue* StringVectorGetDataConst(std.StringVectorBase* self)
     {
-        std.StringVectorValue* result = cmj(((std.StringVectorPair*)(self)));
+        std.StringVectorValue* result = StringVectorPairGetSecondConst(((std.StringVectorPair*)(self)));
         return result;
     }
 
-    internal static unsafe std.StringVectorValue* ecg(std.StringVectorBase* self)
+    internal static unsafe std.StringVectorValue* StringVectorGetData(std.StringVectorBase* self)
     {
-        std.StringVectorValue* result = ech(((std.StringVectorPair*)(self)));
+        std.StringVectorValue* result = StringVectorPairGetSecond(((std.StringVectorPair*)(self)));
         return result;
     }
 
-    internal static unsafe void cmc(std.StringVectorBase* self)
+    internal static unsafe void StringVectorOrphanAll(std.StringVectorBase* self)
     {
-        bll(((std._Container_base0*)(ecg(self))));
+        ContainerBaseOrphanAll(((std._Container_base0*)(StringVectorGetData(self))));
     }
 
     /// <summary>
@@ -33,13 +33,13 @@ internal partial class Module1
     /// again, but never below _Count. Capacity 10 and count 11 give 15. Capacity 0 and count 1 give
     /// 1. Capacity 1 and count 2 give 2, because 1 + 1 / 2 is only 1.
     /// </summary>
-    internal static unsafe uint cmf(std.StringVector* self, uint _Count)
+    internal static unsafe uint StringVectorCalculateGrowth(std.StringVector* self, uint _Count)
     {
-        uint capacity = cmm(self);
+        uint capacity = StringVectorCapacity(self);
         int growth;
-        // cmh returns the maximum element count. If adding half again would pass that maximum,
+        // StringVectorMaxSize returns the maximum element count. If adding half again would pass that maximum,
         // growth drops to 0 so the sum cannot overflow, and _Count alone decides the result.
-        if (((cmh(self) - (capacity / 2)) < capacity))
+        if (((StringVectorMaxSize(self) - (capacity / 2)) < capacity))
         {
             growth = 0;
         }
@@ -56,104 +56,104 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void cmg(std.StringVector* self, std.String* _First, std.String* _Last)
+    internal static unsafe void StringVectorDestroyRange(std.StringVector* self, std.String* _First, std.String* _Last)
     {
         // Destroys the elements in [_First, _Last) with this vector's allocator. The storage
         // itself is not released here.
-        cmx(_First, _Last, clt(((std.StringVectorBase*)(self))));
+        StringDestroyRange(_First, _Last, StringVectorGetAllocator(((std.StringVectorBase*)(self))));
     }
 
     /// <summary>
-    /// Maximum element count. Through cmk, cmo and cmq this is always 178956970.
+    /// Maximum element count. Through StringAllocatorWrapperMaxSize, StringAllocatorTraitsMaxSize and StringAllocatorMaxSize this is always 178956970.
     /// </summary>
-    internal static unsafe uint cmh(std.StringVector* self)
+    internal static unsafe uint StringVectorMaxSize(std.StringVector* self)
     {
         uint result;
         std._Nil tag = default(std._Nil);
-        result = cmk(ece(((std.StringVectorBase*)(self))), tag);
+        result = StringAllocatorWrapperMaxSize(StringVectorGetAllocatorConst(((std.StringVectorBase*)(self))), tag);
         return result;
     }
 
-    internal static unsafe uint cmi(std.StringVector* self)
+    internal static unsafe uint StringVectorUnusedCapacity(std.StringVector* self)
     {
-        // Counts 24-byte elements between the pointer from clr and the word at offset 8. Pointers
+        // Counts 24-byte elements between the pointer from StringVectorMyLastConst and the word at offset 8. Pointers
         // go through int, so this holds only where pointers are 32 bits wide.
-        uint result = (uint)((*((int*)ecb((std.StringVectorBase*)self)) - *((int*)clr((std.StringVectorBase*)self))) / 24);
+        uint result = (uint)((*((int*)StringVectorMyEndConst((std.StringVectorBase*)self)) - *((int*)StringVectorMyLastConst((std.StringVectorBase*)self))) / 24);
         return result;
     }
 
-    internal static unsafe std.StringVectorValue* cmj(std.StringVectorPair* self)
+    internal static unsafe std.StringVectorValue* StringVectorPairGetSecondConst(std.StringVectorPair* self)
     {
         std.StringVectorValue* result = ((std.StringVectorValue*)(self));
         return result;
     }
 
-    internal static unsafe std.StringVectorValue* ech(std.StringVectorPair* self)
+    internal static unsafe std.StringVectorValue* StringVectorPairGetSecond(std.StringVectorPair* self)
     {
         std.StringVectorValue* result = ((std.StringVectorValue*)(self));
         return result;
     }
 
-    internal static unsafe uint cmk(std.StringAllocatorWrapper* self, std._Nil tag)
+    internal static unsafe uint StringAllocatorWrapperMaxSize(std.StringAllocatorWrapper* self, std._Nil tag)
     {
-        uint result = cmo(((std.StringAllocator*)(self)));
+        uint result = StringAllocatorTraitsMaxSize(((std.StringAllocator*)(self)));
         return result;
     }
 
-    internal static unsafe std.String* cml(std.StringAllocatorWrapper* self, uint _Count)
+    internal static unsafe std.String* StringAllocatorWrapperAllocate(std.StringAllocatorWrapper* self, uint _Count)
     {
-        std.String* result = cmp(((std.StringAllocator*)(self)), _Count);
+        std.String* result = StringAllocatorAllocate(((std.StringAllocator*)(self)), _Count);
         return result;
     }
 
     /// <summary>
     /// The vector is three 32-bit pointer words at offsets 0, 4 and 8. This returns the address of
-    /// the third word, which cmi and cmm use as the upper bound.
+    /// the third word, which StringVectorUnusedCapacity and StringVectorCapacity use as the upper bound.
     /// </summary>
-    internal static unsafe std.String** ecb(std.StringVectorBase* self)
+    internal static unsafe std.String** StringVectorMyEndConst(std.StringVectorBase* self)
     {
-        std.String** result = (std.String**)(((int)cmb(self)) + 8);
+        std.String** result = (std.String**)(((int)StringVectorGetDataConst(self)) + 8);
         return result;
     }
 
-    internal static unsafe std.StringAllocatorWrapper* ece(std.StringVectorBase* self)
+    internal static unsafe std.StringAllocatorWrapper* StringVectorGetAllocatorConst(std.StringVectorBase* self)
     {
-        std.StringAllocatorWrapper* result = ecf(((std.StringVectorPair*)(self)));
+        std.StringAllocatorWrapper* result = StringVectorPairGetFirstConst(((std.StringVectorPair*)(self)));
         return result;
     }
 
-    internal static unsafe uint cmm(std.StringVector* self)
+    internal static unsafe uint StringVectorCapacity(std.StringVector* self)
     {
-        // Capacity in elements: the word at offset 8 minus the pointer from cls, divided by 24. A
+        // Capacity in elements: the word at offset 8 minus the pointer from StringVectorMyFirstConst, divided by 24. A
         // 240-byte span gives 10.
-        uint result = (uint)((*((int*)ecb((std.StringVectorBase*)self)) - *((int*)cls((std.StringVectorBase*)self))) / 24);
+        uint result = (uint)((*((int*)StringVectorMyEndConst((std.StringVectorBase*)self)) - *((int*)StringVectorMyFirstConst((std.StringVectorBase*)self))) / 24);
         return result;
     }
 
-    internal static unsafe void cmn(std.StringAllocator* self, std.String* _Ptr, uint _Count)
+    internal static unsafe void StringAllocatorDeallocate(std.StringAllocator* self, std.String* _Ptr, uint _Count)
     {
-        // Releases a buffer with the same count and 24-byte element size that cmp passes when
+        // Releases a buffer with the same count and 24-byte element size that StringAllocatorAllocate passes when
         // allocating.
-        bls(_Ptr, _Count, 24);
+        DeallocateElements(_Ptr, _Count, 24);
     }
 
-    internal static unsafe std.StringAllocatorWrapper* ecf(std.StringVectorPair* self)
+    internal static unsafe std.StringAllocatorWrapper* StringVectorPairGetFirstConst(std.StringVectorPair* self)
     {
         std.StringAllocatorWrapper* result = ((std.StringAllocatorWrapper*)(self));
         return result;
     }
 
-    internal static unsafe uint cmo(std.StringAllocator* _Al)
+    internal static unsafe uint StringAllocatorTraitsMaxSize(std.StringAllocator* _Al)
     {
-        uint result = cmq(_Al);
+        uint result = StringAllocatorMaxSize(_Al);
         return result;
     }
 
-    internal static unsafe std.String* cmp(std.StringAllocator* self, uint _Count)
+    internal static unsafe std.String* StringAllocatorAllocate(std.StringAllocator* self, uint _Count)
     {
         // Allocates room for _Count elements of 24 bytes each. Count and element size are passed
-        // to blr separately rather than multiplied here.
-        std.String* result = ((std.String*)(blr(_Count, 24, true)));
+        // to AllocateElements separately rather than multiplied here.
+        std.String* result = ((std.String*)(AllocateElements(_Count, 24, true)));
         return result;
     }
 
@@ -161,19 +161,19 @@ internal partial class Module1
     /// The largest element count whose byte size fits in 32 bits for 24-byte elements: 4294967295 /
     /// 24 rounds down to 178956970, and 178956970 * 24 = 4294967280.
     /// </summary>
-    internal static unsafe uint cmq(std.StringAllocator* self)
+    internal static unsafe uint StringAllocatorMaxSize(std.StringAllocator* self)
     {
         uint result = 178956970;
         return result;
     }
 
-    internal static unsafe std.String* cmr(std.String* _Val)
+    internal static unsafe std.String* StringAddressOf(std.String* _Val)
     {
         std.String* result = _Val;
         return result;
     }
 
-    internal static unsafe std.String* cms(std.String* _Ptr)
+    internal static unsafe std.String* StringUnfancy(std.String* _Ptr)
     {
         std.String* result = _Ptr;
         return result;
@@ -184,38 +184,38 @@ internal partial class Module1
         cnc(((std.StringAllocator*)(self)), _Ptr, cnb(value));
     }
 
-    internal static unsafe void cmu(std.StringAllocatorWrapper* self, std.String* _Ptr, std.String* value)
+    internal static unsafe void StringAllocatorWrapperConstructCopy(std.StringAllocatorWrapper* self, std.String* _Ptr, std.String* value)
     {
-        cne(((std.StringAllocator*)(self)), _Ptr, cnd(value));
+        StringAllocatorTraitsConstructCopy(((std.StringAllocator*)(self)), _Ptr, StringForwardCopy(value));
     }
 
     /// <summary>
     /// Builds an empty vector. The allocator part is set up first, then all three pointer words are
     /// zeroed, so size and capacity both read 0.
     /// </summary>
-    internal static unsafe std.StringVectorPair* cmv(std.StringVectorPair* self, std._Zero_then_variadic_args_t tag)
+    internal static unsafe std.StringVectorPair* StringVectorPairConstruct(std.StringVectorPair* self, std._Zero_then_variadic_args_t tag)
     {
-        cmz(((std.StringAllocatorWrapper*)(self)));
-        cmy(((std.StringVectorValue*)(self)));
+        StringAllocatorWrapperConstruct(((std.StringAllocatorWrapper*)(self)));
+        StringVectorValueConstruct(((std.StringVectorValue*)(self)));
         return self;
     }
 
-    internal static unsafe std.String* cmw(std.StringVector* self, std.String* _First, std.String* _Last, std.String* _Ptr)
+    internal static unsafe std.String* StringVectorUninitializedCopy(std.StringVector* self, std.String* _First, std.String* _Last, std.String* _Ptr)
     {
-        std.String* result = cnf(_First, _Last, _Ptr, clt(((std.StringVectorBase*)(self))));
+        std.String* result = StringUninitializedCopy(_First, _Last, _Ptr, StringVectorGetAllocator(((std.StringVectorBase*)(self))));
         return result;
     }
 
-    internal static unsafe void cmx(std.String* _First, std.String* _Last, std.StringAllocatorWrapper* _Al)
+    internal static unsafe void StringDestroyRange(std.String* _First, std.String* _Last, std.StringAllocatorWrapper* _Al)
     {
         std.false_type tag = default(std.false_type);
-        cng(_First, _Last, _Al, tag);
+        StringDestroyRangeNontrivial(_First, _Last, _Al, tag);
     }
 
     /// <summary>
     /// Zeroes the pointer words at offsets 0, 4 and 8.
     /// </summary>
-    internal static unsafe std.StringVectorValue* cmy(std.StringVectorValue* self)
+    internal static unsafe std.StringVectorValue* StringVectorValueConstruct(std.StringVectorValue* self)
     {
         *((int*)self) = 0;
         *((int*)(((int)self) + 4)) = 0;
@@ -223,13 +223,13 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.StringAllocatorWrapper* cmz(std.StringAllocatorWrapper* self)
+    internal static unsafe std.StringAllocatorWrapper* StringAllocatorWrapperConstruct(std.StringAllocatorWrapper* self)
     {
-        cna(((std.StringAllocator*)(self)));
+        StringAllocatorConstruct(((std.StringAllocator*)(self)));
         return self;
     }
 
-    internal static unsafe std.StringAllocator* cna(std.StringAllocator* self)
+    internal static unsafe std.StringAllocator* StringAllocatorConstruct(std.StringAllocator* self)
     {
         return self;
     }
@@ -245,26 +245,26 @@ internal partial class Module1
         cnh(_Al, _Ptr, cnb(value));
     }
 
-    internal static unsafe std.String* cnd(std.String* _Arg)
+    internal static unsafe std.String* StringForwardCopy(std.String* _Arg)
     {
         std.String* result = _Arg;
         return result;
     }
 
-    internal static unsafe void cne(std.StringAllocator* _Al, std.String* _Ptr, std.String* value)
+    internal static unsafe void StringAllocatorTraitsConstructCopy(std.StringAllocator* _Al, std.String* _Ptr, std.String* value)
     {
-        cni(_Al, _Ptr, cnd(value));
+        StringConstructCopy(_Al, _Ptr, StringForwardCopy(value));
     }
 
     /// <summary>
     /// Destroys each element in place, stepping 24 bytes at a time. Equal pointers destroy nothing.
     /// _Last must be reachable from _First in 24-byte steps, or the loop never meets it.
     /// </summary>
-    internal static unsafe void cng(std.String* _First, std.String* _Last, std.StringAllocatorWrapper* _Al, std.false_type tag)
+    internal static unsafe void StringDestroyRangeNontrivial(std.String* _First, std.String* _Last, std.StringAllocatorWrapper* _Al, std.false_type tag)
     {
         while (((int)_First) != ((int)_Last))
         {
-            cnm(_Al, cms(_First));
+            StringAllocatorWrapperDestroy(_Al, StringUnfancy(_First));
             _First = (std.String*)(((int)_First) + 24);
         }
     }
@@ -285,14 +285,14 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void cnm(std.StringAllocatorWrapper* self, std.String* _Ptr)
+    internal static unsafe void StringAllocatorWrapperDestroy(std.StringAllocatorWrapper* self, std.String* _Ptr)
     {
-        cnp(((std.StringAllocator*)(self)), _Ptr);
+        StringAllocatorTraitsDestroy(((std.StringAllocator*)(self)), _Ptr);
     }
 
-    internal static unsafe void cnp(std.StringAllocator* _Al, std.String* _Ptr)
+    internal static unsafe void StringAllocatorTraitsDestroy(std.StringAllocator* _Al, std.String* _Ptr)
     {
-        cns(_Al, _Ptr);
+        StringAllocatorDestroy(_Al, _Ptr);
     }
 
     internal static unsafe std.String* cnq(std.String* _Arg)
@@ -303,22 +303,22 @@ internal partial class Module1
 
     internal static unsafe void cnr(std.StringAllocatorWrapper* self, std.String* _Ptr, std.String* value)
     {
-        cnu(((std.StringAllocator*)(self)), _Ptr, cbh(value));
+        cnu(((std.StringAllocator*)(self)), _Ptr, StringForward(value));
     }
 
     /// <summary>
     /// Flag 0 runs only the element's own cleanup. The 24 bytes stay part of the vector buffer and
     /// are released with it.
     /// </summary>
-    internal static unsafe void cns(std.StringAllocator* self, std.String* _Ptr)
+    internal static unsafe void StringAllocatorDestroy(std.StringAllocator* self, std.String* _Ptr)
     {
-        cnt(_Ptr, 0);
+        StringDeletingDestruct(_Ptr, 0);
     }
 
-    internal static unsafe void* cnt(std.String* self, uint flags)
+    internal static unsafe void* StringDeletingDestruct(std.String* self, uint flags)
     {
-        bmn(self);
-        // Bit 1 also frees the 24-byte block itself. cns never sets it.
+        StringTidy(self);
+        // Bit 1 also frees the 24-byte block itself. StringAllocatorDestroy never sets it.
         if ((flags & 1) != 0)
         {
             delete(((void*)(self)), 24);
@@ -329,20 +329,20 @@ internal partial class Module1
 
     internal static unsafe void cnu(std.StringAllocator* _Al, std.String* _Ptr, std.String* value)
     {
-        cnv(_Al, _Ptr, cbh(value));
+        StringAllocatorConstructElement(_Al, _Ptr, StringForward(value));
     }
 
     /// <summary>
     /// Constructs a copy of value in place at _Ptr through placement new. When the returned place
     /// is null, nothing is constructed.
     /// </summary>
-    internal static unsafe void cnv(std.StringAllocator* self, std.String* _Ptr, std.String* value)
+    internal static unsafe void StringAllocatorConstructElement(std.StringAllocator* self, std.String* _Ptr, std.String* value)
     {
         std.String* place = ((std.String*)(@new(24, ((void*)(_Ptr)))));
         std.String* constructed;
         if ((place != null))
         {
-            constructed = eal(place, cbh(value));
+            constructed = StringCopyConstruct(place, StringForward(value));
         }
         else
         {
@@ -351,12 +351,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Returns the address _Off bytes into the buffer from bnl. No bound is checked against the
+    /// Returns the address _Off bytes into the buffer from StringValueMyPtr. No bound is checked against the
     /// string's length.
     /// </summary>
-    internal static unsafe sbyte* cnz(std.String* self, uint _Off)
+    internal static unsafe sbyte* StringSubscript(std.String* self, uint _Off)
     {
-        sbyte* result = (sbyte*)(((int)bnl((std.StringValue*)self)) + (int)_Off);
+        sbyte* result = (sbyte*)(((int)StringValueMyPtr((std.StringValue*)self)) + (int)_Off);
         return result;
     }
 
@@ -393,29 +393,29 @@ internal partial class Module1
 
     /// <summary>
     /// The bookmark's four strings are 24-byte objects at offsets 12, 36, 60 and 84, each 24 past
-    /// the previous one. Each getter returns the C string that bug yields for one of them.
+    /// the previous one. Each getter returns the C string that StringCStr yields for one of them.
     /// </summary>
     internal static unsafe sbyte* coi(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = bug((std.String*)(((int)self) + 12));
+        sbyte* result = StringCStr((std.String*)(((int)self) + 12));
         return result;
     }
 
     internal static unsafe sbyte* cok(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = bug((std.String*)(((int)self) + 36));
+        sbyte* result = StringCStr((std.String*)(((int)self) + 36));
         return result;
     }
 
     internal static unsafe sbyte* com(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = bug((std.String*)(((int)self) + 60));
+        sbyte* result = StringCStr((std.String*)(((int)self) + 60));
         return result;
     }
 
     internal static unsafe sbyte* coo(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = bug((std.String*)(((int)self) + 84));
+        sbyte* result = StringCStr((std.String*)(((int)self) + 84));
         return result;
     }
 
@@ -434,13 +434,13 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe std.String* byr(std.String* self, sbyte* _Ptr)
+    internal static unsafe std.String* StringOperatorAssign(std.String* self, sbyte* _Ptr)
     {
-        std.String* result = bnp(self, _Ptr);
+        std.String* result = StringAssign(self, _Ptr);
         return result;
     }
 
-    internal static unsafe void cou(std._Container_base0* self, std._Container_base0* other)
+    internal static unsafe void ContainerBaseSwapAll(std._Container_base0* self, std._Container_base0* other)
     {
     }
 
@@ -469,7 +469,7 @@ internal partial class Module1
             length = (int)strlen(pKey);
             // Allocates the length plus one for the terminator. For "abc" the length is 3, so 4
             // bytes are allocated, 3 are copied, and byte 3 is set to 0.
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             // Copies only the characters. The terminator is written separately on the next line,
             // so the source's own terminator is never read.
             memcpy((void*)copy, (void*)pKey, (uint)length);
@@ -502,7 +502,7 @@ internal partial class Module1
         if (!(0 == (int)pName))
         {
             length = (int)strlen(pName);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pName, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 8)) = (int)copy;
@@ -576,7 +576,7 @@ internal partial class Module1
         if (!(0 == (int)pLabel))
         {
             length = (int)strlen(pLabel);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pLabel, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 4)) = (int)copy;
@@ -604,7 +604,7 @@ internal partial class Module1
         if (!(0 == (int)pType))
         {
             length = (int)strlen(pType);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pType, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 8)) = (int)copy;
@@ -632,7 +632,7 @@ internal partial class Module1
         if (!(0 == (int)pPostalCode))
         {
             length = (int)strlen(pPostalCode);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pPostalCode, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 12)) = (int)copy;
@@ -660,7 +660,7 @@ internal partial class Module1
         if (!(0 == (int)pCountryCode))
         {
             length = (int)strlen(pCountryCode);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pCountryCode, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 16)) = (int)copy;
@@ -688,7 +688,7 @@ internal partial class Module1
         if (!(0 == (int)country))
         {
             length = (int)strlen(country);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)country, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 20)) = (int)copy;
@@ -716,7 +716,7 @@ internal partial class Module1
         if (!(0 == (int)pState))
         {
             length = (int)strlen(pState);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pState, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 24)) = (int)copy;
@@ -744,7 +744,7 @@ internal partial class Module1
         if (!(0 == (int)pCity))
         {
             length = (int)strlen(pCity);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pCity, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 28)) = (int)copy;
@@ -772,7 +772,7 @@ internal partial class Module1
         if (!(0 == (int)pStreet))
         {
             length = (int)strlen(pStreet);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pStreet, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 32)) = (int)copy;
@@ -852,7 +852,7 @@ internal partial class Module1
         if (!(0 == (int)pLabel))
         {
             length = (int)strlen(pLabel);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pLabel, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 4)) = (int)copy;
@@ -880,7 +880,7 @@ internal partial class Module1
         if (!(0 == (int)pType))
         {
             length = (int)strlen(pType);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pType, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 8)) = (int)copy;
@@ -908,7 +908,7 @@ internal partial class Module1
         if (!(0 == (int)pPhoneNumber))
         {
             length = (int)strlen(pPhoneNumber);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pPhoneNumber, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 12)) = (int)copy;
@@ -962,7 +962,7 @@ internal partial class Module1
         if (!(0 == (int)pLabel))
         {
             length = (int)strlen(pLabel);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pLabel, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 4)) = (int)copy;
@@ -990,7 +990,7 @@ internal partial class Module1
         if (!(0 == (int)pType))
         {
             length = (int)strlen(pType);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pType, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 8)) = (int)copy;
@@ -1018,7 +1018,7 @@ internal partial class Module1
         if (!(0 == (int)pEmail))
         {
             length = (int)strlen(pEmail);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pEmail, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 12)) = (int)copy;
@@ -1071,7 +1071,7 @@ internal partial class Module1
         if (!(0 == (int)pLabel))
         {
             length = (int)strlen(pLabel);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pLabel, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 4)) = (int)copy;
@@ -1099,7 +1099,7 @@ internal partial class Module1
         if (!(0 == (int)pType))
         {
             length = (int)strlen(pType);
-            copy = (sbyte*)dzc((uint)(length + 1));
+            copy = (sbyte*)AllocateBytes((uint)(length + 1));
             memcpy((void*)copy, (void*)pType, (uint)length);
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 8)) = (int)copy;

@@ -45,7 +45,7 @@ internal unsafe partial class Module1
 
     internal static RelatedNameAllocatorWrapper* daf(RelatedNameVectorBase* _Myvec) => dfd((RelatedNameVectorPair*)_Myvec);
 
-    internal static void dag(RelatedNameVectorBase* _This, RelatedNameVectorBase* _Right) => cou((_Container_base0*)dae(_This), (_Container_base0*)dae(_Right));
+    internal static void dag(RelatedNameVectorBase* _This, RelatedNameVectorBase* _Right) => ContainerBaseSwapAll((_Container_base0*)dae(_This), (_Container_base0*)dae(_Right));
 
     internal static RelatedNameVectorBase* dah(RelatedNameVectorBase* _This)
     {
@@ -130,7 +130,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static uint dkq(RelatedNameAllocator* _This) => 1073741823u;
 
-    internal static ContactRelatedNameData** dkr(RelatedNameAllocator* _This, uint _Count) => (ContactRelatedNameData**)blr(_Count, 4u, true);
+    internal static ContactRelatedNameData** dkr(RelatedNameAllocator* _This, uint _Count) => (ContactRelatedNameData**)AllocateElements(_Count, 4u, true);
 
     /// <summary>
     /// The allocators hold nothing, so handing one over is empty.
@@ -207,7 +207,7 @@ internal unsafe partial class Module1
 
     internal static IMAllocatorWrapper* dau(IMVectorBase* _Myvec) => dfp((IMVectorPair*)_Myvec);
 
-    internal static void dav(IMVectorBase* _This, IMVectorBase* _Right) => cou((_Container_base0*)dat(_This), (_Container_base0*)dat(_Right));
+    internal static void dav(IMVectorBase* _This, IMVectorBase* _Right) => ContainerBaseSwapAll((_Container_base0*)dat(_This), (_Container_base0*)dat(_Right));
 
     internal static IMVectorBase* daw(IMVectorBase* _This)
     {
@@ -273,7 +273,7 @@ internal unsafe partial class Module1
 
     internal static uint dks(IMAllocator* _This) => 1073741823u;
 
-    internal static ContactIMData** dkt(IMAllocator* _This, uint _Count) => (ContactIMData**)blr(_Count, 4u, true);
+    internal static ContactIMData** dkt(IMAllocator* _This, uint _Count) => (ContactIMData**)AllocateElements(_Count, 4u, true);
 
     internal static void dlx(IMAllocatorWrapper* _Left, IMAllocatorWrapper* _Right) { }
 
@@ -334,7 +334,7 @@ internal unsafe partial class Module1
 
     internal static DateAllocatorWrapper* dbj(DateVectorBase* _Myvec) => dgb((DateVectorPair*)_Myvec);
 
-    internal static void dbk(DateVectorBase* _This, DateVectorBase* _Right) => cou((_Container_base0*)dbi(_This), (_Container_base0*)dbi(_Right));
+    internal static void dbk(DateVectorBase* _This, DateVectorBase* _Right) => ContainerBaseSwapAll((_Container_base0*)dbi(_This), (_Container_base0*)dbi(_Right));
 
     internal static DateVectorBase* dbl(DateVectorBase* _This)
     {
@@ -400,7 +400,7 @@ internal unsafe partial class Module1
 
     internal static uint dku(DateAllocator* _This) => 1073741823u;
 
-    internal static ContactDateData** dkv(DateAllocator* _This, uint _Count) => (ContactDateData**)blr(_Count, 4u, true);
+    internal static ContactDateData** dkv(DateAllocator* _This, uint _Count) => (ContactDateData**)AllocateElements(_Count, 4u, true);
 
     internal static void dmd(DateAllocatorWrapper* _Left, DateAllocatorWrapper* _Right) { }
 
@@ -461,7 +461,7 @@ internal unsafe partial class Module1
 
     internal static UrlAllocatorWrapper* dby(UrlVectorBase* _Myvec) => dgn((UrlVectorPair*)_Myvec);
 
-    internal static void dbz(UrlVectorBase* _This, UrlVectorBase* _Right) => cou((_Container_base0*)dbx(_This), (_Container_base0*)dbx(_Right));
+    internal static void dbz(UrlVectorBase* _This, UrlVectorBase* _Right) => ContainerBaseSwapAll((_Container_base0*)dbx(_This), (_Container_base0*)dbx(_Right));
 
     internal static UrlVectorBase* dca(UrlVectorBase* _This)
     {
@@ -523,7 +523,7 @@ internal unsafe partial class Module1
 
     internal static uint dju(UrlVector* _This) => (uint)(*(int*)ecx((UrlVectorBase*)_This) - *(int*)dbw((UrlVectorBase*)_This) >> 2);
 
-    internal static void djv(UrlAllocator* _This, ContactUrlData** _Ptr, uint _Count) => bls((void*)_Ptr, _Count, 4u);
+    internal static void djv(UrlAllocator* _This, ContactUrlData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
     internal static ContactUrlData*** ecx(UrlVectorBase* _Myvec) => (ContactUrlData***)((nint)eda(_Myvec) + 8);
 
@@ -535,7 +535,7 @@ internal unsafe partial class Module1
 
     internal static uint dkw(UrlAllocator* _This) => 1073741823u;
 
-    internal static ContactUrlData** dkx(UrlAllocator* _This, uint _Count) => (ContactUrlData**)blr(_Count, 4u, true);
+    internal static ContactUrlData** dkx(UrlAllocator* _This, uint _Count) => (ContactUrlData**)AllocateElements(_Count, 4u, true);
 
     internal static void dmj(UrlAllocatorWrapper* _Left, UrlAllocatorWrapper* _Right) { }
 
@@ -596,7 +596,7 @@ internal unsafe partial class Module1
 
     internal static EmailAllocatorWrapper* dcn(EmailVectorBase* _Myvec) => dgz((EmailVectorPair*)_Myvec);
 
-    internal static void dco(EmailVectorBase* _This, EmailVectorBase* _Right) => cou((_Container_base0*)dcm(_This), (_Container_base0*)dcm(_Right));
+    internal static void dco(EmailVectorBase* _This, EmailVectorBase* _Right) => ContainerBaseSwapAll((_Container_base0*)dcm(_This), (_Container_base0*)dcm(_Right));
 
     internal static EmailVectorBase* dcp(EmailVectorBase* _This)
     {
@@ -662,7 +662,7 @@ internal unsafe partial class Module1
 
     internal static uint djy(EmailVector* _This) => (uint)(*(int*)edc((EmailVectorBase*)_This) - *(int*)dcl((EmailVectorBase*)_This) >> 2);
 
-    internal static void djz(EmailAllocator* _This, ContactEmailData** _Ptr, uint _Count) => bls((void*)_Ptr, _Count, 4u);
+    internal static void djz(EmailAllocator* _This, ContactEmailData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
     internal static ContactEmailData*** edc(EmailVectorBase* _Myvec) => (ContactEmailData***)((nint)edf(_Myvec) + 8);
 
@@ -674,7 +674,7 @@ internal unsafe partial class Module1
 
     internal static uint dky(EmailAllocator* _This) => 1073741823u;
 
-    internal static ContactEmailData** dkz(EmailAllocator* _This, uint _Count) => (ContactEmailData**)blr(_Count, 4u, true);
+    internal static ContactEmailData** dkz(EmailAllocator* _This, uint _Count) => (ContactEmailData**)AllocateElements(_Count, 4u, true);
 
     internal static void dmp(EmailAllocatorWrapper* _Left, EmailAllocatorWrapper* _Right) { }
 
@@ -737,7 +737,7 @@ internal unsafe partial class Module1
 
     internal static PhoneNumberAllocatorWrapper* ddc(PhoneNumberVectorBase* _Myvec) => dhl((PhoneNumberVectorPair*)_Myvec);
 
-    internal static void ddd(PhoneNumberVectorBase* _This, PhoneNumberVectorBase* _Right) => cou((_Container_base0*)ddb(_This), (_Container_base0*)ddb(_Right));
+    internal static void ddd(PhoneNumberVectorBase* _This, PhoneNumberVectorBase* _Right) => ContainerBaseSwapAll((_Container_base0*)ddb(_This), (_Container_base0*)ddb(_Right));
 
     internal static PhoneNumberVectorBase* dde(PhoneNumberVectorBase* _This)
     {
@@ -803,7 +803,7 @@ internal unsafe partial class Module1
 
     internal static uint dkc(PhoneNumberVector* _This) => (uint)(*(int*)edh((PhoneNumberVectorBase*)_This) - *(int*)dda((PhoneNumberVectorBase*)_This) >> 2);
 
-    internal static void dkd(PhoneNumberAllocator* _This, ContactPhoneNumberData** _Ptr, uint _Count) => bls((void*)_Ptr, _Count, 4u);
+    internal static void dkd(PhoneNumberAllocator* _This, ContactPhoneNumberData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
     internal static ContactPhoneNumberData*** edh(PhoneNumberVectorBase* _Myvec) => (ContactPhoneNumberData***)((nint)edk(_Myvec) + 8);
 
@@ -815,7 +815,7 @@ internal unsafe partial class Module1
 
     internal static uint dla(PhoneNumberAllocator* _This) => 1073741823u;
 
-    internal static ContactPhoneNumberData** dlb(PhoneNumberAllocator* _This, uint _Count) => (ContactPhoneNumberData**)blr(_Count, 4u, true);
+    internal static ContactPhoneNumberData** dlb(PhoneNumberAllocator* _This, uint _Count) => (ContactPhoneNumberData**)AllocateElements(_Count, 4u, true);
 
     internal static void dmv(PhoneNumberAllocatorWrapper* _Left, PhoneNumberAllocatorWrapper* _Right) { }
 
@@ -878,7 +878,7 @@ internal unsafe partial class Module1
 
     internal static AddressAllocatorWrapper* ddr(AddressVectorBase* _Myvec) => dhx((AddressVectorPair*)_Myvec);
 
-    internal static void dds(AddressVectorBase* _This, AddressVectorBase* _Right) => cou((_Container_base0*)ddq(_This), (_Container_base0*)ddq(_Right));
+    internal static void dds(AddressVectorBase* _This, AddressVectorBase* _Right) => ContainerBaseSwapAll((_Container_base0*)ddq(_This), (_Container_base0*)ddq(_Right));
 
     internal static void dic(AddressVector* _This)
     {
@@ -910,7 +910,7 @@ internal unsafe partial class Module1
 
     internal static uint dkg(AddressVector* _This) => (uint)(*(int*)edm((AddressVectorBase*)_This) - *(int*)ddp((AddressVectorBase*)_This) >> 2);
 
-    internal static void dkh(AddressAllocator* _This, ContactAddressData** _Ptr, uint _Count) => bls((void*)_Ptr, _Count, 4u);
+    internal static void dkh(AddressAllocator* _This, ContactAddressData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
     internal static ContactAddressData*** edm(AddressVectorBase* _Myvec) => (ContactAddressData***)((nint)edp(_Myvec) + 8);
 
@@ -922,7 +922,7 @@ internal unsafe partial class Module1
 
     internal static uint dlc(AddressAllocator* _This) => 1073741823u;
 
-    internal static ContactAddressData** dld(AddressAllocator* _This, uint _Count) => (ContactAddressData**)blr(_Count, 4u, true);
+    internal static ContactAddressData** dld(AddressAllocator* _This, uint _Count) => (ContactAddressData**)AllocateElements(_Count, 4u, true);
 
     internal static void dnb(AddressAllocatorWrapper* _Left, AddressAllocatorWrapper* _Right) { }
 
@@ -984,7 +984,7 @@ internal unsafe partial class Module1
 
     internal static uint dkk(GroupVector* _This) => (uint)(*(int*)edr((GroupVectorBase*)_This) - *(int*)dee((GroupVectorBase*)_This) >> 2);
 
-    internal static void dkl(GroupAllocator* _This, ContactGroupData** _Ptr, uint _Count) => bls((void*)_Ptr, _Count, 4u);
+    internal static void dkl(GroupAllocator* _This, ContactGroupData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
     internal static ContactGroupData*** edr(GroupVectorBase* _Myvec) => (ContactGroupData***)((nint)edu(_Myvec) + 8);
 
@@ -992,7 +992,7 @@ internal unsafe partial class Module1
 
     internal static uint dle(GroupAllocator* _This) => 1073741823u;
 
-    internal static ContactGroupData** dlf(GroupAllocator* _This, uint _Count) => (ContactGroupData**)blr(_Count, 4u, true);
+    internal static ContactGroupData** dlf(GroupAllocator* _This, uint _Count) => (ContactGroupData**)AllocateElements(_Count, 4u, true);
 
     internal static void dnh(GroupAllocatorWrapper* _Left, GroupAllocatorWrapper* _Right) { }
 
@@ -1054,7 +1054,7 @@ internal unsafe partial class Module1
 
     internal static uint dko(CharPtrVector* _This) => (uint)(*(int*)edw((CharPtrVectorBase*)_This) - *(int*)det((CharPtrVectorBase*)_This) >> 2);
 
-    internal static void dkp(CharPtrAllocator* _This, sbyte** _Ptr, uint _Count) => bls((void*)_Ptr, _Count, 4u);
+    internal static void dkp(CharPtrAllocator* _This, sbyte** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
     internal static sbyte*** edw(CharPtrVectorBase* _Myvec) => (sbyte***)((nint)edz(_Myvec) + 8);
 
@@ -1062,7 +1062,7 @@ internal unsafe partial class Module1
 
     internal static uint dlg(CharPtrAllocator* _This) => 1073741823u;
 
-    internal static sbyte** dlh(CharPtrAllocator* _This, uint _Count) => (sbyte**)blr(_Count, 4u, true);
+    internal static sbyte** dlh(CharPtrAllocator* _This, uint _Count) => (sbyte**)AllocateElements(_Count, 4u, true);
 
     internal static void dnn(CharPtrAllocatorWrapper* _Left, CharPtrAllocatorWrapper* _Right) { }
 

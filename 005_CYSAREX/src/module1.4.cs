@@ -124,7 +124,7 @@ unsafe partial class Module1
 
    internal static std.GroupAllocatorWrapper* deg(std.GroupVectorBase* _Myvec) => dij((std.GroupVectorPair*)_Myvec);
 
-   internal static void deh(std.GroupVectorBase* _This, std.GroupVectorBase* _Right) => cou((std._Container_base0*)def(_This), (std._Container_base0*)def(_Right));
+   internal static void deh(std.GroupVectorBase* _This, std.GroupVectorBase* _Right) => ContainerBaseSwapAll((std._Container_base0*)def(_This), (std._Container_base0*)def(_Right));
 
    internal static std.GroupVectorBase* dei(std.GroupVectorBase* _This)
    {
@@ -221,7 +221,7 @@ unsafe partial class Module1
 
    internal static std.CharPtrAllocatorWrapper* dev(std.CharPtrVectorBase* _Myvec) => div((std.CharPtrVectorPair*)_Myvec);
 
-   internal static void dew(std.CharPtrVectorBase* _This, std.CharPtrVectorBase* _Right) => cou((std._Container_base0*)deu(_This), (std._Container_base0*)deu(_Right));
+   internal static void dew(std.CharPtrVectorBase* _This, std.CharPtrVectorBase* _Right) => ContainerBaseSwapAll((std._Container_base0*)deu(_This), (std._Container_base0*)deu(_Right));
 
    internal static std.CharPtrVectorBase* dex(std.CharPtrVectorBase* _This)
    {
@@ -277,13 +277,13 @@ unsafe partial class Module1
    internal static void dfe(std.RelatedNameConstIterator* _This, std.RelatedNameConstIterator* _Right) { }
 
    /// <summary>
-   /// The element pointer goes into the iterator's first slot before blm attaches _Pvector, so the
+   /// The element pointer goes into the iterator's first slot before IteratorBaseAdopt attaches _Pvector, so the
    /// position is already stored when the container is recorded.
    /// </summary>
    internal static std.RelatedNameConstIterator* dff(std.RelatedNameConstIterator* _This, libts.service.ios.framework.ContactRelatedNameData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactRelatedNameData***)_This = _Parg;
-      blm((std._Iterator_base0*)_This, (void*)_Pvector);
+      IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
 
       return _This;
    }
@@ -293,10 +293,10 @@ unsafe partial class Module1
    internal static std.RelatedNameVectorValue* ecl(std.RelatedNameVectorBase* _This) => eeb((std.RelatedNameVectorPair*)_This);
 
    /// <summary>
-   /// Applies bll to the container base. In ddv the matching dib call comes before any storage is
+   /// Applies ContainerBaseOrphanAll to the container base. In ddv the matching dib call comes before any storage is
    /// released.
    /// </summary>
-   internal static void dfh(std.RelatedNameVectorBase* _This) => bll((std._Container_base0*)dae(_This));
+   internal static void dfh(std.RelatedNameVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)dae(_This));
 
    internal static uint dfk(std.RelatedNameVector* _This, uint _Count)
    {
@@ -340,7 +340,7 @@ unsafe partial class Module1
    internal static std.IMConstIterator* dfr(std.IMConstIterator* _This, libts.service.ios.framework.ContactIMData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactIMData***)_This = _Parg;
-      blm((std._Iterator_base0*)_This, (void*)_Pvector);
+      IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
 
       return _This;
    }
@@ -349,7 +349,7 @@ unsafe partial class Module1
 
    internal static std.IMVectorValue* ecq(std.IMVectorBase* _This) => eed((std.IMVectorPair*)_This);
 
-   internal static void dft(std.IMVectorBase* _This) => bll((std._Container_base0*)dat(_This));
+   internal static void dft(std.IMVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)dat(_This));
 
    internal static uint dfw(std.IMVector* _This, uint _Count)
    {
@@ -381,7 +381,7 @@ unsafe partial class Module1
    internal static std.DateConstIterator* dgd(std.DateConstIterator* _This, libts.service.ios.framework.ContactDateData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactDateData***)_This = _Parg;
-      blm((std._Iterator_base0*)_This, (void*)_Pvector);
+      IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
 
       return _This;
    }
@@ -390,7 +390,7 @@ unsafe partial class Module1
 
    internal static std.DateVectorValue* ecv(std.DateVectorBase* _This) => eef((std.DateVectorPair*)_This);
 
-   internal static void dgf(std.DateVectorBase* _This) => bll((std._Container_base0*)dbi(_This));
+   internal static void dgf(std.DateVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)dbi(_This));
 
    internal static uint dgi(std.DateVector* _This, uint _Count)
    {
@@ -422,7 +422,7 @@ unsafe partial class Module1
    internal static std.UrlConstIterator* dgp(std.UrlConstIterator* _This, libts.service.ios.framework.ContactUrlData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactUrlData***)_This = _Parg;
-      blm((std._Iterator_base0*)_This, (void*)_Pvector);
+      IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
 
       return _This;
    }
@@ -431,7 +431,7 @@ unsafe partial class Module1
 
    internal static std.UrlVectorValue* eda(std.UrlVectorBase* _This) => eeh((std.UrlVectorPair*)_This);
 
-   internal static void dgr(std.UrlVectorBase* _This) => bll((std._Container_base0*)dbx(_This));
+   internal static void dgr(std.UrlVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)dbx(_This));
 
    internal static uint dgu(std.UrlVector* _This, uint _Count)
    {
@@ -461,7 +461,7 @@ unsafe partial class Module1
    internal static std.EmailConstIterator* dhb(std.EmailConstIterator* _This, libts.service.ios.framework.ContactEmailData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactEmailData***)_This = _Parg;
-      blm((std._Iterator_base0*)_This, (void*)_Pvector);
+      IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
 
       return _This;
    }
@@ -470,7 +470,7 @@ unsafe partial class Module1
 
    internal static std.EmailVectorValue* edf(std.EmailVectorBase* _This) => eej((std.EmailVectorPair*)_This);
 
-   internal static void dhd(std.EmailVectorBase* _This) => bll((std._Container_base0*)dcm(_This));
+   internal static void dhd(std.EmailVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)dcm(_This));
 
    internal static uint dhg(std.EmailVector* _This, uint _Count)
    {
@@ -500,7 +500,7 @@ unsafe partial class Module1
    internal static std.PhoneNumberConstIterator* dhn(std.PhoneNumberConstIterator* _This, libts.service.ios.framework.ContactPhoneNumberData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactPhoneNumberData***)_This = _Parg;
-      blm((std._Iterator_base0*)_This, (void*)_Pvector);
+      IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
 
       return _This;
    }
@@ -509,7 +509,7 @@ unsafe partial class Module1
 
    internal static std.PhoneNumberVectorValue* edk(std.PhoneNumberVectorBase* _This) => eel((std.PhoneNumberVectorPair*)_This);
 
-   internal static void dhp(std.PhoneNumberVectorBase* _This) => bll((std._Container_base0*)ddb(_This));
+   internal static void dhp(std.PhoneNumberVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)ddb(_This));
 
    internal static uint dhs(std.PhoneNumberVector* _This, uint _Count)
    {
@@ -539,7 +539,7 @@ unsafe partial class Module1
    internal static std.AddressConstIterator* dhz(std.AddressConstIterator* _This, libts.service.ios.framework.ContactAddressData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactAddressData***)_This = _Parg;
-      blm((std._Iterator_base0*)_This, (void*)_Pvector);
+      IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
 
       return _This;
    }
@@ -548,7 +548,7 @@ unsafe partial class Module1
 
    internal static std.AddressVectorValue* edp(std.AddressVectorBase* _This) => een((std.AddressVectorPair*)_This);
 
-   internal static void dib(std.AddressVectorBase* _This) => bll((std._Container_base0*)ddq(_This));
+   internal static void dib(std.AddressVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)ddq(_This));
 
    internal static uint die(std.AddressVector* _This, uint _Count)
    {
@@ -584,7 +584,7 @@ unsafe partial class Module1
    internal static std.GroupConstIterator* dil(std.GroupConstIterator* _This, libts.service.ios.framework.ContactGroupData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactGroupData***)_This = _Parg;
-      blm((std._Iterator_base0*)_This, (void*)_Pvector);
+      IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
 
       return _This;
    }
@@ -593,7 +593,7 @@ unsafe partial class Module1
 
    internal static std.GroupVectorValue* edu(std.GroupVectorBase* _This) => eep((std.GroupVectorPair*)_This);
 
-   internal static void din(std.GroupVectorBase* _This) => bll((std._Container_base0*)def(_This));
+   internal static void din(std.GroupVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)def(_This));
 
    internal static uint diq(std.GroupVector* _This, uint _Count)
    {
@@ -623,7 +623,7 @@ unsafe partial class Module1
    internal static std.CharPtrConstIterator* dix(std.CharPtrConstIterator* _This, sbyte** _Parg, std._Container_base0* _Pvector)
    {
       *(sbyte***)_This = _Parg;
-      blm((std._Iterator_base0*)_This, (void*)_Pvector);
+      IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
 
       return _This;
    }
@@ -632,7 +632,7 @@ unsafe partial class Module1
 
    internal static std.CharPtrVectorValue* edz(std.CharPtrVectorBase* _This) => eer((std.CharPtrVectorPair*)_This);
 
-   internal static void diz(std.CharPtrVectorBase* _This) => bll((std._Container_base0*)deu(_This));
+   internal static void diz(std.CharPtrVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)deu(_This));
 
    internal static uint djc(std.CharPtrVector* _This, uint _Count)
    {
@@ -694,10 +694,10 @@ unsafe partial class Module1
    }
 
    /// <summary>
-   /// bls is given the element count and an element size of 4, so a block of _Count pointers is
+   /// DeallocateElements is given the element count and an element size of 4, so a block of _Count pointers is
    /// _Count * 4 bytes.
    /// </summary>
-   internal static void djj(std.RelatedNameAllocator* _This, libts.service.ios.framework.ContactRelatedNameData** _Ptr, uint _Count) => bls((void*)_Ptr, _Count, 4u);
+   internal static void djj(std.RelatedNameAllocator* _This, libts.service.ios.framework.ContactRelatedNameData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
    internal static std.IMVectorValue* eed(std.IMVectorPair* _This) => (std.IMVectorValue*)_This;
 
@@ -729,7 +729,7 @@ unsafe partial class Module1
       return num;
    }
 
-   internal static void djn(std.IMAllocator* _This, libts.service.ios.framework.ContactIMData** _Ptr, uint _Count) => bls((void*)_Ptr, _Count, 4u);
+   internal static void djn(std.IMAllocator* _This, libts.service.ios.framework.ContactIMData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
    internal static std.DateVectorValue* eef(std.DateVectorPair* _This) => (std.DateVectorValue*)_This;
 
@@ -761,7 +761,7 @@ unsafe partial class Module1
       return num;
    }
 
-   internal static void djr(std.DateAllocator* _This, libts.service.ios.framework.ContactDateData** _Ptr, uint _Count) => bls((void*)_Ptr, _Count, 4u);
+   internal static void djr(std.DateAllocator* _This, libts.service.ios.framework.ContactDateData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
    internal static std.UrlVectorValue* eeh(std.UrlVectorPair* _This) => (std.UrlVectorValue*)_This;
 

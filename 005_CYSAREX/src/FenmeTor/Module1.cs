@@ -25,10 +25,10 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pUrl)) {
 				// The source must be zero-terminated, since strlen scans for the terminator. For
-				// example, "abc" gives n = 3, a 4-byte buffer from dzc, 3 copied bytes and the
+				// example, "abc" gives n = 3, a 4-byte buffer from AllocateBytes, 3 copied bytes and the
 				// terminator written at index 3.
 				uint n = strlen (pUrl);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				// Only n bytes are copied, so the terminator is written separately rather than
 				// taken from the source.
 				memcpy (p, (void*)pUrl, n);
@@ -81,7 +81,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pLabel)) {
 				uint n = strlen (pLabel);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pLabel, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CDate*)(s))->m_pLabel = p;
@@ -107,7 +107,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pType)) {
 				uint n = strlen (pType);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pType, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CDate*)(s))->m_pType = p;
@@ -134,7 +134,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pDate)) {
 				uint n = strlen (pDate);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pDate, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CDate*)(s))->m_pDate = p;
@@ -184,7 +184,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pLabel)) {
 				uint n = strlen (pLabel);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pLabel, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CIM*)(s))->m_pLabel = p;
@@ -207,7 +207,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pType)) {
 				uint n = strlen (pType);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pType, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CIM*)(s))->m_pType = p;
@@ -230,7 +230,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pService)) {
 				uint n = strlen (pService);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pService, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CIM*)(s))->m_pService = p;
@@ -253,7 +253,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pUser)) {
 				uint n = strlen (pUser);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pUser, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CIM*)(s))->m_pUser = p;
@@ -306,7 +306,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pLabel)) {
 				uint n = strlen (pLabel);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pLabel, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CRelated*)(s))->m_pLabel = p;
@@ -329,7 +329,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pType)) {
 				uint n = strlen (pType);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pType, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CRelated*)(s))->m_pType = p;
@@ -352,7 +352,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pRelated)) {
 				uint n = strlen (pRelated);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pRelated, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CRelated*)(s))->m_pRelated = p;
@@ -402,7 +402,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pKey)) {
 				uint n = strlen (pKey);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pKey, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pKey = p;
@@ -425,7 +425,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pFirstName)) {
 				uint n = strlen (pFirstName);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pFirstName, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pFirstName = p;
@@ -448,7 +448,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pFirstNameYomi)) {
 				uint n = strlen (pFirstNameYomi);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pFirstNameYomi, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pFirstNameYomi = p;
@@ -471,7 +471,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pMiddleName)) {
 				uint n = strlen (pMiddleName);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pMiddleName, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pMiddleName = p;
@@ -494,7 +494,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pMiddleNameYomi)) {
 				uint n = strlen (pMiddleNameYomi);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pMiddleNameYomi, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pMiddleNameYomi = p;
@@ -517,7 +517,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pLastName)) {
 				uint n = strlen (pLastName);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pLastName, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pLastName = p;
@@ -540,7 +540,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pLastNameYomi)) {
 				uint n = strlen (pLastNameYomi);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pLastNameYomi, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pLastNameYomi = p;
@@ -563,7 +563,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pNickName)) {
 				uint n = strlen (pNickName);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pNickName, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pNickName = p;
@@ -586,7 +586,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pNameTitle)) {
 				uint n = strlen (pNameTitle);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pNameTitle, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pNameTitle = p;
@@ -609,7 +609,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pNameSuffix)) {
 				uint n = strlen (pNameSuffix);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pNameSuffix, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pNameSuffix = p;
@@ -632,7 +632,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pNotes)) {
 				uint n = strlen (pNotes);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pNotes, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pNotes = p;
@@ -655,7 +655,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pCompanyName)) {
 				uint n = strlen (pCompanyName);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pCompanyName, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pCompanyName = p;
@@ -678,7 +678,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pDepartment)) {
 				uint n = strlen (pDepartment);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pDepartment, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pDepartment = p;
@@ -701,7 +701,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pJobTitle)) {
 				uint n = strlen (pJobTitle);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pJobTitle, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pJobTitle = p;
@@ -727,7 +727,7 @@ namespace FenmeTor
 			void* p;
 			if (!(0 == (nint)pBirthday)) {
 				uint n = strlen (pBirthday);
-				p = dzc (n + 1U);
+				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pBirthday, n);
 				((sbyte*)p)[n] = (sbyte)0;
 				((CContact*)(s))->m_pBirthday = p;
@@ -783,7 +783,7 @@ namespace FenmeTor
 			// the buffer holds exactly n raw bytes.
 			if (!(0 == (nint)pImageData) && n > 0U) {
 				cb = n;
-				p = dzc (n);
+				p = AllocateBytes (n);
 				memcpy (p, (void*)pImageData, cb);
 				((CContact*)(s))->m_pThumbnail = p;
 			}
