@@ -514,7 +514,7 @@ internal partial class Module1
     internal static unsafe int cpd(CYSAREX.Foundation.Struct.CGroup* self)
     {
         // The count comes from the vector at offset 12. It is cast from the unsigned size to int.
-        int result = (int)czs((std.CharPtrVector*)(((int)self) + 12));
+        int result = (int)CharPtrVectorSize((std.CharPtrVector*)(((int)self) + 12));
         return result;
     }
 
@@ -523,10 +523,10 @@ internal partial class Module1
         sbyte* found = (sbyte*)0;
         // Negative and too-large indexes both return null. The uint cast is reached only after
         // index is known to be non-negative, so -1 cannot wrap into a large valid index.
-        if (index >= 0 && (uint)index < czs((std.CharPtrVector*)(((int)self) + 12)))
+        if (index >= 0 && (uint)index < CharPtrVectorSize((std.CharPtrVector*)(((int)self) + 12)))
         {
             // Each slot holds a 32-bit pointer to a C string. It is returned as stored.
-            found = (sbyte*)(*((int*)czr((std.CharPtrVector*)(((int)self) + 12), (uint)index)));
+            found = (sbyte*)(*((int*)CharPtrVectorSubscript((std.CharPtrVector*)(((int)self) + 12), (uint)index)));
         }
         sbyte* result = found;
         return result;
@@ -535,7 +535,7 @@ internal partial class Module1
     internal static unsafe int cpm(CYSAREX.Foundation.Struct.CGroups* self)
     {
         // The count comes from the vector at offset 4 of CGroups.
-        int result = (int)czh((std.GroupVector*)(((int)self) + 4));
+        int result = (int)GroupVectorSize((std.GroupVector*)(((int)self) + 4));
         return result;
     }
 
@@ -543,11 +543,11 @@ internal partial class Module1
     {
         libts.service.ios.framework.ContactGroupData* found = (libts.service.ios.framework.ContactGroupData*)0;
         // Same bounds rule as cpe: out-of-range or negative indexes return null.
-        if (index >= 0 && (uint)index < czh((std.GroupVector*)(((int)self) + 4)))
+        if (index >= 0 && (uint)index < GroupVectorSize((std.GroupVector*)(((int)self) + 4)))
         {
             // Each slot holds a 32-bit pointer to a ContactGroupData. The pointer is returned as
             // stored.
-            found = (libts.service.ios.framework.ContactGroupData*)(*((int*)czg((std.GroupVector*)(((int)self) + 4), (uint)index)));
+            found = (libts.service.ios.framework.ContactGroupData*)(*((int*)GroupVectorSubscript((std.GroupVector*)(((int)self) + 4), (uint)index)));
         }
         libts.service.ios.framework.ContactGroupData* result = found;
         return result;

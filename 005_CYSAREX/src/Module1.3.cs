@@ -14,10 +14,10 @@ internal partial class Module1
 	{
 		ContactUrlData* sl=null;
 		// index >= 0 is tested before the uint cast, so a negative index is turned away here. This
-		// check matters because cxo does no bounds checking of its own.
-		if ((index >= 0) && (uint)index < cxp((UrlVector*)((byte*)s + 116)))
+		// check matters because UrlVectorSubscript does no bounds checking of its own.
+		if ((index >= 0) && (uint)index < UrlVectorSize((UrlVector*)((byte*)s + 116)))
 		{
-			sl = *cxo((UrlVector*)((byte*)s + 116), (uint)index);
+			sl = *UrlVectorSubscript((UrlVector*)((byte*)s + 116), (uint)index);
 		}
 		return sl;
 	}
@@ -28,9 +28,9 @@ internal partial class Module1
 	internal unsafe static ContactDateData* cvi(CContact* s, int index)
 	{
 		ContactDateData* sl=null;
-		if ((index >= 0) && (uint)index < cxe((DateVector*)((byte*)s + 128)))
+		if ((index >= 0) && (uint)index < DateVectorSize((DateVector*)((byte*)s + 128)))
 		{
-			sl = *cxd((DateVector*)((byte*)s + 128), (uint)index);
+			sl = *DateVectorSubscript((DateVector*)((byte*)s + 128), (uint)index);
 		}
 		return sl;
 	}
@@ -42,9 +42,9 @@ internal partial class Module1
 	internal unsafe static ContactIMData* cvj(CContact* s, int index)
 	{
 		ContactIMData* sl=null;
-		if ((index >= 0) && (uint)index < cwt((IMVector*)((byte*)s + 140)))
+		if ((index >= 0) && (uint)index < IMVectorSize((IMVector*)((byte*)s + 140)))
 		{
-			sl = *cws((IMVector*)((byte*)s + 140), (uint)index);
+			sl = *IMVectorSubscript((IMVector*)((byte*)s + 140), (uint)index);
 		}
 		return sl;
 	}
@@ -56,9 +56,9 @@ internal partial class Module1
 	internal unsafe static ContactRelatedNameData* cvk(CContact* s, int index)
 	{
 		ContactRelatedNameData* sl=null;
-		if ((index >= 0) && (uint)index < cwi((RelatedNameVector*)((byte*)s + 152)))
+		if ((index >= 0) && (uint)index < RelatedNameVectorSize((RelatedNameVector*)((byte*)s + 152)))
 		{
-			sl = *cwh((RelatedNameVector*)((byte*)s + 152), (uint)index);
+			sl = *RelatedNameVectorSubscript((RelatedNameVector*)((byte*)s + 152), (uint)index);
 		}
 		return sl;
 	}
@@ -71,84 +71,84 @@ internal partial class Module1
 	/// U1 makes the bool cross to native callers as a single byte.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cwc(RelatedNameConstIterator* s, RelatedNameConstIterator* _Right)
+	internal unsafe static bool RelatedNameConstIteratorNotEquals(RelatedNameConstIterator* s, RelatedNameConstIterator* _Right)
 	{
-		// Inequality is only ever the negation of czx, so the two can never disagree.
-		return !czx(s, _Right);
+		// Inequality is only ever the negation of RelatedNameConstIteratorEquals, so the two can never disagree.
+		return !RelatedNameConstIteratorEquals(s, _Right);
 	}
 	
-	internal unsafe static RelatedNameIterator* cwd(RelatedNameIterator* s)
+	internal unsafe static RelatedNameIterator* RelatedNameIteratorIncrement(RelatedNameIterator* s)
 	{
-		czy((RelatedNameConstIterator*)s);
+		RelatedNameConstIteratorIncrement((RelatedNameConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactRelatedNameData** cwe(RelatedNameIterator* s)
+	internal unsafe static ContactRelatedNameData** RelatedNameIteratorDereference(RelatedNameIterator* s)
 	{
-		return czz((RelatedNameConstIterator*)s);
+		return RelatedNameConstIteratorDereference((RelatedNameConstIterator*)s);
 	}
 	
 	/// <summary>
 	/// Assigning a list to itself leaves it unchanged. Otherwise each call pairs a field of s with
 	/// the same field of _Right.
 	/// </summary>
-	internal unsafe static void cwf(RelatedNameVector* s, RelatedNameVector* _Right)
+	internal unsafe static void RelatedNameVectorMoveFrom(RelatedNameVector* s, RelatedNameVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dlr(daf((RelatedNameVectorBase*)s), daf((RelatedNameVectorBase*)_Right));
-			dag((RelatedNameVectorBase*)s, (RelatedNameVectorBase*)_Right);
-			dls(eck((RelatedNameVectorBase*)s), eck((RelatedNameVectorBase*)_Right));
-			dls(ecj((RelatedNameVectorBase*)s), ecj((RelatedNameVectorBase*)_Right));
-			dls(dab((RelatedNameVectorBase*)s), dab((RelatedNameVectorBase*)_Right));
+			RelatedNameAllocatorWrapperMove(RelatedNameVectorGetAllocator((RelatedNameVectorBase*)s), RelatedNameVectorGetAllocator((RelatedNameVectorBase*)_Right));
+			RelatedNameVectorSwapAll((RelatedNameVectorBase*)s, (RelatedNameVectorBase*)_Right);
+			RelatedNameTakeSlot(RelatedNameVectorMyFirst((RelatedNameVectorBase*)s), RelatedNameVectorMyFirst((RelatedNameVectorBase*)_Right));
+			RelatedNameTakeSlot(RelatedNameVectorMyLast((RelatedNameVectorBase*)s), RelatedNameVectorMyLast((RelatedNameVectorBase*)_Right));
+			RelatedNameTakeSlot(RelatedNameVectorMyEnd((RelatedNameVectorBase*)s), RelatedNameVectorMyEnd((RelatedNameVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
-	/// Appends _Val. eck holds the first slot, ecj the slot one past the last used one, and dab the
-	/// slot one past the storage. So ecj == dab means the list is full.
+	/// Appends _Val. RelatedNameVectorMyFirst holds the first slot, RelatedNameVectorMyLast the slot one past the last used one, and RelatedNameVectorMyEnd the
+	/// slot one past the storage. So RelatedNameVectorMyLast == RelatedNameVectorMyEnd means the list is full.
 	/// </summary>
-	internal unsafe static void cwg(RelatedNameVector* s, ContactRelatedNameData** _Val)
+	internal unsafe static void RelatedNameVectorPushBack(RelatedNameVector* s, ContactRelatedNameData** _Val)
 	{
 		uint num;
-		// When dal holds for _Val, its place is kept as a slot offset rather than a raw pointer.
-		// dak may move the storage, and the pointer could then be stale.
-		if (dal(s, dlt(_Val)))
+		// When RelatedNameVectorInside holds for _Val, its place is kept as a slot offset rather than a raw pointer.
+		// RelatedNameVectorReserve may move the storage, and the pointer could then be stale.
+		if (RelatedNameVectorInside(s, RelatedNameAddressOf(_Val)))
 		{
 			// The byte distance is divided by the 4-byte slot size. For example, _Val 8 bytes past
 			// the first slot gives num 2.
-			num = (uint)(((long)dlt(_Val) - (long)dlu(*eck((RelatedNameVectorBase*)s))) >> 2);
-			if (*ecj((RelatedNameVectorBase*)s) == *dab((RelatedNameVectorBase*)s))
+			num = (uint)(((long)RelatedNameAddressOf(_Val) - (long)RelatedNameUnfancy(*RelatedNameVectorMyFirst((RelatedNameVectorBase*)s))) >> 2);
+			if (*RelatedNameVectorMyLast((RelatedNameVectorBase*)s) == *RelatedNameVectorMyEnd((RelatedNameVectorBase*)s))
 			{
 				// The list grows only when every slot is used, and then by one slot.
-				dak(s, 1u);
+				RelatedNameVectorReserve(s, 1u);
 			}
-			dai(s, *ecj((RelatedNameVectorBase*)s), *ecj((RelatedNameVectorBase*)s));
-			// The source is rebuilt as *eck + num after any growth. The end only advances by 4
+			RelatedNameVectorOrphanRange(s, *RelatedNameVectorMyLast((RelatedNameVectorBase*)s), *RelatedNameVectorMyLast((RelatedNameVectorBase*)s));
+			// The source is rebuilt as *RelatedNameVectorMyFirst + num after any growth. The end only advances by 4
 			// once the new slot is written, so the count never includes an unwritten slot.
-			dlv(daf((RelatedNameVectorBase*)s), dlu(*ecj((RelatedNameVectorBase*)s)), *eck((RelatedNameVectorBase*)s) + num);
-			*(int*)ecj((RelatedNameVectorBase*)s) += 4;
+			RelatedNameAllocatorWrapperConstructFromElement(RelatedNameVectorGetAllocator((RelatedNameVectorBase*)s), RelatedNameUnfancy(*RelatedNameVectorMyLast((RelatedNameVectorBase*)s)), *RelatedNameVectorMyFirst((RelatedNameVectorBase*)s) + num);
+			*(int*)RelatedNameVectorMyLast((RelatedNameVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*ecj((RelatedNameVectorBase*)s) == *dab((RelatedNameVectorBase*)s))
+			if (*RelatedNameVectorMyLast((RelatedNameVectorBase*)s) == *RelatedNameVectorMyEnd((RelatedNameVectorBase*)s))
 			{
-				dak(s, 1u);
+				RelatedNameVectorReserve(s, 1u);
 			}
-			dai(s, *ecj((RelatedNameVectorBase*)s), *ecj((RelatedNameVectorBase*)s));
+			RelatedNameVectorOrphanRange(s, *RelatedNameVectorMyLast((RelatedNameVectorBase*)s), *RelatedNameVectorMyLast((RelatedNameVectorBase*)s));
 			// On this path _Val is passed on exactly as given.
-			dlw(daf((RelatedNameVectorBase*)s), dlu(*ecj((RelatedNameVectorBase*)s)), _Val);
-			*(int*)ecj((RelatedNameVectorBase*)s) += 4;
+			RelatedNameAllocatorWrapperConstructFromValue(RelatedNameVectorGetAllocator((RelatedNameVectorBase*)s), RelatedNameUnfancy(*RelatedNameVectorMyLast((RelatedNameVectorBase*)s)), _Val);
+			*(int*)RelatedNameVectorMyLast((RelatedNameVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
-	/// There is no bounds check, so _Pos must be below cwi(s), as cvk ensures. The step is in whole
+	/// There is no bounds check, so _Pos must be below RelatedNameVectorSize(s), as cvk ensures. The step is in whole
 	/// slots: _Pos 2 lands 8 bytes past the first slot.
 	/// </summary>
-	internal unsafe static ContactRelatedNameData** cwh(RelatedNameVector* s, uint _Pos)
+	internal unsafe static ContactRelatedNameData** RelatedNameVectorSubscript(RelatedNameVector* s, uint _Pos)
 	{
-		return *eck((RelatedNameVectorBase*)s) + _Pos;
+		return *RelatedNameVectorMyFirst((RelatedNameVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
@@ -156,767 +156,767 @@ internal partial class Module1
 	/// checked context, a negative span makes the cast to ulong throw OverflowException instead of
 	/// giving a huge count.
 	/// </summary>
-	internal unsafe static uint cwi(RelatedNameVector* s)
+	internal unsafe static uint RelatedNameVectorSize(RelatedNameVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dac((RelatedNameVectorBase*)s) - *(int*)dad((RelatedNameVectorBase*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)RelatedNameVectorMyLastConst((RelatedNameVectorBase*)s) - *(int*)RelatedNameVectorMyFirstConst((RelatedNameVectorBase*)s))) >> 2));
 	}
 	
 	/// <summary>
-	/// Starts t at the one-past-last slot. cwk starts it at the first slot, so on an empty list
+	/// Starts t at the one-past-last slot. RelatedNameVectorBegin starts it at the first slot, so on an empty list
 	/// both give the same position.
 	/// </summary>
-	internal unsafe static RelatedNameIterator* cwj(RelatedNameVector* s, RelatedNameIterator* t)
+	internal unsafe static RelatedNameIterator* RelatedNameVectorEnd(RelatedNameVector* s, RelatedNameIterator* t)
 	{
-		daa(t, *ecj((RelatedNameVectorBase*)s), (_Container_base0*)dae((RelatedNameVectorBase*)s));
+		RelatedNameIteratorConstruct(t, *RelatedNameVectorMyLast((RelatedNameVectorBase*)s), (_Container_base0*)RelatedNameVectorGetData((RelatedNameVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static RelatedNameIterator* cwk(RelatedNameVector* s, RelatedNameIterator* t)
+	internal unsafe static RelatedNameIterator* RelatedNameVectorBegin(RelatedNameVector* s, RelatedNameIterator* t)
 	{
-		daa(t, *eck((RelatedNameVectorBase*)s), (_Container_base0*)dae((RelatedNameVectorBase*)s));
+		RelatedNameIteratorConstruct(t, *RelatedNameVectorMyFirst((RelatedNameVectorBase*)s), (_Container_base0*)RelatedNameVectorGetData((RelatedNameVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cwl(RelatedNameVector* s)
+	internal unsafe static void RelatedNameVectorDestruct(RelatedNameVector* s)
 	{
-		daj(s);
+		RelatedNameVectorTidy(s);
 	}
 	
-	internal unsafe static RelatedNameVector* cwm(RelatedNameVector* s)
+	internal unsafe static RelatedNameVector* RelatedNameVectorConstruct(RelatedNameVector* s)
 	{
-		dah((RelatedNameVectorBase*)s);
+		RelatedNameVectorBaseConstruct((RelatedNameVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cwn(IMConstIterator* s, IMConstIterator* _Right)
+	internal unsafe static bool IMConstIteratorNotEquals(IMConstIterator* s, IMConstIterator* _Right)
 	{
-		return !dam(s, _Right);
+		return !IMConstIteratorEquals(s, _Right);
 	}
 	
-	internal unsafe static IMIterator* cwo(IMIterator* s)
+	internal unsafe static IMIterator* IMIteratorIncrement(IMIterator* s)
 	{
-		dan((IMConstIterator*)s);
+		IMConstIteratorIncrement((IMConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactIMData** cwp(IMIterator* s)
+	internal unsafe static ContactIMData** IMIteratorDereference(IMIterator* s)
 	{
-		return dao((IMConstIterator*)s);
+		return IMConstIteratorDereference((IMConstIterator*)s);
 	}
 	
 	/// <summary>
-	/// Same self-assignment guard and field pairing as cwf, for instant-messaging lists.
+	/// Same self-assignment guard and field pairing as RelatedNameVectorMoveFrom, for instant-messaging lists.
 	/// </summary>
-	internal unsafe static void cwq(IMVector* s, IMVector* _Right)
+	internal unsafe static void IMVectorMoveFrom(IMVector* s, IMVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dlx(dau((IMVectorBase*)s), dau((IMVectorBase*)_Right));
-			dav((IMVectorBase*)s, (IMVectorBase*)_Right);
-			dly(ecp((IMVectorBase*)s), ecp((IMVectorBase*)_Right));
-			dly(eco((IMVectorBase*)s), eco((IMVectorBase*)_Right));
-			dly(daq((IMVectorBase*)s), daq((IMVectorBase*)_Right));
+			IMAllocatorWrapperMove(IMVectorGetAllocator((IMVectorBase*)s), IMVectorGetAllocator((IMVectorBase*)_Right));
+			IMVectorSwapAll((IMVectorBase*)s, (IMVectorBase*)_Right);
+			IMTakeSlot(IMVectorMyFirst((IMVectorBase*)s), IMVectorMyFirst((IMVectorBase*)_Right));
+			IMTakeSlot(IMVectorMyLast((IMVectorBase*)s), IMVectorMyLast((IMVectorBase*)_Right));
+			IMTakeSlot(IMVectorMyEnd((IMVectorBase*)s), IMVectorMyEnd((IMVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
-	/// Same append as cwg. The offset num survives growth by daz.
+	/// Same append as RelatedNameVectorPushBack. The offset num survives growth by IMVectorReserve.
 	/// </summary>
-	internal unsafe static void cwr(IMVector* s, ContactIMData** _Val)
+	internal unsafe static void IMVectorPushBack(IMVector* s, ContactIMData** _Val)
 	{
 		uint num;
-		if (dba(s, dlz(_Val)))
+		if (IMVectorInside(s, IMAddressOf(_Val)))
 		{
-			num = (uint)(((long)dlz(_Val) - (long)dma(*ecp((IMVectorBase*)s))) >> 2);
-			if (*eco((IMVectorBase*)s) == *daq((IMVectorBase*)s))
+			num = (uint)(((long)IMAddressOf(_Val) - (long)IMUnfancy(*IMVectorMyFirst((IMVectorBase*)s))) >> 2);
+			if (*IMVectorMyLast((IMVectorBase*)s) == *IMVectorMyEnd((IMVectorBase*)s))
 			{
-				daz(s, 1u);
+				IMVectorReserve(s, 1u);
 			}
-			dax(s, *eco((IMVectorBase*)s), *eco((IMVectorBase*)s));
-			dmb(dau((IMVectorBase*)s), dma(*eco((IMVectorBase*)s)), *ecp((IMVectorBase*)s) + num);
-			*(int*)eco((IMVectorBase*)s) += 4;
+			IMVectorOrphanRange(s, *IMVectorMyLast((IMVectorBase*)s), *IMVectorMyLast((IMVectorBase*)s));
+			IMAllocatorWrapperConstructFromElement(IMVectorGetAllocator((IMVectorBase*)s), IMUnfancy(*IMVectorMyLast((IMVectorBase*)s)), *IMVectorMyFirst((IMVectorBase*)s) + num);
+			*(int*)IMVectorMyLast((IMVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*eco((IMVectorBase*)s) == *daq((IMVectorBase*)s))
+			if (*IMVectorMyLast((IMVectorBase*)s) == *IMVectorMyEnd((IMVectorBase*)s))
 			{
-				daz(s, 1u);
+				IMVectorReserve(s, 1u);
 			}
-			dax(s, *eco((IMVectorBase*)s), *eco((IMVectorBase*)s));
-			dmc(dau((IMVectorBase*)s), dma(*eco((IMVectorBase*)s)), _Val);
-			*(int*)eco((IMVectorBase*)s) += 4;
+			IMVectorOrphanRange(s, *IMVectorMyLast((IMVectorBase*)s), *IMVectorMyLast((IMVectorBase*)s));
+			IMAllocatorWrapperConstructFromValue(IMVectorGetAllocator((IMVectorBase*)s), IMUnfancy(*IMVectorMyLast((IMVectorBase*)s)), _Val);
+			*(int*)IMVectorMyLast((IMVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
-	/// There is no bounds check, so _Pos must be below cwt(s).
+	/// There is no bounds check, so _Pos must be below IMVectorSize(s).
 	/// </summary>
-	internal unsafe static ContactIMData** cws(IMVector* s, uint _Pos)
+	internal unsafe static ContactIMData** IMVectorSubscript(IMVector* s, uint _Pos)
 	{
-		return *ecp((IMVectorBase*)s) + _Pos;
+		return *IMVectorMyFirst((IMVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
-	/// Same count as cwi: byte span divided by 4, with OverflowException on a negative span.
+	/// Same count as RelatedNameVectorSize: byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint cwt(IMVector* s)
+	internal unsafe static uint IMVectorSize(IMVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dar((IMVectorBase*)s) - *(int*)das((IMVectorBase*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)IMVectorMyLastConst((IMVectorBase*)s) - *(int*)IMVectorMyFirstConst((IMVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static IMIterator* cwu(IMVector* s, IMIterator* t)
+	internal unsafe static IMIterator* IMVectorEnd(IMVector* s, IMIterator* t)
 	{
-		dap(t, *eco((IMVectorBase*)s), (_Container_base0*)dat((IMVectorBase*)s));
+		IMIteratorConstruct(t, *IMVectorMyLast((IMVectorBase*)s), (_Container_base0*)IMVectorGetData((IMVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static IMIterator* cwv(IMVector* s, IMIterator* t)
+	internal unsafe static IMIterator* IMVectorBegin(IMVector* s, IMIterator* t)
 	{
-		dap(t, *ecp((IMVectorBase*)s), (_Container_base0*)dat((IMVectorBase*)s));
+		IMIteratorConstruct(t, *IMVectorMyFirst((IMVectorBase*)s), (_Container_base0*)IMVectorGetData((IMVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cww(IMVector* s)
+	internal unsafe static void IMVectorDestruct(IMVector* s)
 	{
-		day(s);
+		IMVectorTidy(s);
 	}
 	
-	internal unsafe static IMVector* cwx(IMVector* s)
+	internal unsafe static IMVector* IMVectorConstruct(IMVector* s)
 	{
-		daw((IMVectorBase*)s);
+		IMVectorBaseConstruct((IMVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cwy(DateConstIterator* s, DateConstIterator* _Right)
+	internal unsafe static bool DateConstIteratorNotEquals(DateConstIterator* s, DateConstIterator* _Right)
 	{
-		return !dbb(s, _Right);
+		return !DateConstIteratorEquals(s, _Right);
 	}
 	
-	internal unsafe static DateIterator* cwz(DateIterator* s)
+	internal unsafe static DateIterator* DateIteratorIncrement(DateIterator* s)
 	{
-		dbc((DateConstIterator*)s);
+		DateConstIteratorIncrement((DateConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactDateData** cxa(DateIterator* s)
+	internal unsafe static ContactDateData** DateIteratorDereference(DateIterator* s)
 	{
-		return dbd((DateConstIterator*)s);
+		return DateConstIteratorDereference((DateConstIterator*)s);
 	}
 	
 	/// <summary>
-	/// Same self-assignment guard and field pairing as cwf, for date lists.
+	/// Same self-assignment guard and field pairing as RelatedNameVectorMoveFrom, for date lists.
 	/// </summary>
-	internal unsafe static void cxb(DateVector* s, DateVector* _Right)
+	internal unsafe static void DateVectorMoveFrom(DateVector* s, DateVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dmd(dbj((DateVectorBase*)s), dbj((DateVectorBase*)_Right));
-			dbk((DateVectorBase*)s, (DateVectorBase*)_Right);
-			dme(ecu((DateVectorBase*)s), ecu((DateVectorBase*)_Right));
-			dme(ect((DateVectorBase*)s), ect((DateVectorBase*)_Right));
-			dme(dbf((DateVectorBase*)s), dbf((DateVectorBase*)_Right));
+			DateAllocatorWrapperMove(DateVectorGetAllocator((DateVectorBase*)s), DateVectorGetAllocator((DateVectorBase*)_Right));
+			DateVectorSwapAll((DateVectorBase*)s, (DateVectorBase*)_Right);
+			DateTakeSlot(DateVectorMyFirst((DateVectorBase*)s), DateVectorMyFirst((DateVectorBase*)_Right));
+			DateTakeSlot(DateVectorMyLast((DateVectorBase*)s), DateVectorMyLast((DateVectorBase*)_Right));
+			DateTakeSlot(DateVectorMyEnd((DateVectorBase*)s), DateVectorMyEnd((DateVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
-	/// Same append as cwg. The offset num survives growth by dbo.
+	/// Same append as RelatedNameVectorPushBack. The offset num survives growth by DateVectorReserve.
 	/// </summary>
-	internal unsafe static void cxc(DateVector* s, ContactDateData** _Val)
+	internal unsafe static void DateVectorPushBack(DateVector* s, ContactDateData** _Val)
 	{
 		uint num;
-		if (dbp(s, dmf(_Val)))
+		if (DateVectorInside(s, DateAddressOf(_Val)))
 		{
-			num = (uint)(((long)dmf(_Val) - (long)dmg(*ecu((DateVectorBase*)s))) >> 2);
-			if (*ect((DateVectorBase*)s) == *dbf((DateVectorBase*)s))
+			num = (uint)(((long)DateAddressOf(_Val) - (long)DateUnfancy(*DateVectorMyFirst((DateVectorBase*)s))) >> 2);
+			if (*DateVectorMyLast((DateVectorBase*)s) == *DateVectorMyEnd((DateVectorBase*)s))
 			{
-				dbo(s, 1u);
+				DateVectorReserve(s, 1u);
 			}
-			dbm(s, *ect((DateVectorBase*)s), *ect((DateVectorBase*)s));
-			dmh(dbj((DateVectorBase*)s), dmg(*ect((DateVectorBase*)s)), *ecu((DateVectorBase*)s) + num);
-			*(int*)ect((DateVectorBase*)s) += 4;
+			DateVectorOrphanRange(s, *DateVectorMyLast((DateVectorBase*)s), *DateVectorMyLast((DateVectorBase*)s));
+			DateAllocatorWrapperConstructFromElement(DateVectorGetAllocator((DateVectorBase*)s), DateUnfancy(*DateVectorMyLast((DateVectorBase*)s)), *DateVectorMyFirst((DateVectorBase*)s) + num);
+			*(int*)DateVectorMyLast((DateVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*ect((DateVectorBase*)s) == *dbf((DateVectorBase*)s))
+			if (*DateVectorMyLast((DateVectorBase*)s) == *DateVectorMyEnd((DateVectorBase*)s))
 			{
-				dbo(s, 1u);
+				DateVectorReserve(s, 1u);
 			}
-			dbm(s, *ect((DateVectorBase*)s), *ect((DateVectorBase*)s));
-			dmi(dbj((DateVectorBase*)s), dmg(*ect((DateVectorBase*)s)), _Val);
-			*(int*)ect((DateVectorBase*)s) += 4;
+			DateVectorOrphanRange(s, *DateVectorMyLast((DateVectorBase*)s), *DateVectorMyLast((DateVectorBase*)s));
+			DateAllocatorWrapperConstructFromValue(DateVectorGetAllocator((DateVectorBase*)s), DateUnfancy(*DateVectorMyLast((DateVectorBase*)s)), _Val);
+			*(int*)DateVectorMyLast((DateVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
-	/// There is no bounds check, so _Pos must be below cxe(s).
+	/// There is no bounds check, so _Pos must be below DateVectorSize(s).
 	/// </summary>
-	internal unsafe static ContactDateData** cxd(DateVector* s, uint _Pos)
+	internal unsafe static ContactDateData** DateVectorSubscript(DateVector* s, uint _Pos)
 	{
-		return *ecu((DateVectorBase*)s) + _Pos;
+		return *DateVectorMyFirst((DateVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4. For example, 8 bytes gives 2 dates.
 	/// </summary>
-	internal unsafe static uint cxe(DateVector* s)
+	internal unsafe static uint DateVectorSize(DateVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dbg((DateVectorBase*)s) - *(int*)dbh((DateVectorBase*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)DateVectorMyLastConst((DateVectorBase*)s) - *(int*)DateVectorMyFirstConst((DateVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static DateIterator* cxf(DateVector* s, DateIterator* t)
+	internal unsafe static DateIterator* DateVectorEnd(DateVector* s, DateIterator* t)
 	{
-		dbe(t, *ect((DateVectorBase*)s), (_Container_base0*)dbi((DateVectorBase*)s));
+		DateIteratorConstruct(t, *DateVectorMyLast((DateVectorBase*)s), (_Container_base0*)DateVectorGetData((DateVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static DateIterator* cxg(DateVector* s, DateIterator* t)
+	internal unsafe static DateIterator* DateVectorBegin(DateVector* s, DateIterator* t)
 	{
-		dbe(t, *ecu((DateVectorBase*)s), (_Container_base0*)dbi((DateVectorBase*)s));
+		DateIteratorConstruct(t, *DateVectorMyFirst((DateVectorBase*)s), (_Container_base0*)DateVectorGetData((DateVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cxh(DateVector* s)
+	internal unsafe static void DateVectorDestruct(DateVector* s)
 	{
-		dbn(s);
+		DateVectorTidy(s);
 	}
 	
-	internal unsafe static DateVector* cxi(DateVector* s)
+	internal unsafe static DateVector* DateVectorConstruct(DateVector* s)
 	{
-		dbl((DateVectorBase*)s);
+		DateVectorBaseConstruct((DateVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cxj(UrlConstIterator* s, UrlConstIterator* _Right)
+	internal unsafe static bool UrlConstIteratorNotEquals(UrlConstIterator* s, UrlConstIterator* _Right)
 	{
-		return !dbq(s, _Right);
+		return !UrlConstIteratorEquals(s, _Right);
 	}
 	
-	internal unsafe static UrlIterator* cxk(UrlIterator* s)
+	internal unsafe static UrlIterator* UrlIteratorIncrement(UrlIterator* s)
 	{
-		dbr((UrlConstIterator*)s);
+		UrlConstIteratorIncrement((UrlConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactUrlData** cxl(UrlIterator* s)
+	internal unsafe static ContactUrlData** UrlIteratorDereference(UrlIterator* s)
 	{
-		return dbs((UrlConstIterator*)s);
+		return UrlConstIteratorDereference((UrlConstIterator*)s);
 	}
 	
 	/// <summary>
-	/// Same self-assignment guard and field pairing as cwf, for web address lists.
+	/// Same self-assignment guard and field pairing as RelatedNameVectorMoveFrom, for web address lists.
 	/// </summary>
-	internal unsafe static void cxm(UrlVector* s, UrlVector* _Right)
+	internal unsafe static void UrlVectorMoveFrom(UrlVector* s, UrlVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dmj(dby((UrlVectorBase*)s), dby((UrlVectorBase*)_Right));
-			dbz((UrlVectorBase*)s, (UrlVectorBase*)_Right);
-			dmk(ecz((UrlVectorBase*)s), ecz((UrlVectorBase*)_Right));
-			dmk(ecy((UrlVectorBase*)s), ecy((UrlVectorBase*)_Right));
-			dmk(dbu((UrlVectorBase*)s), dbu((UrlVectorBase*)_Right));
+			UrlAllocatorWrapperMove(UrlVectorGetAllocator((UrlVectorBase*)s), UrlVectorGetAllocator((UrlVectorBase*)_Right));
+			UrlVectorSwapAll((UrlVectorBase*)s, (UrlVectorBase*)_Right);
+			UrlTakeSlot(UrlVectorMyFirst((UrlVectorBase*)s), UrlVectorMyFirst((UrlVectorBase*)_Right));
+			UrlTakeSlot(UrlVectorMyLast((UrlVectorBase*)s), UrlVectorMyLast((UrlVectorBase*)_Right));
+			UrlTakeSlot(UrlVectorMyEnd((UrlVectorBase*)s), UrlVectorMyEnd((UrlVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
-	/// Same append as cwg. The offset num survives growth by dcd.
+	/// Same append as RelatedNameVectorPushBack. The offset num survives growth by UrlVectorReserve.
 	/// </summary>
-	internal unsafe static void cxn(UrlVector* s, ContactUrlData** _Val)
+	internal unsafe static void UrlVectorPushBack(UrlVector* s, ContactUrlData** _Val)
 	{
 		uint num;
-		if (dce(s, dml(_Val)))
+		if (UrlVectorInside(s, UrlAddressOf(_Val)))
 		{
-			num = (uint)(((long)dml(_Val) - (long)dmm(*ecz((UrlVectorBase*)s))) >> 2);
-			if (*ecy((UrlVectorBase*)s) == *dbu((UrlVectorBase*)s))
+			num = (uint)(((long)UrlAddressOf(_Val) - (long)UrlUnfancy(*UrlVectorMyFirst((UrlVectorBase*)s))) >> 2);
+			if (*UrlVectorMyLast((UrlVectorBase*)s) == *UrlVectorMyEnd((UrlVectorBase*)s))
 			{
-				dcd(s, 1u);
+				UrlVectorReserve(s, 1u);
 			}
-			dcb(s, *ecy((UrlVectorBase*)s), *ecy((UrlVectorBase*)s));
-			dmn(dby((UrlVectorBase*)s), dmm(*ecy((UrlVectorBase*)s)), *ecz((UrlVectorBase*)s) + num);
-			*(int*)ecy((UrlVectorBase*)s) += 4;
+			UrlVectorOrphanRange(s, *UrlVectorMyLast((UrlVectorBase*)s), *UrlVectorMyLast((UrlVectorBase*)s));
+			UrlAllocatorWrapperConstructFromElement(UrlVectorGetAllocator((UrlVectorBase*)s), UrlUnfancy(*UrlVectorMyLast((UrlVectorBase*)s)), *UrlVectorMyFirst((UrlVectorBase*)s) + num);
+			*(int*)UrlVectorMyLast((UrlVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*ecy((UrlVectorBase*)s) == *dbu((UrlVectorBase*)s))
+			if (*UrlVectorMyLast((UrlVectorBase*)s) == *UrlVectorMyEnd((UrlVectorBase*)s))
 			{
-				dcd(s, 1u);
+				UrlVectorReserve(s, 1u);
 			}
-			dcb(s, *ecy((UrlVectorBase*)s), *ecy((UrlVectorBase*)s));
-			dmo(dby((UrlVectorBase*)s), dmm(*ecy((UrlVectorBase*)s)), _Val);
-			*(int*)ecy((UrlVectorBase*)s) += 4;
+			UrlVectorOrphanRange(s, *UrlVectorMyLast((UrlVectorBase*)s), *UrlVectorMyLast((UrlVectorBase*)s));
+			UrlAllocatorWrapperConstructFromValue(UrlVectorGetAllocator((UrlVectorBase*)s), UrlUnfancy(*UrlVectorMyLast((UrlVectorBase*)s)), _Val);
+			*(int*)UrlVectorMyLast((UrlVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
-	/// There is no bounds check, so _Pos must be below cxp(s).
+	/// There is no bounds check, so _Pos must be below UrlVectorSize(s).
 	/// </summary>
-	internal unsafe static ContactUrlData** cxo(UrlVector* s, uint _Pos)
+	internal unsafe static ContactUrlData** UrlVectorSubscript(UrlVector* s, uint _Pos)
 	{
-		return *ecz((UrlVectorBase*)s) + _Pos;
+		return *UrlVectorMyFirst((UrlVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint cxp(UrlVector* s)
+	internal unsafe static uint UrlVectorSize(UrlVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dbv((UrlVectorBase*)s) - *(int*)dbw((UrlVectorBase*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)UrlVectorMyLastConst((UrlVectorBase*)s) - *(int*)UrlVectorMyFirstConst((UrlVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static UrlIterator* cxq(UrlVector* s, UrlIterator* t)
+	internal unsafe static UrlIterator* UrlVectorEnd(UrlVector* s, UrlIterator* t)
 	{
-		dbt(t, *ecy((UrlVectorBase*)s), (_Container_base0*)dbx((UrlVectorBase*)s));
+		UrlIteratorConstruct(t, *UrlVectorMyLast((UrlVectorBase*)s), (_Container_base0*)UrlVectorGetData((UrlVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static UrlIterator* cxr(UrlVector* s, UrlIterator* t)
+	internal unsafe static UrlIterator* UrlVectorBegin(UrlVector* s, UrlIterator* t)
 	{
-		dbt(t, *ecz((UrlVectorBase*)s), (_Container_base0*)dbx((UrlVectorBase*)s));
+		UrlIteratorConstruct(t, *UrlVectorMyFirst((UrlVectorBase*)s), (_Container_base0*)UrlVectorGetData((UrlVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cxs(UrlVector* s)
+	internal unsafe static void UrlVectorDestruct(UrlVector* s)
 	{
-		dcc(s);
+		UrlVectorTidy(s);
 	}
 	
-	internal unsafe static UrlVector* cxt(UrlVector* s)
+	internal unsafe static UrlVector* UrlVectorConstruct(UrlVector* s)
 	{
-		dca((UrlVectorBase*)s);
+		UrlVectorBaseConstruct((UrlVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cxu(EmailConstIterator* s, EmailConstIterator* _Right)
+	internal unsafe static bool EmailConstIteratorNotEquals(EmailConstIterator* s, EmailConstIterator* _Right)
 	{
-		return !dcf(s, _Right);
+		return !EmailConstIteratorEquals(s, _Right);
 	}
 	
-	internal unsafe static EmailIterator* cxv(EmailIterator* s)
+	internal unsafe static EmailIterator* EmailIteratorIncrement(EmailIterator* s)
 	{
-		dcg((EmailConstIterator*)s);
+		EmailConstIteratorIncrement((EmailConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactEmailData** cxw(EmailIterator* s)
+	internal unsafe static ContactEmailData** EmailIteratorDereference(EmailIterator* s)
 	{
-		return dch((EmailConstIterator*)s);
+		return EmailConstIteratorDereference((EmailConstIterator*)s);
 	}
 	
 	/// <summary>
-	/// Same self-assignment guard and field pairing as cwf, for email lists.
+	/// Same self-assignment guard and field pairing as RelatedNameVectorMoveFrom, for email lists.
 	/// </summary>
-	internal unsafe static void cxx(EmailVector* s, EmailVector* _Right)
+	internal unsafe static void EmailVectorMoveFrom(EmailVector* s, EmailVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dmp(dcn((EmailVectorBase*)s), dcn((EmailVectorBase*)_Right));
-			dco((EmailVectorBase*)s, (EmailVectorBase*)_Right);
-			dmq(ede((EmailVectorBase*)s), ede((EmailVectorBase*)_Right));
-			dmq(edd((EmailVectorBase*)s), edd((EmailVectorBase*)_Right));
-			dmq(dcj((EmailVectorBase*)s), dcj((EmailVectorBase*)_Right));
+			EmailAllocatorWrapperMove(EmailVectorGetAllocator((EmailVectorBase*)s), EmailVectorGetAllocator((EmailVectorBase*)_Right));
+			EmailVectorSwapAll((EmailVectorBase*)s, (EmailVectorBase*)_Right);
+			EmailTakeSlot(EmailVectorMyFirst((EmailVectorBase*)s), EmailVectorMyFirst((EmailVectorBase*)_Right));
+			EmailTakeSlot(EmailVectorMyLast((EmailVectorBase*)s), EmailVectorMyLast((EmailVectorBase*)_Right));
+			EmailTakeSlot(EmailVectorMyEnd((EmailVectorBase*)s), EmailVectorMyEnd((EmailVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
-	/// Same append as cwg. The offset num survives growth by dcs.
+	/// Same append as RelatedNameVectorPushBack. The offset num survives growth by EmailVectorReserve.
 	/// </summary>
-	internal unsafe static void cxy(EmailVector* s, ContactEmailData** _Val)
+	internal unsafe static void EmailVectorPushBack(EmailVector* s, ContactEmailData** _Val)
 	{
 		uint num;
-		if (dct(s, dmr(_Val)))
+		if (EmailVectorInside(s, EmailAddressOf(_Val)))
 		{
-			num = (uint)(((long)dmr(_Val) - (long)dms(*ede((EmailVectorBase*)s))) >> 2);
-			if (*edd((EmailVectorBase*)s) == *dcj((EmailVectorBase*)s))
+			num = (uint)(((long)EmailAddressOf(_Val) - (long)EmailUnfancy(*EmailVectorMyFirst((EmailVectorBase*)s))) >> 2);
+			if (*EmailVectorMyLast((EmailVectorBase*)s) == *EmailVectorMyEnd((EmailVectorBase*)s))
 			{
-				dcs(s, 1u);
+				EmailVectorReserve(s, 1u);
 			}
-			dcq(s, *edd((EmailVectorBase*)s), *edd((EmailVectorBase*)s));
-			dmt(dcn((EmailVectorBase*)s), dms(*edd((EmailVectorBase*)s)), *ede((EmailVectorBase*)s) + num);
-			*(int*)edd((EmailVectorBase*)s) += 4;
+			EmailVectorOrphanRange(s, *EmailVectorMyLast((EmailVectorBase*)s), *EmailVectorMyLast((EmailVectorBase*)s));
+			EmailAllocatorWrapperConstructFromElement(EmailVectorGetAllocator((EmailVectorBase*)s), EmailUnfancy(*EmailVectorMyLast((EmailVectorBase*)s)), *EmailVectorMyFirst((EmailVectorBase*)s) + num);
+			*(int*)EmailVectorMyLast((EmailVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*edd((EmailVectorBase*)s) == *dcj((EmailVectorBase*)s))
+			if (*EmailVectorMyLast((EmailVectorBase*)s) == *EmailVectorMyEnd((EmailVectorBase*)s))
 			{
-				dcs(s, 1u);
+				EmailVectorReserve(s, 1u);
 			}
-			dcq(s, *edd((EmailVectorBase*)s), *edd((EmailVectorBase*)s));
-			dmu(dcn((EmailVectorBase*)s), dms(*edd((EmailVectorBase*)s)), _Val);
-			*(int*)edd((EmailVectorBase*)s) += 4;
+			EmailVectorOrphanRange(s, *EmailVectorMyLast((EmailVectorBase*)s), *EmailVectorMyLast((EmailVectorBase*)s));
+			EmailAllocatorWrapperConstructFromValue(EmailVectorGetAllocator((EmailVectorBase*)s), EmailUnfancy(*EmailVectorMyLast((EmailVectorBase*)s)), _Val);
+			*(int*)EmailVectorMyLast((EmailVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
-	/// There is no bounds check, so _Pos must be below cya(s).
+	/// There is no bounds check, so _Pos must be below EmailVectorSize(s).
 	/// </summary>
-	internal unsafe static ContactEmailData** cxz(EmailVector* s, uint _Pos)
+	internal unsafe static ContactEmailData** EmailVectorSubscript(EmailVector* s, uint _Pos)
 	{
-		return *ede((EmailVectorBase*)s) + _Pos;
+		return *EmailVectorMyFirst((EmailVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint cya(EmailVector* s)
+	internal unsafe static uint EmailVectorSize(EmailVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dck((EmailVectorBase*)s) - *(int*)dcl((EmailVectorBase*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)EmailVectorMyLastConst((EmailVectorBase*)s) - *(int*)EmailVectorMyFirstConst((EmailVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static EmailIterator* cyb(EmailVector* s, EmailIterator* t)
+	internal unsafe static EmailIterator* EmailVectorEnd(EmailVector* s, EmailIterator* t)
 	{
-		dci(t, *edd((EmailVectorBase*)s), (_Container_base0*)dcm((EmailVectorBase*)s));
+		EmailIteratorConstruct(t, *EmailVectorMyLast((EmailVectorBase*)s), (_Container_base0*)EmailVectorGetData((EmailVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static EmailIterator* cyc(EmailVector* s, EmailIterator* t)
+	internal unsafe static EmailIterator* EmailVectorBegin(EmailVector* s, EmailIterator* t)
 	{
-		dci(t, *ede((EmailVectorBase*)s), (_Container_base0*)dcm((EmailVectorBase*)s));
+		EmailIteratorConstruct(t, *EmailVectorMyFirst((EmailVectorBase*)s), (_Container_base0*)EmailVectorGetData((EmailVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cyd(EmailVector* s)
+	internal unsafe static void EmailVectorDestruct(EmailVector* s)
 	{
-		dcr(s);
+		EmailVectorTidy(s);
 	}
 	
-	internal unsafe static EmailVector* cye(EmailVector* s)
+	internal unsafe static EmailVector* EmailVectorConstruct(EmailVector* s)
 	{
-		dcp((EmailVectorBase*)s);
+		EmailVectorBaseConstruct((EmailVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cyf(PhoneNumberConstIterator* s, PhoneNumberConstIterator* _Right)
+	internal unsafe static bool PhoneNumberConstIteratorNotEquals(PhoneNumberConstIterator* s, PhoneNumberConstIterator* _Right)
 	{
-		return !dcu(s, _Right);
+		return !PhoneNumberConstIteratorEquals(s, _Right);
 	}
 	
-	internal unsafe static PhoneNumberIterator* cyg(PhoneNumberIterator* s)
+	internal unsafe static PhoneNumberIterator* PhoneNumberIteratorIncrement(PhoneNumberIterator* s)
 	{
-		dcv((PhoneNumberConstIterator*)s);
+		PhoneNumberConstIteratorIncrement((PhoneNumberConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactPhoneNumberData** cyh(PhoneNumberIterator* s)
+	internal unsafe static ContactPhoneNumberData** PhoneNumberIteratorDereference(PhoneNumberIterator* s)
 	{
-		return dcw((PhoneNumberConstIterator*)s);
+		return PhoneNumberConstIteratorDereference((PhoneNumberConstIterator*)s);
 	}
 	
 	/// <summary>
-	/// Same self-assignment guard and field pairing as cwf, for phone number lists.
+	/// Same self-assignment guard and field pairing as RelatedNameVectorMoveFrom, for phone number lists.
 	/// </summary>
-	internal unsafe static void cyi(PhoneNumberVector* s, PhoneNumberVector* _Right)
+	internal unsafe static void PhoneNumberVectorMoveFrom(PhoneNumberVector* s, PhoneNumberVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dmv(ddc((PhoneNumberVectorBase*)s), ddc((PhoneNumberVectorBase*)_Right));
-			ddd((PhoneNumberVectorBase*)s, (PhoneNumberVectorBase*)_Right);
-			dmw(edj((PhoneNumberVectorBase*)s), edj((PhoneNumberVectorBase*)_Right));
-			dmw(edi((PhoneNumberVectorBase*)s), edi((PhoneNumberVectorBase*)_Right));
-			dmw(dcy((PhoneNumberVectorBase*)s), dcy((PhoneNumberVectorBase*)_Right));
+			PhoneNumberAllocatorWrapperMove(PhoneNumberVectorGetAllocator((PhoneNumberVectorBase*)s), PhoneNumberVectorGetAllocator((PhoneNumberVectorBase*)_Right));
+			PhoneNumberVectorSwapAll((PhoneNumberVectorBase*)s, (PhoneNumberVectorBase*)_Right);
+			PhoneNumberTakeSlot(PhoneNumberVectorMyFirst((PhoneNumberVectorBase*)s), PhoneNumberVectorMyFirst((PhoneNumberVectorBase*)_Right));
+			PhoneNumberTakeSlot(PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s), PhoneNumberVectorMyLast((PhoneNumberVectorBase*)_Right));
+			PhoneNumberTakeSlot(PhoneNumberVectorMyEnd((PhoneNumberVectorBase*)s), PhoneNumberVectorMyEnd((PhoneNumberVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
-	/// Same append as cwg. The offset num survives growth by ddh.
+	/// Same append as RelatedNameVectorPushBack. The offset num survives growth by PhoneNumberVectorReserve.
 	/// </summary>
-	internal unsafe static void cyj(PhoneNumberVector* s, ContactPhoneNumberData** _Val)
+	internal unsafe static void PhoneNumberVectorPushBack(PhoneNumberVector* s, ContactPhoneNumberData** _Val)
 	{
 		uint num;
-		if (ddi(s, dmx(_Val)))
+		if (PhoneNumberVectorInside(s, PhoneNumberAddressOf(_Val)))
 		{
-			num = (uint)(((long)dmx(_Val) - (long)dmy(*edj((PhoneNumberVectorBase*)s))) >> 2);
-			if (*edi((PhoneNumberVectorBase*)s) == *dcy((PhoneNumberVectorBase*)s))
+			num = (uint)(((long)PhoneNumberAddressOf(_Val) - (long)PhoneNumberUnfancy(*PhoneNumberVectorMyFirst((PhoneNumberVectorBase*)s))) >> 2);
+			if (*PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s) == *PhoneNumberVectorMyEnd((PhoneNumberVectorBase*)s))
 			{
-				ddh(s, 1u);
+				PhoneNumberVectorReserve(s, 1u);
 			}
-			ddf(s, *edi((PhoneNumberVectorBase*)s), *edi((PhoneNumberVectorBase*)s));
-			dmz(ddc((PhoneNumberVectorBase*)s), dmy(*edi((PhoneNumberVectorBase*)s)), *edj((PhoneNumberVectorBase*)s) + num);
-			*(int*)edi((PhoneNumberVectorBase*)s) += 4;
+			PhoneNumberVectorOrphanRange(s, *PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s), *PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s));
+			PhoneNumberAllocatorWrapperConstructFromElement(PhoneNumberVectorGetAllocator((PhoneNumberVectorBase*)s), PhoneNumberUnfancy(*PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s)), *PhoneNumberVectorMyFirst((PhoneNumberVectorBase*)s) + num);
+			*(int*)PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*edi((PhoneNumberVectorBase*)s) == *dcy((PhoneNumberVectorBase*)s))
+			if (*PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s) == *PhoneNumberVectorMyEnd((PhoneNumberVectorBase*)s))
 			{
-				ddh(s, 1u);
+				PhoneNumberVectorReserve(s, 1u);
 			}
-			ddf(s, *edi((PhoneNumberVectorBase*)s), *edi((PhoneNumberVectorBase*)s));
-			dna(ddc((PhoneNumberVectorBase*)s), dmy(*edi((PhoneNumberVectorBase*)s)), _Val);
-			*(int*)edi((PhoneNumberVectorBase*)s) += 4;
+			PhoneNumberVectorOrphanRange(s, *PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s), *PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s));
+			PhoneNumberAllocatorWrapperConstructFromValue(PhoneNumberVectorGetAllocator((PhoneNumberVectorBase*)s), PhoneNumberUnfancy(*PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s)), _Val);
+			*(int*)PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
-	/// There is no bounds check, so _Pos must be below cyl(s).
+	/// There is no bounds check, so _Pos must be below PhoneNumberVectorSize(s).
 	/// </summary>
-	internal unsafe static ContactPhoneNumberData** cyk(PhoneNumberVector* s, uint _Pos)
+	internal unsafe static ContactPhoneNumberData** PhoneNumberVectorSubscript(PhoneNumberVector* s, uint _Pos)
 	{
-		return *edj((PhoneNumberVectorBase*)s) + _Pos;
+		return *PhoneNumberVectorMyFirst((PhoneNumberVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint cyl(PhoneNumberVector* s)
+	internal unsafe static uint PhoneNumberVectorSize(PhoneNumberVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)dcz((PhoneNumberVectorBase*)s) - *(int*)dda((PhoneNumberVectorBase*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)PhoneNumberVectorMyLastConst((PhoneNumberVectorBase*)s) - *(int*)PhoneNumberVectorMyFirstConst((PhoneNumberVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static PhoneNumberIterator* cym(PhoneNumberVector* s, PhoneNumberIterator* t)
+	internal unsafe static PhoneNumberIterator* PhoneNumberVectorEnd(PhoneNumberVector* s, PhoneNumberIterator* t)
 	{
-		dcx(t, *edi((PhoneNumberVectorBase*)s), (_Container_base0*)ddb((PhoneNumberVectorBase*)s));
+		PhoneNumberIteratorConstruct(t, *PhoneNumberVectorMyLast((PhoneNumberVectorBase*)s), (_Container_base0*)PhoneNumberVectorGetData((PhoneNumberVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static PhoneNumberIterator* cyn(PhoneNumberVector* s, PhoneNumberIterator* t)
+	internal unsafe static PhoneNumberIterator* PhoneNumberVectorBegin(PhoneNumberVector* s, PhoneNumberIterator* t)
 	{
-		dcx(t, *edj((PhoneNumberVectorBase*)s), (_Container_base0*)ddb((PhoneNumberVectorBase*)s));
+		PhoneNumberIteratorConstruct(t, *PhoneNumberVectorMyFirst((PhoneNumberVectorBase*)s), (_Container_base0*)PhoneNumberVectorGetData((PhoneNumberVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cyo(PhoneNumberVector* s)
+	internal unsafe static void PhoneNumberVectorDestruct(PhoneNumberVector* s)
 	{
-		ddg(s);
+		PhoneNumberVectorTidy(s);
 	}
 	
-	internal unsafe static PhoneNumberVector* cyp(PhoneNumberVector* s)
+	internal unsafe static PhoneNumberVector* PhoneNumberVectorConstruct(PhoneNumberVector* s)
 	{
-		dde((PhoneNumberVectorBase*)s);
+		PhoneNumberVectorBaseConstruct((PhoneNumberVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool cyq(AddressConstIterator* s, AddressConstIterator* _Right)
+	internal unsafe static bool AddressConstIteratorNotEquals(AddressConstIterator* s, AddressConstIterator* _Right)
 	{
-		return !ddj(s, _Right);
+		return !AddressConstIteratorEquals(s, _Right);
 	}
 	
-	internal unsafe static AddressIterator* cyr(AddressIterator* s)
+	internal unsafe static AddressIterator* AddressIteratorIncrement(AddressIterator* s)
 	{
-		ddk((AddressConstIterator*)s);
+		AddressConstIteratorIncrement((AddressConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactAddressData** cys(AddressIterator* s)
+	internal unsafe static ContactAddressData** AddressIteratorDereference(AddressIterator* s)
 	{
-		return ddl((AddressConstIterator*)s);
+		return AddressConstIteratorDereference((AddressConstIterator*)s);
 	}
 	
 	/// <summary>
-	/// Same self-assignment guard and field pairing as cwf, for address lists.
+	/// Same self-assignment guard and field pairing as RelatedNameVectorMoveFrom, for address lists.
 	/// </summary>
-	internal unsafe static void cyt(AddressVector* s, AddressVector* _Right)
+	internal unsafe static void AddressVectorMoveFrom(AddressVector* s, AddressVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dnb(ddr((AddressVectorBase*)s), ddr((AddressVectorBase*)_Right));
-			dds((AddressVectorBase*)s, (AddressVectorBase*)_Right);
-			dnc(edo((AddressVectorBase*)s), edo((AddressVectorBase*)_Right));
-			dnc(edn((AddressVectorBase*)s), edn((AddressVectorBase*)_Right));
-			dnc(ddn((AddressVectorBase*)s), ddn((AddressVectorBase*)_Right));
+			AddressAllocatorWrapperMove(AddressVectorGetAllocator((AddressVectorBase*)s), AddressVectorGetAllocator((AddressVectorBase*)_Right));
+			AddressVectorSwapAll((AddressVectorBase*)s, (AddressVectorBase*)_Right);
+			AddressTakeSlot(AddressVectorMyFirst((AddressVectorBase*)s), AddressVectorMyFirst((AddressVectorBase*)_Right));
+			AddressTakeSlot(AddressVectorMyLast((AddressVectorBase*)s), AddressVectorMyLast((AddressVectorBase*)_Right));
+			AddressTakeSlot(AddressVectorMyEnd((AddressVectorBase*)s), AddressVectorMyEnd((AddressVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
-	/// Same append as cwg. The offset num survives growth by ddw.
+	/// Same append as RelatedNameVectorPushBack. The offset num survives growth by AddressVectorReserve.
 	/// </summary>
-	internal unsafe static void cyu(AddressVector* s, ContactAddressData** _Val)
+	internal unsafe static void AddressVectorPushBack(AddressVector* s, ContactAddressData** _Val)
 	{
 		uint num;
-		if (ddx(s, dnd(_Val)))
+		if (AddressVectorInside(s, AddressAddressOf(_Val)))
 		{
-			num = (uint)(((long)dnd(_Val) - (long)dne(*edo((AddressVectorBase*)s))) >> 2);
-			if (*edn((AddressVectorBase*)s) == *ddn((AddressVectorBase*)s))
+			num = (uint)(((long)AddressAddressOf(_Val) - (long)AddressUnfancy(*AddressVectorMyFirst((AddressVectorBase*)s))) >> 2);
+			if (*AddressVectorMyLast((AddressVectorBase*)s) == *AddressVectorMyEnd((AddressVectorBase*)s))
 			{
-				ddw(s, 1u);
+				AddressVectorReserve(s, 1u);
 			}
-			ddu(s, *edn((AddressVectorBase*)s), *edn((AddressVectorBase*)s));
-			dnf(ddr((AddressVectorBase*)s), dne(*edn((AddressVectorBase*)s)), *edo((AddressVectorBase*)s) + num);
-			*(int*)edn((AddressVectorBase*)s) += 4;
+			AddressVectorOrphanRange(s, *AddressVectorMyLast((AddressVectorBase*)s), *AddressVectorMyLast((AddressVectorBase*)s));
+			AddressAllocatorWrapperConstructFromElement(AddressVectorGetAllocator((AddressVectorBase*)s), AddressUnfancy(*AddressVectorMyLast((AddressVectorBase*)s)), *AddressVectorMyFirst((AddressVectorBase*)s) + num);
+			*(int*)AddressVectorMyLast((AddressVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*edn((AddressVectorBase*)s) == *ddn((AddressVectorBase*)s))
+			if (*AddressVectorMyLast((AddressVectorBase*)s) == *AddressVectorMyEnd((AddressVectorBase*)s))
 			{
-				ddw(s, 1u);
+				AddressVectorReserve(s, 1u);
 			}
-			ddu(s, *edn((AddressVectorBase*)s), *edn((AddressVectorBase*)s));
-			dng(ddr((AddressVectorBase*)s), dne(*edn((AddressVectorBase*)s)), _Val);
-			*(int*)edn((AddressVectorBase*)s) += 4;
+			AddressVectorOrphanRange(s, *AddressVectorMyLast((AddressVectorBase*)s), *AddressVectorMyLast((AddressVectorBase*)s));
+			AddressAllocatorWrapperConstructFromValue(AddressVectorGetAllocator((AddressVectorBase*)s), AddressUnfancy(*AddressVectorMyLast((AddressVectorBase*)s)), _Val);
+			*(int*)AddressVectorMyLast((AddressVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
-	/// There is no bounds check, so _Pos must be below cyw(s).
+	/// There is no bounds check, so _Pos must be below AddressVectorSize(s).
 	/// </summary>
-	internal unsafe static ContactAddressData** cyv(AddressVector* s, uint _Pos)
+	internal unsafe static ContactAddressData** AddressVectorSubscript(AddressVector* s, uint _Pos)
 	{
-		return *edo((AddressVectorBase*)s) + _Pos;
+		return *AddressVectorMyFirst((AddressVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint cyw(AddressVector* s)
+	internal unsafe static uint AddressVectorSize(AddressVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)ddo((AddressVectorBase*)s) - *(int*)ddp((AddressVectorBase*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)AddressVectorMyLastConst((AddressVectorBase*)s) - *(int*)AddressVectorMyFirstConst((AddressVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static AddressIterator* cyx(AddressVector* s, AddressIterator* t)
+	internal unsafe static AddressIterator* AddressVectorEnd(AddressVector* s, AddressIterator* t)
 	{
-		ddm(t, *edn((AddressVectorBase*)s), (_Container_base0*)ddq((AddressVectorBase*)s));
+		AddressIteratorConstruct(t, *AddressVectorMyLast((AddressVectorBase*)s), (_Container_base0*)AddressVectorGetData((AddressVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static AddressIterator* cyy(AddressVector* s, AddressIterator* t)
+	internal unsafe static AddressIterator* AddressVectorBegin(AddressVector* s, AddressIterator* t)
 	{
-		ddm(t, *edo((AddressVectorBase*)s), (_Container_base0*)ddq((AddressVectorBase*)s));
+		AddressIteratorConstruct(t, *AddressVectorMyFirst((AddressVectorBase*)s), (_Container_base0*)AddressVectorGetData((AddressVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void cyz(AddressVector* s)
+	internal unsafe static void AddressVectorDestruct(AddressVector* s)
 	{
-		ddv(s);
+		AddressVectorTidy(s);
 	}
 	
-	internal unsafe static AddressVector* cza(AddressVector* s)
+	internal unsafe static AddressVector* AddressVectorConstruct(AddressVector* s)
 	{
-		ddt((AddressVectorBase*)s);
+		AddressVectorBaseConstruct((AddressVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool czb(GroupConstIterator* s, GroupConstIterator* _Right)
+	internal unsafe static bool GroupConstIteratorNotEquals(GroupConstIterator* s, GroupConstIterator* _Right)
 	{
-		return !ddy(s, _Right);
+		return !GroupConstIteratorEquals(s, _Right);
 	}
 	
-	internal unsafe static GroupIterator* czc(GroupIterator* s)
+	internal unsafe static GroupIterator* GroupIteratorIncrement(GroupIterator* s)
 	{
-		ddz((GroupConstIterator*)s);
+		GroupConstIteratorIncrement((GroupConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static ContactGroupData** czd(GroupIterator* s)
+	internal unsafe static ContactGroupData** GroupIteratorDereference(GroupIterator* s)
 	{
-		return dea((GroupConstIterator*)s);
+		return GroupConstIteratorDereference((GroupConstIterator*)s);
 	}
 	
 	/// <summary>
-	/// Same self-assignment guard and field pairing as cwf, for group lists.
+	/// Same self-assignment guard and field pairing as RelatedNameVectorMoveFrom, for group lists.
 	/// </summary>
-	internal unsafe static void cze(GroupVector* s, GroupVector* _Right)
+	internal unsafe static void GroupVectorMoveFrom(GroupVector* s, GroupVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dnh(deg((GroupVectorBase*)s), deg((GroupVectorBase*)_Right));
-			deh((GroupVectorBase*)s, (GroupVectorBase*)_Right);
-			dni(edt((GroupVectorBase*)s), edt((GroupVectorBase*)_Right));
-			dni(eds((GroupVectorBase*)s), eds((GroupVectorBase*)_Right));
-			dni(dec((GroupVectorBase*)s), dec((GroupVectorBase*)_Right));
+			GroupAllocatorWrapperMove(GroupVectorGetAllocator((GroupVectorBase*)s), GroupVectorGetAllocator((GroupVectorBase*)_Right));
+			GroupVectorSwapAll((GroupVectorBase*)s, (GroupVectorBase*)_Right);
+			GroupTakeSlot(GroupVectorMyFirst((GroupVectorBase*)s), GroupVectorMyFirst((GroupVectorBase*)_Right));
+			GroupTakeSlot(GroupVectorMyLast((GroupVectorBase*)s), GroupVectorMyLast((GroupVectorBase*)_Right));
+			GroupTakeSlot(GroupVectorMyEnd((GroupVectorBase*)s), GroupVectorMyEnd((GroupVectorBase*)_Right));
 		}
 	}
 	
 	/// <summary>
-	/// Same append as cwg. The offset num survives growth by del.
+	/// Same append as RelatedNameVectorPushBack. The offset num survives growth by GroupVectorReserve.
 	/// </summary>
-	internal unsafe static void czf(GroupVector* s, ContactGroupData** _Val)
+	internal unsafe static void GroupVectorPushBack(GroupVector* s, ContactGroupData** _Val)
 	{
 		uint num;
-		if (dem(s, dnj(_Val)))
+		if (GroupVectorInside(s, GroupAddressOf(_Val)))
 		{
-			num = (uint)(((long)dnj(_Val) - (long)dnk(*edt((GroupVectorBase*)s))) >> 2);
-			if (*eds((GroupVectorBase*)s) == *dec((GroupVectorBase*)s))
+			num = (uint)(((long)GroupAddressOf(_Val) - (long)GroupUnfancy(*GroupVectorMyFirst((GroupVectorBase*)s))) >> 2);
+			if (*GroupVectorMyLast((GroupVectorBase*)s) == *GroupVectorMyEnd((GroupVectorBase*)s))
 			{
-				del(s, 1u);
+				GroupVectorReserve(s, 1u);
 			}
-			dej(s, *eds((GroupVectorBase*)s), *eds((GroupVectorBase*)s));
-			dnl(deg((GroupVectorBase*)s), dnk(*eds((GroupVectorBase*)s)), *edt((GroupVectorBase*)s) + num);
-			*(int*)eds((GroupVectorBase*)s) += 4;
+			GroupVectorOrphanRange(s, *GroupVectorMyLast((GroupVectorBase*)s), *GroupVectorMyLast((GroupVectorBase*)s));
+			GroupAllocatorWrapperConstructFromElement(GroupVectorGetAllocator((GroupVectorBase*)s), GroupUnfancy(*GroupVectorMyLast((GroupVectorBase*)s)), *GroupVectorMyFirst((GroupVectorBase*)s) + num);
+			*(int*)GroupVectorMyLast((GroupVectorBase*)s) += 4;
 		}
 		else
 		{
-			if (*eds((GroupVectorBase*)s) == *dec((GroupVectorBase*)s))
+			if (*GroupVectorMyLast((GroupVectorBase*)s) == *GroupVectorMyEnd((GroupVectorBase*)s))
 			{
-				del(s, 1u);
+				GroupVectorReserve(s, 1u);
 			}
-			dej(s, *eds((GroupVectorBase*)s), *eds((GroupVectorBase*)s));
-			dnm(deg((GroupVectorBase*)s), dnk(*eds((GroupVectorBase*)s)), _Val);
-			*(int*)eds((GroupVectorBase*)s) += 4;
+			GroupVectorOrphanRange(s, *GroupVectorMyLast((GroupVectorBase*)s), *GroupVectorMyLast((GroupVectorBase*)s));
+			GroupAllocatorWrapperConstructFromValue(GroupVectorGetAllocator((GroupVectorBase*)s), GroupUnfancy(*GroupVectorMyLast((GroupVectorBase*)s)), _Val);
+			*(int*)GroupVectorMyLast((GroupVectorBase*)s) += 4;
 		}
 	}
 	
 	/// <summary>
-	/// There is no bounds check, so _Pos must be below czh(s).
+	/// There is no bounds check, so _Pos must be below GroupVectorSize(s).
 	/// </summary>
-	internal unsafe static ContactGroupData** czg(GroupVector* s, uint _Pos)
+	internal unsafe static ContactGroupData** GroupVectorSubscript(GroupVector* s, uint _Pos)
 	{
-		return *edt((GroupVectorBase*)s) + _Pos;
+		return *GroupVectorMyFirst((GroupVectorBase*)s) + _Pos;
 	}
 	
 	/// <summary>
 	/// Byte span divided by 4, with OverflowException on a negative span.
 	/// </summary>
-	internal unsafe static uint czh(GroupVector* s)
+	internal unsafe static uint GroupVectorSize(GroupVector* s)
 	{
-		return checked((uint)((long)((ulong)(*(int*)ded((GroupVectorBase*)s) - *(int*)dee((GroupVectorBase*)s))) >> 2));
+		return checked((uint)((long)((ulong)(*(int*)GroupVectorMyLastConst((GroupVectorBase*)s) - *(int*)GroupVectorMyFirstConst((GroupVectorBase*)s))) >> 2));
 	}
 	
-	internal unsafe static GroupIterator* czi(GroupVector* s, GroupIterator* t)
+	internal unsafe static GroupIterator* GroupVectorEnd(GroupVector* s, GroupIterator* t)
 	{
-		deb(t, *eds((GroupVectorBase*)s), (_Container_base0*)def((GroupVectorBase*)s));
+		GroupIteratorConstruct(t, *GroupVectorMyLast((GroupVectorBase*)s), (_Container_base0*)GroupVectorGetData((GroupVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static GroupIterator* czj(GroupVector* s, GroupIterator* t)
+	internal unsafe static GroupIterator* GroupVectorBegin(GroupVector* s, GroupIterator* t)
 	{
-		deb(t, *edt((GroupVectorBase*)s), (_Container_base0*)def((GroupVectorBase*)s));
+		GroupIteratorConstruct(t, *GroupVectorMyFirst((GroupVectorBase*)s), (_Container_base0*)GroupVectorGetData((GroupVectorBase*)s));
 		return t;
 	}
 	
-	internal unsafe static void czk(GroupVector* s)
+	internal unsafe static void GroupVectorDestruct(GroupVector* s)
 	{
-		dek(s);
+		GroupVectorTidy(s);
 	}
 	
-	internal unsafe static GroupVector* czl(GroupVector* s)
+	internal unsafe static GroupVector* GroupVectorConstruct(GroupVector* s)
 	{
-		dei((GroupVectorBase*)s);
+		GroupVectorBaseConstruct((GroupVectorBase*)s);
 		return s;
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool czm(CharPtrConstIterator* s, CharPtrConstIterator* _Right)
+	internal unsafe static bool CharPtrConstIteratorNotEquals(CharPtrConstIterator* s, CharPtrConstIterator* _Right)
 	{
-		return !den(s, _Right);
+		return !CharPtrConstIteratorEquals(s, _Right);
 	}
 	
-	internal unsafe static CharPtrIterator* czn(CharPtrIterator* s)
+	internal unsafe static CharPtrIterator* CharPtrIteratorIncrement(CharPtrIterator* s)
 	{
-		deo((CharPtrConstIterator*)s);
+		CharPtrConstIteratorIncrement((CharPtrConstIterator*)s);
 		return s;
 	}
 	
-	internal unsafe static sbyte** czo(CharPtrIterator* s)
+	internal unsafe static sbyte** CharPtrIteratorDereference(CharPtrIterator* s)
 	{
-		return dep((CharPtrConstIterator*)s);
+		return CharPtrConstIteratorDereference((CharPtrConstIterator*)s);
 	}
 	
 	/// <summary>
-	/// Same self-assignment guard and field pairing as cwf, for lists of text pointers.
+	/// Same self-assignment guard and field pairing as RelatedNameVectorMoveFrom, for lists of text pointers.
 	/// </summary>
-	internal unsafe static void czp(CharPtrVector* s, CharPtrVector* _Right)
+	internal unsafe static void CharPtrVectorMoveFrom(CharPtrVector* s, CharPtrVector* _Right)
 	{
 		if (s != _Right)
 		{
-			dnn(dev((CharPtrVectorBase*)s), dev((CharPtrVectorBase*)_Right));
-			dew((CharPtrVectorBase*)s, (CharPtrVectorBase*)_Right);
-			dno(edy((CharPtrVectorBase*)s), edy((CharPtrVectorBase*)_Right));
-			dno(edx((CharPtrVectorBase*)s), edx((CharPtrVectorBase*)_Right));
-			dno(der((CharPtrVectorBase*)s), der((CharPtrVectorBase*)_Right));
+			CharPtrAllocatorWrapperMove(CharPtrVectorGetAllocator((CharPtrVectorBase*)s), CharPtrVectorGetAllocator((CharPtrVectorBase*)_Right));
+			CharPtrVectorSwapAll((CharPtrVectorBase*)s, (CharPtrVectorBase*)_Right);
+			CharPtrTakeSlot(CharPtrVectorMyFirst((CharPtrVectorBase*)s), CharPtrVectorMyFirst((CharPtrVectorBase*)_Right));
+			CharPtrTakeSlot(CharPtrVectorMyLast((CharPtrVectorBase*)s), CharPtrVectorMyLast((CharPtrVectorBase*)_Right));
+			CharPtrTakeSlot(CharPtrVectorMyEnd((CharPtrVectorBase*)s), CharPtrVectorMyEnd((CharPtrVectorBase*)_Right));
 		}
 	}
 }

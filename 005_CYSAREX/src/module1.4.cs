@@ -3,10 +3,10 @@ using System.Runtime.InteropServices;
 
 unsafe partial class Module1
 {
-   internal static std.AddressVectorBase* ddt(std.AddressVectorBase* _This)
+   internal static std.AddressVectorBase* AddressVectorBaseConstruct(std.AddressVectorBase* _This)
    {
-      // Only the type of the tag picks the dnz overload; its default value carries no data.
-      dnz((std.AddressVectorPair*)_This, default(std._Zero_then_variadic_args_t));
+      // Only the type of the tag picks the AddressVectorPairConstruct overload; its default value carries no data.
+      AddressVectorPairConstruct((std.AddressVectorPair*)_This, default(std._Zero_then_variadic_args_t));
       return _This;
    }
 
@@ -14,44 +14,44 @@ unsafe partial class Module1
    /// Empty body: nothing in [_First, _Last) is touched, and null or equal bounds need no special
    /// case.
    /// </summary>
-   internal static void ddu(std.AddressVector* _This, libts.service.ios.framework.ContactAddressData** _First, libts.service.ios.framework.ContactAddressData** _Last) { }
+   internal static void AddressVectorOrphanRange(std.AddressVector* _This, libts.service.ios.framework.ContactAddressData** _First, libts.service.ios.framework.ContactAddressData** _Last) { }
 
-   internal static void ddv(std.AddressVector* _Myvec)
+   internal static void AddressVectorTidy(std.AddressVector* _Myvec)
    {
       // A null first slot means the list owns no storage. Then the method does nothing, so an
       // empty list is left as is. A second call after a release is also harmless, because all
       // three slots are nulled below.
-      if (*edo((std.AddressVectorBase*)_Myvec) != null)
+      if (*AddressVectorMyFirst((std.AddressVectorBase*)_Myvec) != null)
       {
-        // The order matters. dib runs on the container base first, then dif gets first..last while
+        // The order matters. AddressVectorOrphanAll runs on the container base first, then AddressVectorDestroyRange gets first..last while
         // that storage is still allocated, and only after that is the block handed back.
-        dib((std.AddressVectorBase*)_Myvec);
-        dif(_Myvec, *edo((std.AddressVectorBase*)_Myvec), *edn((std.AddressVectorBase*)_Myvec));
+        AddressVectorOrphanAll((std.AddressVectorBase*)_Myvec);
+        AddressVectorDestroyRange(_Myvec, *AddressVectorMyFirst((std.AddressVectorBase*)_Myvec), *AddressVectorMyLast((std.AddressVectorBase*)_Myvec));
         // The count is end of storage minus first, not the live size, so the release covers the
         // whole capacity. Each slot is 4 bytes, so this difference is already an element count.
-        dia(ddr((std.AddressVectorBase*)_Myvec), *edo((std.AddressVectorBase*)_Myvec), (uint)(*ddn((std.AddressVectorBase*)_Myvec) - *edo((std.AddressVectorBase*)_Myvec)));
-        *edo((std.AddressVectorBase*)_Myvec) = null;
-        *edn((std.AddressVectorBase*)_Myvec) = null;
-        *ddn((std.AddressVectorBase*)_Myvec) = null;
+        AddressAllocatorWrapperDeallocate(AddressVectorGetAllocator((std.AddressVectorBase*)_Myvec), *AddressVectorMyFirst((std.AddressVectorBase*)_Myvec), (uint)(*AddressVectorMyEnd((std.AddressVectorBase*)_Myvec) - *AddressVectorMyFirst((std.AddressVectorBase*)_Myvec)));
+        *AddressVectorMyFirst((std.AddressVectorBase*)_Myvec) = null;
+        *AddressVectorMyLast((std.AddressVectorBase*)_Myvec) = null;
+        *AddressVectorMyEnd((std.AddressVectorBase*)_Myvec) = null;
       }
    }
 
    /// <summary>
    /// Makes sure at least _Count more entries fit. It either leaves the list as is or reallocates
-   /// once to the size that die picks.
+   /// once to the size that AddressVectorCalculateGrowth picks.
    /// </summary>
-   internal static void ddw(std.AddressVector* _Newvec, uint _Count)
+   internal static void AddressVectorReserve(std.AddressVector* _Newvec, uint _Count)
    {
-      // Nothing happens when dih already reports at least _Count, so a request that fits never
+      // Nothing happens when AddressVectorUnusedCapacity already reports at least _Count, so a request that fits never
       // reallocates.
-      if (dih(_Newvec) < _Count)
+      if (AddressVectorUnusedCapacity(_Newvec) < _Count)
       {
-        // Growth is checked first. Getting past this test means cyw + _Count is at most dig, so
-        // the sum on the next line cannot wrap as a uint. dic runs only when the request would
-        // pass dig.
-        if (dig(_Newvec) - cyw(_Newvec) < _Count)
-          dic(_Newvec);
-        did(_Newvec, die(_Newvec, cyw(_Newvec) + _Count));
+        // Growth is checked first. Getting past this test means AddressVectorSize + _Count is at most AddressVectorMaxSize, so
+        // the sum on the next line cannot wrap as a uint. AddressVectorThrowLengthError runs only when the request would
+        // pass AddressVectorMaxSize.
+        if (AddressVectorMaxSize(_Newvec) - AddressVectorSize(_Newvec) < _Count)
+          AddressVectorThrowLengthError(_Newvec);
+        AddressVectorReallocate(_Newvec, AddressVectorCalculateGrowth(_Newvec, AddressVectorSize(_Newvec) + _Count));
       }
    }
 
@@ -60,14 +60,14 @@ unsafe partial class Module1
    /// pointer equal to the upper bound gives false.
    /// </summary>
    [return: MarshalAs(UnmanagedType.U1)]
-   internal static bool ddx(std.AddressVector* _Newvec, libts.service.ios.framework.ContactAddressData** _Ptr) => (nuint)_Ptr < (nuint)dne(*ddo((std.AddressVectorBase*)_Newvec)) && (nuint)dne(*ddp((std.AddressVectorBase*)_Newvec)) <= (nuint)_Ptr;
+   internal static bool AddressVectorInside(std.AddressVector* _Newvec, libts.service.ios.framework.ContactAddressData** _Ptr) => (nuint)_Ptr < (nuint)AddressUnfancy(*AddressVectorMyLastConst((std.AddressVectorBase*)_Newvec)) && (nuint)AddressUnfancy(*AddressVectorMyFirstConst((std.AddressVectorBase*)_Newvec)) <= (nuint)_Ptr;
 
    [return: MarshalAs(UnmanagedType.U1)]
-   internal static bool ddy(std.GroupConstIterator* _Left, std.GroupConstIterator* _Right)
+   internal static bool GroupConstIteratorEquals(std.GroupConstIterator* _Left, std.GroupConstIterator* _Right)
    {
-      // dik has an empty body, so the result depends only on the two stored pointers, not on which
+      // GroupConstIteratorCompat has an empty body, so the result depends only on the two stored pointers, not on which
       // container each iterator came from.
-      dik(_Left, _Right);
+      GroupConstIteratorCompat(_Left, _Right);
 
       return *(libts.service.ios.framework.ContactGroupData***)_Left == *(libts.service.ios.framework.ContactGroupData***)_Right;
    }
@@ -76,94 +76,94 @@ unsafe partial class Module1
    /// Pre-increment: moves the stored pointer one element forward (4 bytes) and returns the same
    /// iterator, not a copy.
    /// </summary>
-   internal static std.GroupConstIterator* ddz(std.GroupConstIterator* _This)
+   internal static std.GroupConstIterator* GroupConstIteratorIncrement(std.GroupConstIterator* _This)
    {
       (*(libts.service.ios.framework.ContactGroupData***)_This)++;
 
       return _This;
    }
 
-   internal static libts.service.ios.framework.ContactGroupData** dea(std.GroupConstIterator* _Left) => *(libts.service.ios.framework.ContactGroupData***)_Left;
+   internal static libts.service.ios.framework.ContactGroupData** GroupConstIteratorDereference(std.GroupConstIterator* _Left) => *(libts.service.ios.framework.ContactGroupData***)_Left;
 
    /// <summary>
-   /// Builds the iterator in place in _Tempvector through dil and returns that same pointer.
+   /// Builds the iterator in place in _Tempvector through GroupConstIteratorConstruct and returns that same pointer.
    /// </summary>
-   internal static std.GroupIterator* deb(std.GroupIterator* _Tempvector,
+   internal static std.GroupIterator* GroupIteratorConstruct(std.GroupIterator* _Tempvector,
        libts.service.ios.framework.ContactGroupData** _Parg,
        std._Container_base0* _Pvector)
    {
-      dil((std.GroupConstIterator*)_Tempvector, _Parg, _Pvector);
+      GroupConstIteratorConstruct((std.GroupConstIterator*)_Tempvector, _Parg, _Pvector);
       return _Tempvector;
    }
 
    /// <summary>
-   /// dek shows the layout. Offset 0 holds the first element, +4 is one past the last live element,
+   /// GroupVectorTidy shows the layout. Offset 0 holds the first element, +4 is one past the last live element,
    /// and +8 is one past the end of storage. Each slot is a 4-byte pointer.
    /// </summary>
-   internal static libts.service.ios.framework.ContactGroupData*** dec(std.GroupVectorBase* _Myvec)
+   internal static libts.service.ios.framework.ContactGroupData*** GroupVectorMyEnd(std.GroupVectorBase* _Myvec)
    {
-      return (libts.service.ios.framework.ContactGroupData***)((nint)def(_Myvec) + 8);
+      return (libts.service.ios.framework.ContactGroupData***)((nint)GroupVectorGetData(_Myvec) + 8);
    }
 
-   internal static libts.service.ios.framework.ContactGroupData*** ded(std.GroupVectorBase* _Myvec) => (libts.service.ios.framework.ContactGroupData***)((nint)edu(_Myvec) + 4);
+   internal static libts.service.ios.framework.ContactGroupData*** GroupVectorMyLastConst(std.GroupVectorBase* _Myvec) => (libts.service.ios.framework.ContactGroupData***)((nint)GroupVectorGetDataConst(_Myvec) + 4);
 
-   internal static libts.service.ios.framework.ContactGroupData*** eds(std.GroupVectorBase* _Myvec) => (libts.service.ios.framework.ContactGroupData***)((nint)def(_Myvec) + 4);
+   internal static libts.service.ios.framework.ContactGroupData*** GroupVectorMyLast(std.GroupVectorBase* _Myvec) => (libts.service.ios.framework.ContactGroupData***)((nint)GroupVectorGetData(_Myvec) + 4);
 
-   internal static libts.service.ios.framework.ContactGroupData*** dee(std.GroupVectorBase* _Myvec) => (libts.service.ios.framework.ContactGroupData***)edu(_Myvec);
+   internal static libts.service.ios.framework.ContactGroupData*** GroupVectorMyFirstConst(std.GroupVectorBase* _Myvec) => (libts.service.ios.framework.ContactGroupData***)GroupVectorGetDataConst(_Myvec);
 
-   internal static libts.service.ios.framework.ContactGroupData*** edt(std.GroupVectorBase* _Myvec) => (libts.service.ios.framework.ContactGroupData***)def(_Myvec);
+   internal static libts.service.ios.framework.ContactGroupData*** GroupVectorMyFirst(std.GroupVectorBase* _Myvec) => (libts.service.ios.framework.ContactGroupData***)GroupVectorGetData(_Myvec);
 
    /// <summary>
-   /// def and edu both give an GroupVectorValue* for the same list, through different casts. The offsets +4 and
+   /// GroupVectorGetData and GroupVectorGetDataConst both give a GroupVectorValue* for the same list, through different casts. The offsets +4 and
    /// +8 are added to whichever one the accessor uses.
    /// </summary>
-   internal static std.GroupVectorValue* def(std.GroupVectorBase* _Myvec)
+   internal static std.GroupVectorValue* GroupVectorGetData(std.GroupVectorBase* _Myvec)
    {
-      return dii((std.GroupVectorPair*)_Myvec);
+      return GroupVectorPairGetSecond((std.GroupVectorPair*)_Myvec);
    }
 
-   internal static std.GroupAllocatorWrapper* deg(std.GroupVectorBase* _Myvec) => dij((std.GroupVectorPair*)_Myvec);
+   internal static std.GroupAllocatorWrapper* GroupVectorGetAllocator(std.GroupVectorBase* _Myvec) => GroupVectorPairGetFirst((std.GroupVectorPair*)_Myvec);
 
-   internal static void deh(std.GroupVectorBase* _This, std.GroupVectorBase* _Right) => ContainerBaseSwapAll((std._Container_base0*)def(_This), (std._Container_base0*)def(_Right));
+   internal static void GroupVectorSwapAll(std.GroupVectorBase* _This, std.GroupVectorBase* _Right) => ContainerBaseSwapAll((std._Container_base0*)GroupVectorGetData(_This), (std._Container_base0*)GroupVectorGetData(_Right));
 
-   internal static std.GroupVectorBase* dei(std.GroupVectorBase* _This)
+   internal static std.GroupVectorBase* GroupVectorBaseConstruct(std.GroupVectorBase* _This)
    {
-      doa((std.GroupVectorPair*)_This, default(std._Zero_then_variadic_args_t));
+      GroupVectorPairConstruct((std.GroupVectorPair*)_This, default(std._Zero_then_variadic_args_t));
       return _This;
    }
 
    /// <summary>
-   /// Empty body, like ddu: the range is not read or changed.
+   /// Empty body, like AddressVectorOrphanRange: the range is not read or changed.
    /// </summary>
-   internal static void dej(std.GroupVector* _Val, libts.service.ios.framework.ContactGroupData** _First, libts.service.ios.framework.ContactGroupData** _Last) { }
+   internal static void GroupVectorOrphanRange(std.GroupVector* _Val, libts.service.ios.framework.ContactGroupData** _First, libts.service.ios.framework.ContactGroupData** _Last) { }
 
-   internal static void dek(std.GroupVector* _Myvec)
+   internal static void GroupVectorTidy(std.GroupVector* _Myvec)
    {
-      // Same steps and order as ddv: din, then dir over the live range, then dim with the full
+      // Same steps and order as AddressVectorTidy: GroupVectorOrphanAll, then GroupVectorDestroyRange over the live range, then GroupAllocatorWrapperDeallocate with the full
       // capacity, then null all three slots.
-      if (*edt((std.GroupVectorBase*)_Myvec) != null)
+      if (*GroupVectorMyFirst((std.GroupVectorBase*)_Myvec) != null)
       {
-        din((std.GroupVectorBase*)_Myvec);
-        dir(_Myvec, *edt((std.GroupVectorBase*)_Myvec), *eds((std.GroupVectorBase*)_Myvec));
-        dim(deg((std.GroupVectorBase*)_Myvec), *edt((std.GroupVectorBase*)_Myvec), (uint)(*dec((std.GroupVectorBase*)_Myvec) - *edt((std.GroupVectorBase*)_Myvec)));
-        *edt((std.GroupVectorBase*)_Myvec) = null;
-        *eds((std.GroupVectorBase*)_Myvec) = null;
-        *dec((std.GroupVectorBase*)_Myvec) = null;
+        GroupVectorOrphanAll((std.GroupVectorBase*)_Myvec);
+        GroupVectorDestroyRange(_Myvec, *GroupVectorMyFirst((std.GroupVectorBase*)_Myvec), *GroupVectorMyLast((std.GroupVectorBase*)_Myvec));
+        GroupAllocatorWrapperDeallocate(GroupVectorGetAllocator((std.GroupVectorBase*)_Myvec), *GroupVectorMyFirst((std.GroupVectorBase*)_Myvec), (uint)(*GroupVectorMyEnd((std.GroupVectorBase*)_Myvec) - *GroupVectorMyFirst((std.GroupVectorBase*)_Myvec)));
+        *GroupVectorMyFirst((std.GroupVectorBase*)_Myvec) = null;
+        *GroupVectorMyLast((std.GroupVectorBase*)_Myvec) = null;
+        *GroupVectorMyEnd((std.GroupVectorBase*)_Myvec) = null;
       }
    }
 
    /// <summary>
-   /// Same rule as ddw for the group list: check the room, reject a request that would pass dis,
-   /// then reallocate once through diq.
+   /// Same rule as AddressVectorReserve for the group list: check the room, reject a request that would pass GroupVectorMaxSize,
+   /// then reallocate once through GroupVectorCalculateGrowth.
    /// </summary>
-   internal static void del(std.GroupVector* _Newvec, uint _Count)
+   internal static void GroupVectorReserve(std.GroupVector* _Newvec, uint _Count)
    {
-      if (dit(_Newvec) < _Count)
+      if (GroupVectorUnusedCapacity(_Newvec) < _Count)
       {
-        if (dis(_Newvec) - czh(_Newvec) < _Count)
-          dio(_Newvec);
+        if (GroupVectorMaxSize(_Newvec) - GroupVectorSize(_Newvec) < _Count)
+          GroupVectorThrowLengthError(_Newvec);
 
-        dip(_Newvec, diq(_Newvec, czh(_Newvec) + _Count));
+        GroupVectorReallocate(_Newvec, GroupVectorCalculateGrowth(_Newvec, GroupVectorSize(_Newvec) + _Count));
       }
    }
 
@@ -172,115 +172,115 @@ unsafe partial class Module1
    /// +4 does not, so a pointer into unused capacity past the live elements gives false.
    /// </summary>
    [return: MarshalAs(UnmanagedType.U1)]
-   internal static bool dem(std.GroupVector* _Newvec, libts.service.ios.framework.ContactGroupData** _Ptr) => (nuint)_Ptr < (nuint)dnk(*ded((std.GroupVectorBase*)_Newvec)) && (nuint)dnk(*dee((std.GroupVectorBase*)_Newvec)) <= (nuint)_Ptr;
+   internal static bool GroupVectorInside(std.GroupVector* _Newvec, libts.service.ios.framework.ContactGroupData** _Ptr) => (nuint)_Ptr < (nuint)GroupUnfancy(*GroupVectorMyLastConst((std.GroupVectorBase*)_Newvec)) && (nuint)GroupUnfancy(*GroupVectorMyFirstConst((std.GroupVectorBase*)_Newvec)) <= (nuint)_Ptr;
 
    [return: MarshalAs(UnmanagedType.U1)]
-   internal static bool den(std.CharPtrConstIterator* _Left, std.CharPtrConstIterator* _Right)
+   internal static bool CharPtrConstIteratorEquals(std.CharPtrConstIterator* _Left, std.CharPtrConstIterator* _Right)
    {
-      // diw has an empty body, so equality reduces to comparing the stored sbyte** values.
-      diw(_Left, _Right);
+      // CharPtrConstIteratorCompat has an empty body, so equality reduces to comparing the stored sbyte** values.
+      CharPtrConstIteratorCompat(_Left, _Right);
       return *(sbyte***)_Left == *(sbyte***)_Right;
    }
 
    /// <summary>
    /// Pre-increment over sbyte* entries: one step is 4 bytes.
    /// </summary>
-   internal static std.CharPtrConstIterator* deo(std.CharPtrConstIterator* _This)
+   internal static std.CharPtrConstIterator* CharPtrConstIteratorIncrement(std.CharPtrConstIterator* _This)
    {
       (*(sbyte***)_This)++;
       return _This;
    }
 
-   internal static sbyte** dep(std.CharPtrConstIterator* _Left) => *(sbyte***)_Left;
+   internal static sbyte** CharPtrConstIteratorDereference(std.CharPtrConstIterator* _Left) => *(sbyte***)_Left;
 
-   internal static std.CharPtrIterator* deq(std.CharPtrIterator* _Tempvector, sbyte** _Parg, std._Container_base0* _Pvector)
+   internal static std.CharPtrIterator* CharPtrIteratorConstruct(std.CharPtrIterator* _Tempvector, sbyte** _Parg, std._Container_base0* _Pvector)
    {
-      dix((std.CharPtrConstIterator*)_Tempvector, _Parg, _Pvector);
+      CharPtrConstIteratorConstruct((std.CharPtrConstIterator*)_Tempvector, _Parg, _Pvector);
       return _Tempvector;
    }
 
    /// <summary>
-   /// Offset +8 is one past the end of storage, as dez shows when it passes (der - edy) as the
+   /// Offset +8 is one past the end of storage, as CharPtrVectorTidy shows when it passes (CharPtrVectorMyEnd - CharPtrVectorMyFirst) as the
    /// count to free.
    /// </summary>
-   internal static sbyte*** der(std.CharPtrVectorBase* _Myvec) => (sbyte***)((nint)deu(_Myvec) + 8);
+   internal static sbyte*** CharPtrVectorMyEnd(std.CharPtrVectorBase* _Myvec) => (sbyte***)((nint)CharPtrVectorGetData(_Myvec) + 8);
 
-   internal static sbyte*** des(std.CharPtrVectorBase* _Myvec) => (sbyte***)((nint)edz(_Myvec) + 4);
+   internal static sbyte*** CharPtrVectorMyLastConst(std.CharPtrVectorBase* _Myvec) => (sbyte***)((nint)CharPtrVectorGetDataConst(_Myvec) + 4);
 
-   internal static sbyte*** edx(std.CharPtrVectorBase* _Myvec) => (sbyte***)((nint)deu(_Myvec) + 4);
+   internal static sbyte*** CharPtrVectorMyLast(std.CharPtrVectorBase* _Myvec) => (sbyte***)((nint)CharPtrVectorGetData(_Myvec) + 4);
 
-   internal static sbyte*** det(std.CharPtrVectorBase* _Myvec) => (sbyte***)edz(_Myvec);
+   internal static sbyte*** CharPtrVectorMyFirstConst(std.CharPtrVectorBase* _Myvec) => (sbyte***)CharPtrVectorGetDataConst(_Myvec);
 
    /// <summary>
-   /// Offset 0: the first element. dez tests it for null to decide whether there is anything to
+   /// Offset 0: the first element. CharPtrVectorTidy tests it for null to decide whether there is anything to
    /// release.
    /// </summary>
-   internal static sbyte*** edy(std.CharPtrVectorBase* _Myvec) => (sbyte***)deu(_Myvec);
+   internal static sbyte*** CharPtrVectorMyFirst(std.CharPtrVectorBase* _Myvec) => (sbyte***)CharPtrVectorGetData(_Myvec);
 
-   internal static std.CharPtrVectorValue* deu(std.CharPtrVectorBase* _Myvec) => diu((std.CharPtrVectorPair*)_Myvec);
+   internal static std.CharPtrVectorValue* CharPtrVectorGetData(std.CharPtrVectorBase* _Myvec) => CharPtrVectorPairGetSecond((std.CharPtrVectorPair*)_Myvec);
 
-   internal static std.CharPtrAllocatorWrapper* dev(std.CharPtrVectorBase* _Myvec) => div((std.CharPtrVectorPair*)_Myvec);
+   internal static std.CharPtrAllocatorWrapper* CharPtrVectorGetAllocator(std.CharPtrVectorBase* _Myvec) => CharPtrVectorPairGetFirst((std.CharPtrVectorPair*)_Myvec);
 
-   internal static void dew(std.CharPtrVectorBase* _This, std.CharPtrVectorBase* _Right) => ContainerBaseSwapAll((std._Container_base0*)deu(_This), (std._Container_base0*)deu(_Right));
+   internal static void CharPtrVectorSwapAll(std.CharPtrVectorBase* _This, std.CharPtrVectorBase* _Right) => ContainerBaseSwapAll((std._Container_base0*)CharPtrVectorGetData(_This), (std._Container_base0*)CharPtrVectorGetData(_Right));
 
-   internal static std.CharPtrVectorBase* dex(std.CharPtrVectorBase* _This)
+   internal static std.CharPtrVectorBase* CharPtrVectorBaseConstruct(std.CharPtrVectorBase* _This)
    {
-      dob((std.CharPtrVectorPair*)_This, default(std._Zero_then_variadic_args_t));
+      CharPtrVectorPairConstruct((std.CharPtrVectorPair*)_This, default(std._Zero_then_variadic_args_t));
       return _This;
    }
 
    /// <summary>
    /// Empty body: the sbyte* entries in the range are left as they are.
    /// </summary>
-   internal static void dey(std.CharPtrVector* _Val, sbyte** _First, sbyte** _Last) { }
+   internal static void CharPtrVectorOrphanRange(std.CharPtrVector* _Val, sbyte** _First, sbyte** _Last) { }
 
-   internal static void dez(std.CharPtrVector* _Myvec)
+   internal static void CharPtrVectorTidy(std.CharPtrVector* _Myvec)
    {
-      // Same steps and order as ddv, for the list of sbyte* entries.
-      if (*edy((std.CharPtrVectorBase*)_Myvec) != null)
+      // Same steps and order as AddressVectorTidy, for the list of sbyte* entries.
+      if (*CharPtrVectorMyFirst((std.CharPtrVectorBase*)_Myvec) != null)
       {
-        diz((std.CharPtrVectorBase*)_Myvec);
-        djd(_Myvec, *edy((std.CharPtrVectorBase*)_Myvec), *edx((std.CharPtrVectorBase*)_Myvec));
-        diy(dev((std.CharPtrVectorBase*)_Myvec), *edy((std.CharPtrVectorBase*)_Myvec), (uint)(*der((std.CharPtrVectorBase*)_Myvec) - *edy((std.CharPtrVectorBase*)_Myvec)));
-        *edy((std.CharPtrVectorBase*)_Myvec) = null;
-        *edx((std.CharPtrVectorBase*)_Myvec) = null;
-        *der((std.CharPtrVectorBase*)_Myvec) = null;
+        CharPtrVectorOrphanAll((std.CharPtrVectorBase*)_Myvec);
+        CharPtrVectorDestroyRange(_Myvec, *CharPtrVectorMyFirst((std.CharPtrVectorBase*)_Myvec), *CharPtrVectorMyLast((std.CharPtrVectorBase*)_Myvec));
+        CharPtrAllocatorWrapperDeallocate(CharPtrVectorGetAllocator((std.CharPtrVectorBase*)_Myvec), *CharPtrVectorMyFirst((std.CharPtrVectorBase*)_Myvec), (uint)(*CharPtrVectorMyEnd((std.CharPtrVectorBase*)_Myvec) - *CharPtrVectorMyFirst((std.CharPtrVectorBase*)_Myvec)));
+        *CharPtrVectorMyFirst((std.CharPtrVectorBase*)_Myvec) = null;
+        *CharPtrVectorMyLast((std.CharPtrVectorBase*)_Myvec) = null;
+        *CharPtrVectorMyEnd((std.CharPtrVectorBase*)_Myvec) = null;
       }
    }
 
    /// <summary>
-   /// Same rule as ddw for the sbyte* list, with dje as the ceiling and djc choosing the new
+   /// Same rule as AddressVectorReserve for the sbyte* list, with CharPtrVectorMaxSize as the ceiling and CharPtrVectorCalculateGrowth choosing the new
    /// capacity.
    /// </summary>
-   internal static void dfa(std.CharPtrVector* _Newvec, uint _Count)
+   internal static void CharPtrVectorReserve(std.CharPtrVector* _Newvec, uint _Count)
    {
-      if (djf(_Newvec) < _Count)
+      if (CharPtrVectorUnusedCapacity(_Newvec) < _Count)
       {
-        if (dje(_Newvec) - czs(_Newvec) < _Count)
-          dja(_Newvec);
+        if (CharPtrVectorMaxSize(_Newvec) - CharPtrVectorSize(_Newvec) < _Count)
+          CharPtrVectorThrowLengthError(_Newvec);
 
-        djb(_Newvec, djc(_Newvec, czs(_Newvec) + _Count));
+        CharPtrVectorReallocate(_Newvec, CharPtrVectorCalculateGrowth(_Newvec, CharPtrVectorSize(_Newvec) + _Count));
       }
    }
 
    /// <summary>
-   /// Same half-open check as dem: first (det) is inclusive, one past the last live element (des)
+   /// Same half-open check as GroupVectorInside: first (CharPtrVectorMyFirstConst) is inclusive, one past the last live element (CharPtrVectorMyLastConst)
    /// is exclusive.
    /// </summary>
    [return: MarshalAs(UnmanagedType.U1)]
-   internal static bool dfb(std.CharPtrVector* _This, sbyte** _Ptr) => (nuint)_Ptr < (nuint)dnq(*des((std.CharPtrVectorBase*)_This)) && (nuint)dnq(*det((std.CharPtrVectorBase*)_This)) <= (nuint)_Ptr;
+   internal static bool CharPtrVectorInside(std.CharPtrVector* _This, sbyte** _Ptr) => (nuint)_Ptr < (nuint)CharPtrUnfancy(*CharPtrVectorMyLastConst((std.CharPtrVectorBase*)_This)) && (nuint)CharPtrUnfancy(*CharPtrVectorMyFirstConst((std.CharPtrVectorBase*)_This)) <= (nuint)_Ptr;
 
-   internal static std.RelatedNameVectorValue* dfc(std.RelatedNameVectorPair* _This) => (std.RelatedNameVectorValue*)_This;
+   internal static std.RelatedNameVectorValue* RelatedNameVectorPairGetSecond(std.RelatedNameVectorPair* _This) => (std.RelatedNameVectorValue*)_This;
 
-   internal static std.RelatedNameAllocatorWrapper* dfd(std.RelatedNameVectorPair* _This) => (std.RelatedNameAllocatorWrapper*)_This;
+   internal static std.RelatedNameAllocatorWrapper* RelatedNameVectorPairGetFirst(std.RelatedNameVectorPair* _This) => (std.RelatedNameAllocatorWrapper*)_This;
 
-   internal static void dfe(std.RelatedNameConstIterator* _This, std.RelatedNameConstIterator* _Right) { }
+   internal static void RelatedNameConstIteratorCompat(std.RelatedNameConstIterator* _This, std.RelatedNameConstIterator* _Right) { }
 
    /// <summary>
    /// The element pointer goes into the iterator's first slot before IteratorBaseAdopt attaches _Pvector, so the
    /// position is already stored when the container is recorded.
    /// </summary>
-   internal static std.RelatedNameConstIterator* dff(std.RelatedNameConstIterator* _This, libts.service.ios.framework.ContactRelatedNameData** _Parg, std._Container_base0* _Pvector)
+   internal static std.RelatedNameConstIterator* RelatedNameConstIteratorConstruct(std.RelatedNameConstIterator* _This, libts.service.ios.framework.ContactRelatedNameData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactRelatedNameData***)_This = _Parg;
       IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
@@ -288,24 +288,24 @@ unsafe partial class Module1
       return _This;
    }
 
-   internal static void dfg(std.RelatedNameAllocatorWrapper* _This, libts.service.ios.framework.ContactRelatedNameData** _Ptr, uint _Count) => djj((std.RelatedNameAllocator*)_This, _Ptr, _Count);
+   internal static void RelatedNameAllocatorWrapperDeallocate(std.RelatedNameAllocatorWrapper* _This, libts.service.ios.framework.ContactRelatedNameData** _Ptr, uint _Count) => RelatedNameAllocatorDeallocate((std.RelatedNameAllocator*)_This, _Ptr, _Count);
 
-   internal static std.RelatedNameVectorValue* ecl(std.RelatedNameVectorBase* _This) => eeb((std.RelatedNameVectorPair*)_This);
+   internal static std.RelatedNameVectorValue* RelatedNameVectorGetDataConst(std.RelatedNameVectorBase* _This) => RelatedNameVectorPairGetSecondConst((std.RelatedNameVectorPair*)_This);
 
    /// <summary>
-   /// Applies ContainerBaseOrphanAll to the container base. In ddv the matching dib call comes before any storage is
+   /// Applies ContainerBaseOrphanAll to the container base. In AddressVectorTidy the matching AddressVectorOrphanAll call comes before any storage is
    /// released.
    /// </summary>
-   internal static void dfh(std.RelatedNameVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)dae(_This));
+   internal static void RelatedNameVectorOrphanAll(std.RelatedNameVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)RelatedNameVectorGetData(_This));
 
-   internal static uint dfk(std.RelatedNameVector* _This, uint _Count)
+   internal static uint RelatedNameVectorCalculateGrowth(std.RelatedNameVector* _This, uint _Count)
    {
-      uint _Capacity = dji(_This);
-      // Grows by half again, so a capacity of 10 asks for 15. The test "dfm minus half the
+      uint _Capacity = RelatedNameVectorCapacity(_This);
+      // Grows by half again, so a capacity of 10 asks for 15. The test "RelatedNameVectorMaxSize minus half the
       // capacity is below the capacity" is the same as asking whether the 1.5x sum would pass
-      // dfm's limit, but it never forms that uint sum. When the sum would pass the limit, _Want
+      // RelatedNameVectorMaxSize's limit, but it never forms that uint sum. When the sum would pass the limit, _Want
       // starts at 0 and the next step replaces it with _Count.
-      uint _Want = dfm(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
+      uint _Want = RelatedNameVectorMaxSize(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
       // The result is never below the request. Capacity 10 with _Count 20 gives 20. Capacity 0
       // gives 0 from the 1.5x step, so the first growth is exactly _Count.
       if (_Want < _Count)
@@ -313,14 +313,14 @@ unsafe partial class Module1
       return _Want;
    }
 
-   internal static void dfl(std.RelatedNameVector* _This, libts.service.ios.framework.ContactRelatedNameData** _First, libts.service.ios.framework.ContactRelatedNameData** _Last) => dod(_First, _Last, daf((std.RelatedNameVectorBase*)_This));
+   internal static void RelatedNameVectorDestroyRange(std.RelatedNameVector* _This, libts.service.ios.framework.ContactRelatedNameData** _First, libts.service.ios.framework.ContactRelatedNameData** _Last) => RelatedNameDestroyRange(_First, _Last, RelatedNameVectorGetAllocator((std.RelatedNameVectorBase*)_This));
 
-   internal static uint dfm(std.RelatedNameVector* _This)
+   internal static uint RelatedNameVectorMaxSize(std.RelatedNameVector* _This)
    {
       uint num;
 
       // _Nil is only a tag argument; its default value carries nothing.
-      num = djg(ecm((std.RelatedNameVectorBase*)_This), default(std._Nil));
+      num = RelatedNameAllocatorWrapperMaxSize(RelatedNameVectorGetAllocatorConst((std.RelatedNameVectorBase*)_This), default(std._Nil));
       return num;
    }
 
@@ -329,15 +329,15 @@ unsafe partial class Module1
    /// count. A gap from 0x1000 to 0x1010 is 16 bytes, which is 4 entries. The left operand is the
    /// end-of-storage slot at +8.
    /// </summary>
-   internal static uint dfn(std.RelatedNameVector* _This) => (uint)(*(int*)eci((std.RelatedNameVectorBase*)_This) - *(int*)dac((std.RelatedNameVectorBase*)_This) >> 2);
+   internal static uint RelatedNameVectorUnusedCapacity(std.RelatedNameVector* _This) => (uint)(*(int*)RelatedNameVectorMyEndConst((std.RelatedNameVectorBase*)_This) - *(int*)RelatedNameVectorMyLastConst((std.RelatedNameVectorBase*)_This) >> 2);
 
-   internal static std.IMVectorValue* dfo(std.IMVectorPair* _This) => (std.IMVectorValue*)_This;
+   internal static std.IMVectorValue* IMVectorPairGetSecond(std.IMVectorPair* _This) => (std.IMVectorValue*)_This;
 
-   internal static std.IMAllocatorWrapper* dfp(std.IMVectorPair* _This) => (std.IMAllocatorWrapper*)_This;
+   internal static std.IMAllocatorWrapper* IMVectorPairGetFirst(std.IMVectorPair* _This) => (std.IMAllocatorWrapper*)_This;
 
-   internal static void dfq(std.IMConstIterator* _This, std.IMConstIterator* _Right) { }
+   internal static void IMConstIteratorCompat(std.IMConstIterator* _This, std.IMConstIterator* _Right) { }
 
-   internal static std.IMConstIterator* dfr(std.IMConstIterator* _This, libts.service.ios.framework.ContactIMData** _Parg, std._Container_base0* _Pvector)
+   internal static std.IMConstIterator* IMConstIteratorConstruct(std.IMConstIterator* _This, libts.service.ios.framework.ContactIMData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactIMData***)_This = _Parg;
       IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
@@ -345,40 +345,40 @@ unsafe partial class Module1
       return _This;
    }
 
-   internal static void dfs(std.IMAllocatorWrapper* _This, libts.service.ios.framework.ContactIMData** _Ptr, uint _Count) => djn((std.IMAllocator*)_This, _Ptr, _Count);
+   internal static void IMAllocatorWrapperDeallocate(std.IMAllocatorWrapper* _This, libts.service.ios.framework.ContactIMData** _Ptr, uint _Count) => IMAllocatorDeallocate((std.IMAllocator*)_This, _Ptr, _Count);
 
-   internal static std.IMVectorValue* ecq(std.IMVectorBase* _This) => eed((std.IMVectorPair*)_This);
+   internal static std.IMVectorValue* IMVectorGetDataConst(std.IMVectorBase* _This) => IMVectorPairGetSecondConst((std.IMVectorPair*)_This);
 
-   internal static void dft(std.IMVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)dat(_This));
+   internal static void IMVectorOrphanAll(std.IMVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)IMVectorGetData(_This));
 
-   internal static uint dfw(std.IMVector* _This, uint _Count)
+   internal static uint IMVectorCalculateGrowth(std.IMVector* _This, uint _Count)
    {
-      uint _Capacity = djm(_This);
-      uint _Want = dfy(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
+      uint _Capacity = IMVectorCapacity(_This);
+      uint _Want = IMVectorMaxSize(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
       if (_Want < _Count)
         _Want = _Count;
       return _Want;
    }
 
-   internal static void dfx(std.IMVector* _This, libts.service.ios.framework.ContactIMData** _First, libts.service.ios.framework.ContactIMData** _Last) => dof(_First, _Last, dau((std.IMVectorBase*)_This));
+   internal static void IMVectorDestroyRange(std.IMVector* _This, libts.service.ios.framework.ContactIMData** _First, libts.service.ios.framework.ContactIMData** _Last) => IMDestroyRange(_First, _Last, IMVectorGetAllocator((std.IMVectorBase*)_This));
 
-   internal static uint dfy(std.IMVector* _This)
+   internal static uint IMVectorMaxSize(std.IMVector* _This)
    {
       uint num;
 
-      num = djk(ecr((std.IMVectorBase*)_This), default(std._Nil));
+      num = IMAllocatorWrapperMaxSize(IMVectorGetAllocatorConst((std.IMVectorBase*)_This), default(std._Nil));
       return num;
    }
 
-   internal static uint dfz(std.IMVector* _This) => (uint)(*(int*)ecn((std.IMVectorBase*)_This) - *(int*)dar((std.IMVectorBase*)_This) >> 2);
+   internal static uint IMVectorUnusedCapacity(std.IMVector* _This) => (uint)(*(int*)IMVectorMyEndConst((std.IMVectorBase*)_This) - *(int*)IMVectorMyLastConst((std.IMVectorBase*)_This) >> 2);
 
-   internal static std.DateVectorValue* dga(std.DateVectorPair* _This) => (std.DateVectorValue*)_This;
+   internal static std.DateVectorValue* DateVectorPairGetSecond(std.DateVectorPair* _This) => (std.DateVectorValue*)_This;
 
-   internal static std.DateAllocatorWrapper* dgb(std.DateVectorPair* _This) => (std.DateAllocatorWrapper*)_This;
+   internal static std.DateAllocatorWrapper* DateVectorPairGetFirst(std.DateVectorPair* _This) => (std.DateAllocatorWrapper*)_This;
 
-   internal static void dgc(std.DateConstIterator* _This, std.DateConstIterator* _Right) { }
+   internal static void DateConstIteratorCompat(std.DateConstIterator* _This, std.DateConstIterator* _Right) { }
 
-   internal static std.DateConstIterator* dgd(std.DateConstIterator* _This, libts.service.ios.framework.ContactDateData** _Parg, std._Container_base0* _Pvector)
+   internal static std.DateConstIterator* DateConstIteratorConstruct(std.DateConstIterator* _This, libts.service.ios.framework.ContactDateData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactDateData***)_This = _Parg;
       IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
@@ -386,40 +386,40 @@ unsafe partial class Module1
       return _This;
    }
 
-   internal static void dge(std.DateAllocatorWrapper* _This, libts.service.ios.framework.ContactDateData** _Ptr, uint _Count) => djr((std.DateAllocator*)_This, _Ptr, _Count);
+   internal static void DateAllocatorWrapperDeallocate(std.DateAllocatorWrapper* _This, libts.service.ios.framework.ContactDateData** _Ptr, uint _Count) => DateAllocatorDeallocate((std.DateAllocator*)_This, _Ptr, _Count);
 
-   internal static std.DateVectorValue* ecv(std.DateVectorBase* _This) => eef((std.DateVectorPair*)_This);
+   internal static std.DateVectorValue* DateVectorGetDataConst(std.DateVectorBase* _This) => DateVectorPairGetSecondConst((std.DateVectorPair*)_This);
 
-   internal static void dgf(std.DateVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)dbi(_This));
+   internal static void DateVectorOrphanAll(std.DateVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)DateVectorGetData(_This));
 
-   internal static uint dgi(std.DateVector* _This, uint _Count)
+   internal static uint DateVectorCalculateGrowth(std.DateVector* _This, uint _Count)
    {
-      uint _Capacity = djq(_This);
-      uint _Want = dgk(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
+      uint _Capacity = DateVectorCapacity(_This);
+      uint _Want = DateVectorMaxSize(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
       if (_Want < _Count)
         _Want = _Count;
       return _Want;
    }
 
-   internal static void dgj(std.DateVector* _This, libts.service.ios.framework.ContactDateData** _First, libts.service.ios.framework.ContactDateData** _Last) => doh(_First, _Last, dbj((std.DateVectorBase*)_This));
+   internal static void DateVectorDestroyRange(std.DateVector* _This, libts.service.ios.framework.ContactDateData** _First, libts.service.ios.framework.ContactDateData** _Last) => DateDestroyRange(_First, _Last, DateVectorGetAllocator((std.DateVectorBase*)_This));
 
-   internal static uint dgk(std.DateVector* _This)
+   internal static uint DateVectorMaxSize(std.DateVector* _This)
    {
-      // The limit comes from the allocator reached through ecw. dgi uses it as the ceiling for the
+      // The limit comes from the allocator reached through DateVectorGetAllocatorConst. DateVectorCalculateGrowth uses it as the ceiling for the
       // 1.5x step.
-      uint num = djo(ecw((std.DateVectorBase*)_This), default(std._Nil));
+      uint num = DateAllocatorWrapperMaxSize(DateVectorGetAllocatorConst((std.DateVectorBase*)_This), default(std._Nil));
       return num;
    }
 
-   internal static uint dgl(std.DateVector* _This) => (uint)(*(int*)ecs((std.DateVectorBase*)_This) - *(int*)dbg((std.DateVectorBase*)_This) >> 2);
+   internal static uint DateVectorUnusedCapacity(std.DateVector* _This) => (uint)(*(int*)DateVectorMyEndConst((std.DateVectorBase*)_This) - *(int*)DateVectorMyLastConst((std.DateVectorBase*)_This) >> 2);
 
-   internal static std.UrlVectorValue* dgm(std.UrlVectorPair* _This) => (std.UrlVectorValue*)_This;
+   internal static std.UrlVectorValue* UrlVectorPairGetSecond(std.UrlVectorPair* _This) => (std.UrlVectorValue*)_This;
 
-   internal static std.UrlAllocatorWrapper* dgn(std.UrlVectorPair* _This) => (std.UrlAllocatorWrapper*)_This;
+   internal static std.UrlAllocatorWrapper* UrlVectorPairGetFirst(std.UrlVectorPair* _This) => (std.UrlAllocatorWrapper*)_This;
 
-   internal static void dgo(std.UrlConstIterator* _This, std.UrlConstIterator* _Right) { }
+   internal static void UrlConstIteratorCompat(std.UrlConstIterator* _This, std.UrlConstIterator* _Right) { }
 
-   internal static std.UrlConstIterator* dgp(std.UrlConstIterator* _This, libts.service.ios.framework.ContactUrlData** _Parg, std._Container_base0* _Pvector)
+   internal static std.UrlConstIterator* UrlConstIteratorConstruct(std.UrlConstIterator* _This, libts.service.ios.framework.ContactUrlData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactUrlData***)_This = _Parg;
       IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
@@ -427,38 +427,38 @@ unsafe partial class Module1
       return _This;
    }
 
-   internal static void dgq(std.UrlAllocatorWrapper* _This, libts.service.ios.framework.ContactUrlData** _Ptr, uint _Count) => djv((std.UrlAllocator*)_This, _Ptr, _Count);
+   internal static void UrlAllocatorWrapperDeallocate(std.UrlAllocatorWrapper* _This, libts.service.ios.framework.ContactUrlData** _Ptr, uint _Count) => UrlAllocatorDeallocate((std.UrlAllocator*)_This, _Ptr, _Count);
 
-   internal static std.UrlVectorValue* eda(std.UrlVectorBase* _This) => eeh((std.UrlVectorPair*)_This);
+   internal static std.UrlVectorValue* UrlVectorGetDataConst(std.UrlVectorBase* _This) => UrlVectorPairGetSecondConst((std.UrlVectorPair*)_This);
 
-   internal static void dgr(std.UrlVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)dbx(_This));
+   internal static void UrlVectorOrphanAll(std.UrlVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)UrlVectorGetData(_This));
 
-   internal static uint dgu(std.UrlVector* _This, uint _Count)
+   internal static uint UrlVectorCalculateGrowth(std.UrlVector* _This, uint _Count)
    {
-      uint _Capacity = dju(_This);
-      uint _Want = dgw(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
+      uint _Capacity = UrlVectorCapacity(_This);
+      uint _Want = UrlVectorMaxSize(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
       if (_Want < _Count)
         _Want = _Count;
       return _Want;
    }
 
-   internal static void dgv(std.UrlVector* _This, libts.service.ios.framework.ContactUrlData** _First, libts.service.ios.framework.ContactUrlData** _Last) => doj(_First, _Last, dby((std.UrlVectorBase*)_This));
+   internal static void UrlVectorDestroyRange(std.UrlVector* _This, libts.service.ios.framework.ContactUrlData** _First, libts.service.ios.framework.ContactUrlData** _Last) => UrlDestroyRange(_First, _Last, UrlVectorGetAllocator((std.UrlVectorBase*)_This));
 
-   internal static uint dgw(std.UrlVector* _This)
+   internal static uint UrlVectorMaxSize(std.UrlVector* _This)
    {
-      uint num = djs(edb((std.UrlVectorBase*)_This), default(std._Nil));
+      uint num = UrlAllocatorWrapperMaxSize(UrlVectorGetAllocatorConst((std.UrlVectorBase*)_This), default(std._Nil));
       return num;
    }
 
-   internal static uint dgx(std.UrlVector* _This) => (uint)(*(int*)ecx((std.UrlVectorBase*)_This) - *(int*)dbv((std.UrlVectorBase*)_This) >> 2);
+   internal static uint UrlVectorUnusedCapacity(std.UrlVector* _This) => (uint)(*(int*)UrlVectorMyEndConst((std.UrlVectorBase*)_This) - *(int*)UrlVectorMyLastConst((std.UrlVectorBase*)_This) >> 2);
 
-   internal static std.EmailVectorValue* dgy(std.EmailVectorPair* _This) => (std.EmailVectorValue*)_This;
+   internal static std.EmailVectorValue* EmailVectorPairGetSecond(std.EmailVectorPair* _This) => (std.EmailVectorValue*)_This;
 
-   internal static std.EmailAllocatorWrapper* dgz(std.EmailVectorPair* _This) => (std.EmailAllocatorWrapper*)_This;
+   internal static std.EmailAllocatorWrapper* EmailVectorPairGetFirst(std.EmailVectorPair* _This) => (std.EmailAllocatorWrapper*)_This;
 
-   internal static void dha(std.EmailConstIterator* _This, std.EmailConstIterator* _Right) { }
+   internal static void EmailConstIteratorCompat(std.EmailConstIterator* _This, std.EmailConstIterator* _Right) { }
 
-   internal static std.EmailConstIterator* dhb(std.EmailConstIterator* _This, libts.service.ios.framework.ContactEmailData** _Parg, std._Container_base0* _Pvector)
+   internal static std.EmailConstIterator* EmailConstIteratorConstruct(std.EmailConstIterator* _This, libts.service.ios.framework.ContactEmailData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactEmailData***)_This = _Parg;
       IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
@@ -466,38 +466,38 @@ unsafe partial class Module1
       return _This;
    }
 
-   internal static void dhc(std.EmailAllocatorWrapper* _This, libts.service.ios.framework.ContactEmailData** _Ptr, uint _Count) => djz((std.EmailAllocator*)_This, _Ptr, _Count);
+   internal static void EmailAllocatorWrapperDeallocate(std.EmailAllocatorWrapper* _This, libts.service.ios.framework.ContactEmailData** _Ptr, uint _Count) => EmailAllocatorDeallocate((std.EmailAllocator*)_This, _Ptr, _Count);
 
-   internal static std.EmailVectorValue* edf(std.EmailVectorBase* _This) => eej((std.EmailVectorPair*)_This);
+   internal static std.EmailVectorValue* EmailVectorGetDataConst(std.EmailVectorBase* _This) => EmailVectorPairGetSecondConst((std.EmailVectorPair*)_This);
 
-   internal static void dhd(std.EmailVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)dcm(_This));
+   internal static void EmailVectorOrphanAll(std.EmailVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)EmailVectorGetData(_This));
 
-   internal static uint dhg(std.EmailVector* _This, uint _Count)
+   internal static uint EmailVectorCalculateGrowth(std.EmailVector* _This, uint _Count)
    {
-      uint _Capacity = djy(_This);
-      uint _Want = dhi(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
+      uint _Capacity = EmailVectorCapacity(_This);
+      uint _Want = EmailVectorMaxSize(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
       if (_Want < _Count)
         _Want = _Count;
       return _Want;
    }
 
-   internal static void dhh(std.EmailVector* _This, libts.service.ios.framework.ContactEmailData** _First, libts.service.ios.framework.ContactEmailData** _Last) => dol(_First, _Last, dcn((std.EmailVectorBase*)_This));
+   internal static void EmailVectorDestroyRange(std.EmailVector* _This, libts.service.ios.framework.ContactEmailData** _First, libts.service.ios.framework.ContactEmailData** _Last) => EmailDestroyRange(_First, _Last, EmailVectorGetAllocator((std.EmailVectorBase*)_This));
 
-   internal static uint dhi(std.EmailVector* _This)
+   internal static uint EmailVectorMaxSize(std.EmailVector* _This)
    {
-      uint num = djw(edg((std.EmailVectorBase*)_This), default(std._Nil));
+      uint num = EmailAllocatorWrapperMaxSize(EmailVectorGetAllocatorConst((std.EmailVectorBase*)_This), default(std._Nil));
       return num;
    }
 
-   internal static uint dhj(std.EmailVector* _This) => (uint)(*(int*)edc((std.EmailVectorBase*)_This) - *(int*)dck((std.EmailVectorBase*)_This) >> 2);
+   internal static uint EmailVectorUnusedCapacity(std.EmailVector* _This) => (uint)(*(int*)EmailVectorMyEndConst((std.EmailVectorBase*)_This) - *(int*)EmailVectorMyLastConst((std.EmailVectorBase*)_This) >> 2);
 
-   internal static std.PhoneNumberVectorValue* dhk(std.PhoneNumberVectorPair* _This) => (std.PhoneNumberVectorValue*)_This;
+   internal static std.PhoneNumberVectorValue* PhoneNumberVectorPairGetSecond(std.PhoneNumberVectorPair* _This) => (std.PhoneNumberVectorValue*)_This;
 
-   internal static std.PhoneNumberAllocatorWrapper* dhl(std.PhoneNumberVectorPair* _This) => (std.PhoneNumberAllocatorWrapper*)_This;
+   internal static std.PhoneNumberAllocatorWrapper* PhoneNumberVectorPairGetFirst(std.PhoneNumberVectorPair* _This) => (std.PhoneNumberAllocatorWrapper*)_This;
 
-   internal static void dhm(std.PhoneNumberConstIterator* _This, std.PhoneNumberConstIterator* _Right) { }
+   internal static void PhoneNumberConstIteratorCompat(std.PhoneNumberConstIterator* _This, std.PhoneNumberConstIterator* _Right) { }
 
-   internal static std.PhoneNumberConstIterator* dhn(std.PhoneNumberConstIterator* _This, libts.service.ios.framework.ContactPhoneNumberData** _Parg, std._Container_base0* _Pvector)
+   internal static std.PhoneNumberConstIterator* PhoneNumberConstIteratorConstruct(std.PhoneNumberConstIterator* _This, libts.service.ios.framework.ContactPhoneNumberData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactPhoneNumberData***)_This = _Parg;
       IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
@@ -505,38 +505,38 @@ unsafe partial class Module1
       return _This;
    }
 
-   internal static void dho(std.PhoneNumberAllocatorWrapper* _This, libts.service.ios.framework.ContactPhoneNumberData** _Ptr, uint _Count) => dkd((std.PhoneNumberAllocator*)_This, _Ptr, _Count);
+   internal static void PhoneNumberAllocatorWrapperDeallocate(std.PhoneNumberAllocatorWrapper* _This, libts.service.ios.framework.ContactPhoneNumberData** _Ptr, uint _Count) => PhoneNumberAllocatorDeallocate((std.PhoneNumberAllocator*)_This, _Ptr, _Count);
 
-   internal static std.PhoneNumberVectorValue* edk(std.PhoneNumberVectorBase* _This) => eel((std.PhoneNumberVectorPair*)_This);
+   internal static std.PhoneNumberVectorValue* PhoneNumberVectorGetDataConst(std.PhoneNumberVectorBase* _This) => PhoneNumberVectorPairGetSecondConst((std.PhoneNumberVectorPair*)_This);
 
-   internal static void dhp(std.PhoneNumberVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)ddb(_This));
+   internal static void PhoneNumberVectorOrphanAll(std.PhoneNumberVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)PhoneNumberVectorGetData(_This));
 
-   internal static uint dhs(std.PhoneNumberVector* _This, uint _Count)
+   internal static uint PhoneNumberVectorCalculateGrowth(std.PhoneNumberVector* _This, uint _Count)
    {
-      uint _Capacity = dkc(_This);
-      uint _Want = dhu(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
+      uint _Capacity = PhoneNumberVectorCapacity(_This);
+      uint _Want = PhoneNumberVectorMaxSize(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
       if (_Want < _Count)
         _Want = _Count;
       return _Want;
    }
 
-   internal static void dht(std.PhoneNumberVector* _This, libts.service.ios.framework.ContactPhoneNumberData** _First, libts.service.ios.framework.ContactPhoneNumberData** _Last) => don(_First, _Last, ddc((std.PhoneNumberVectorBase*)_This));
+   internal static void PhoneNumberVectorDestroyRange(std.PhoneNumberVector* _This, libts.service.ios.framework.ContactPhoneNumberData** _First, libts.service.ios.framework.ContactPhoneNumberData** _Last) => PhoneNumberDestroyRange(_First, _Last, PhoneNumberVectorGetAllocator((std.PhoneNumberVectorBase*)_This));
 
-   internal static uint dhu(std.PhoneNumberVector* _This)
+   internal static uint PhoneNumberVectorMaxSize(std.PhoneNumberVector* _This)
    {
-      uint num = dka(edl((std.PhoneNumberVectorBase*)_This), default(std._Nil));
+      uint num = PhoneNumberAllocatorWrapperMaxSize(PhoneNumberVectorGetAllocatorConst((std.PhoneNumberVectorBase*)_This), default(std._Nil));
       return num;
    }
 
-   internal static uint dhv(std.PhoneNumberVector* _This) => (uint)(*(int*)edh((std.PhoneNumberVectorBase*)_This) - *(int*)dcz((std.PhoneNumberVectorBase*)_This) >> 2);
+   internal static uint PhoneNumberVectorUnusedCapacity(std.PhoneNumberVector* _This) => (uint)(*(int*)PhoneNumberVectorMyEndConst((std.PhoneNumberVectorBase*)_This) - *(int*)PhoneNumberVectorMyLastConst((std.PhoneNumberVectorBase*)_This) >> 2);
 
-   internal static std.AddressVectorValue* dhw(std.AddressVectorPair* _This) => (std.AddressVectorValue*)_This;
+   internal static std.AddressVectorValue* AddressVectorPairGetSecond(std.AddressVectorPair* _This) => (std.AddressVectorValue*)_This;
 
-   internal static std.AddressAllocatorWrapper* dhx(std.AddressVectorPair* _This) => (std.AddressAllocatorWrapper*)_This;
+   internal static std.AddressAllocatorWrapper* AddressVectorPairGetFirst(std.AddressVectorPair* _This) => (std.AddressAllocatorWrapper*)_This;
 
-   internal static void dhy(std.AddressConstIterator* _This, std.AddressConstIterator* _Right) { }
+   internal static void AddressConstIteratorCompat(std.AddressConstIterator* _This, std.AddressConstIterator* _Right) { }
 
-   internal static std.AddressConstIterator* dhz(std.AddressConstIterator* _This, libts.service.ios.framework.ContactAddressData** _Parg, std._Container_base0* _Pvector)
+   internal static std.AddressConstIterator* AddressConstIteratorConstruct(std.AddressConstIterator* _This, libts.service.ios.framework.ContactAddressData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactAddressData***)_This = _Parg;
       IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
@@ -544,44 +544,44 @@ unsafe partial class Module1
       return _This;
    }
 
-   internal static void dia(std.AddressAllocatorWrapper* _This, libts.service.ios.framework.ContactAddressData** _Ptr, uint _Count) => dkh((std.AddressAllocator*)_This, _Ptr, _Count);
+   internal static void AddressAllocatorWrapperDeallocate(std.AddressAllocatorWrapper* _This, libts.service.ios.framework.ContactAddressData** _Ptr, uint _Count) => AddressAllocatorDeallocate((std.AddressAllocator*)_This, _Ptr, _Count);
 
-   internal static std.AddressVectorValue* edp(std.AddressVectorBase* _This) => een((std.AddressVectorPair*)_This);
+   internal static std.AddressVectorValue* AddressVectorGetDataConst(std.AddressVectorBase* _This) => AddressVectorPairGetSecondConst((std.AddressVectorPair*)_This);
 
-   internal static void dib(std.AddressVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)ddq(_This));
+   internal static void AddressVectorOrphanAll(std.AddressVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)AddressVectorGetData(_This));
 
-   internal static uint die(std.AddressVector* _This, uint _Count)
+   internal static uint AddressVectorCalculateGrowth(std.AddressVector* _This, uint _Count)
    {
-      uint _Capacity = dkg(_This);
-      // Same 1.5x rule as dfk, with dig as the limit and dkg as the current capacity. For example,
+      uint _Capacity = AddressVectorCapacity(_This);
+      // Same 1.5x rule as RelatedNameVectorCalculateGrowth, with AddressVectorMaxSize as the limit and AddressVectorCapacity as the current capacity. For example,
       // 8 becomes 12, and a request for 13 gives 13.
-      uint _Want = dig(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
+      uint _Want = AddressVectorMaxSize(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
       if (_Want < _Count)
         _Want = _Count;
       return _Want;
    }
 
-   internal static void dif(std.AddressVector* _This, libts.service.ios.framework.ContactAddressData** _First, libts.service.ios.framework.ContactAddressData** _Last) => dop(_First, _Last, ddr((std.AddressVectorBase*)_This));
+   internal static void AddressVectorDestroyRange(std.AddressVector* _This, libts.service.ios.framework.ContactAddressData** _First, libts.service.ios.framework.ContactAddressData** _Last) => AddressDestroyRange(_First, _Last, AddressVectorGetAllocator((std.AddressVectorBase*)_This));
 
-   internal static uint dig(std.AddressVector* _This)
+   internal static uint AddressVectorMaxSize(std.AddressVector* _This)
    {
-      uint num = dke(edq((std.AddressVectorBase*)_This), default(std._Nil));
+      uint num = AddressAllocatorWrapperMaxSize(AddressVectorGetAllocatorConst((std.AddressVectorBase*)_This), default(std._Nil));
       return num;
    }
 
    /// <summary>
-   /// Byte distance between two pointer slots divided by 4. This is the value ddw compares with
+   /// Byte distance between two pointer slots divided by 4. This is the value AddressVectorReserve compares with
    /// _Count before it grows the list.
    /// </summary>
-   internal static uint dih(std.AddressVector* _This) => (uint)(*(int*)edm((std.AddressVectorBase*)_This) - *(int*)ddo((std.AddressVectorBase*)_This) >> 2);
+   internal static uint AddressVectorUnusedCapacity(std.AddressVector* _This) => (uint)(*(int*)AddressVectorMyEndConst((std.AddressVectorBase*)_This) - *(int*)AddressVectorMyLastConst((std.AddressVectorBase*)_This) >> 2);
 
-   internal static std.GroupVectorValue* dii(std.GroupVectorPair* _This) => (std.GroupVectorValue*)_This;
+   internal static std.GroupVectorValue* GroupVectorPairGetSecond(std.GroupVectorPair* _This) => (std.GroupVectorValue*)_This;
 
-   internal static std.GroupAllocatorWrapper* dij(std.GroupVectorPair* _This) => (std.GroupAllocatorWrapper*)_This;
+   internal static std.GroupAllocatorWrapper* GroupVectorPairGetFirst(std.GroupVectorPair* _This) => (std.GroupAllocatorWrapper*)_This;
 
-   internal static void dik(std.GroupConstIterator* _This, std.GroupConstIterator* _Right) { }
+   internal static void GroupConstIteratorCompat(std.GroupConstIterator* _This, std.GroupConstIterator* _Right) { }
 
-   internal static std.GroupConstIterator* dil(std.GroupConstIterator* _This, libts.service.ios.framework.ContactGroupData** _Parg, std._Container_base0* _Pvector)
+   internal static std.GroupConstIterator* GroupConstIteratorConstruct(std.GroupConstIterator* _This, libts.service.ios.framework.ContactGroupData** _Parg, std._Container_base0* _Pvector)
    {
       *(libts.service.ios.framework.ContactGroupData***)_This = _Parg;
       IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
@@ -589,38 +589,38 @@ unsafe partial class Module1
       return _This;
    }
 
-   internal static void dim(std.GroupAllocatorWrapper* _This, libts.service.ios.framework.ContactGroupData** _Ptr, uint _Count) => dkl((std.GroupAllocator*)_This, _Ptr, _Count);
+   internal static void GroupAllocatorWrapperDeallocate(std.GroupAllocatorWrapper* _This, libts.service.ios.framework.ContactGroupData** _Ptr, uint _Count) => GroupAllocatorDeallocate((std.GroupAllocator*)_This, _Ptr, _Count);
 
-   internal static std.GroupVectorValue* edu(std.GroupVectorBase* _This) => eep((std.GroupVectorPair*)_This);
+   internal static std.GroupVectorValue* GroupVectorGetDataConst(std.GroupVectorBase* _This) => GroupVectorPairGetSecondConst((std.GroupVectorPair*)_This);
 
-   internal static void din(std.GroupVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)def(_This));
+   internal static void GroupVectorOrphanAll(std.GroupVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)GroupVectorGetData(_This));
 
-   internal static uint diq(std.GroupVector* _This, uint _Count)
+   internal static uint GroupVectorCalculateGrowth(std.GroupVector* _This, uint _Count)
    {
-      uint _Capacity = dkk(_This);
-      uint _Want = dis(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
+      uint _Capacity = GroupVectorCapacity(_This);
+      uint _Want = GroupVectorMaxSize(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
       if (_Want < _Count)
         _Want = _Count;
       return _Want;
    }
 
-   internal static void dir(std.GroupVector* _This, libts.service.ios.framework.ContactGroupData** _First, libts.service.ios.framework.ContactGroupData** _Last) => dor(_First, _Last, deg((std.GroupVectorBase*)_This));
+   internal static void GroupVectorDestroyRange(std.GroupVector* _This, libts.service.ios.framework.ContactGroupData** _First, libts.service.ios.framework.ContactGroupData** _Last) => GroupDestroyRange(_First, _Last, GroupVectorGetAllocator((std.GroupVectorBase*)_This));
 
-   internal static uint dis(std.GroupVector* _This)
+   internal static uint GroupVectorMaxSize(std.GroupVector* _This)
    {
-      uint num = dki(edv((std.GroupVectorBase*)_This), default(std._Nil));
+      uint num = GroupAllocatorWrapperMaxSize(GroupVectorGetAllocatorConst((std.GroupVectorBase*)_This), default(std._Nil));
       return num;
    }
 
-   internal static uint dit(std.GroupVector* _This) => (uint)(*(int*)edr((std.GroupVectorBase*)_This) - *(int*)ded((std.GroupVectorBase*)_This) >> 2);
+   internal static uint GroupVectorUnusedCapacity(std.GroupVector* _This) => (uint)(*(int*)GroupVectorMyEndConst((std.GroupVectorBase*)_This) - *(int*)GroupVectorMyLastConst((std.GroupVectorBase*)_This) >> 2);
 
-   internal static std.CharPtrVectorValue* diu(std.CharPtrVectorPair* _This) => (std.CharPtrVectorValue*)_This;
+   internal static std.CharPtrVectorValue* CharPtrVectorPairGetSecond(std.CharPtrVectorPair* _This) => (std.CharPtrVectorValue*)_This;
 
-   internal static std.CharPtrAllocatorWrapper* div(std.CharPtrVectorPair* _This) => (std.CharPtrAllocatorWrapper*)_This;
+   internal static std.CharPtrAllocatorWrapper* CharPtrVectorPairGetFirst(std.CharPtrVectorPair* _This) => (std.CharPtrAllocatorWrapper*)_This;
 
-   internal static void diw(std.CharPtrConstIterator* _This, std.CharPtrConstIterator* _Right) { }
+   internal static void CharPtrConstIteratorCompat(std.CharPtrConstIterator* _This, std.CharPtrConstIterator* _Right) { }
 
-   internal static std.CharPtrConstIterator* dix(std.CharPtrConstIterator* _This, sbyte** _Parg, std._Container_base0* _Pvector)
+   internal static std.CharPtrConstIterator* CharPtrConstIteratorConstruct(std.CharPtrConstIterator* _This, sbyte** _Parg, std._Container_base0* _Pvector)
    {
       *(sbyte***)_This = _Parg;
       IteratorBaseAdopt((std._Iterator_base0*)_This, (void*)_Pvector);
@@ -628,68 +628,68 @@ unsafe partial class Module1
       return _This;
    }
 
-   internal static void diy(std.CharPtrAllocatorWrapper* _This, sbyte** _Ptr, uint _Count) => dkp((std.CharPtrAllocator*)_This, _Ptr, _Count);
+   internal static void CharPtrAllocatorWrapperDeallocate(std.CharPtrAllocatorWrapper* _This, sbyte** _Ptr, uint _Count) => CharPtrAllocatorDeallocate((std.CharPtrAllocator*)_This, _Ptr, _Count);
 
-   internal static std.CharPtrVectorValue* edz(std.CharPtrVectorBase* _This) => eer((std.CharPtrVectorPair*)_This);
+   internal static std.CharPtrVectorValue* CharPtrVectorGetDataConst(std.CharPtrVectorBase* _This) => CharPtrVectorPairGetSecondConst((std.CharPtrVectorPair*)_This);
 
-   internal static void diz(std.CharPtrVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)deu(_This));
+   internal static void CharPtrVectorOrphanAll(std.CharPtrVectorBase* _This) => ContainerBaseOrphanAll((std._Container_base0*)CharPtrVectorGetData(_This));
 
-   internal static uint djc(std.CharPtrVector* _This, uint _Count)
+   internal static uint CharPtrVectorCalculateGrowth(std.CharPtrVector* _This, uint _Count)
    {
-      uint _Capacity = dko(_This);
-      uint _Want = dje(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
+      uint _Capacity = CharPtrVectorCapacity(_This);
+      uint _Want = CharPtrVectorMaxSize(_This) - _Capacity / 2u < _Capacity ? 0u : _Capacity + _Capacity / 2u;
       if (_Want < _Count)
         _Want = _Count;
       return _Want;
    }
 
-   internal static void djd(std.CharPtrVector* _This, sbyte** _First, sbyte** _Last) => dot(_First, _Last, dev((std.CharPtrVectorBase*)_This));
+   internal static void CharPtrVectorDestroyRange(std.CharPtrVector* _This, sbyte** _First, sbyte** _Last) => CharPtrDestroyRange(_First, _Last, CharPtrVectorGetAllocator((std.CharPtrVectorBase*)_This));
 
-   internal static uint dje(std.CharPtrVector* _This)
+   internal static uint CharPtrVectorMaxSize(std.CharPtrVector* _This)
    {
       uint num;
 
-      num = dkm(eea((std.CharPtrVectorBase*)_This), default(std._Nil));
+      num = CharPtrAllocatorWrapperMaxSize(CharPtrVectorGetAllocatorConst((std.CharPtrVectorBase*)_This), default(std._Nil));
       return num;
    }
 
-   internal static uint djf(std.CharPtrVector* _This) => (uint)(*(int*)edw((std.CharPtrVectorBase*)_This) - *(int*)des((std.CharPtrVectorBase*)_This) >> 2);
+   internal static uint CharPtrVectorUnusedCapacity(std.CharPtrVector* _This) => (uint)(*(int*)CharPtrVectorMyEndConst((std.CharPtrVectorBase*)_This) - *(int*)CharPtrVectorMyLastConst((std.CharPtrVectorBase*)_This) >> 2);
 
-   internal static std.RelatedNameVectorValue* eeb(std.RelatedNameVectorPair* _This) => (std.RelatedNameVectorValue*)_This;
+   internal static std.RelatedNameVectorValue* RelatedNameVectorPairGetSecondConst(std.RelatedNameVectorPair* _This) => (std.RelatedNameVectorValue*)_This;
 
-   internal static uint djg(std.RelatedNameAllocatorWrapper* _This, std._Nil _Secure_on)
+   internal static uint RelatedNameAllocatorWrapperMaxSize(std.RelatedNameAllocatorWrapper* _This, std._Nil _Secure_on)
    {
       uint num;
 
-      num = dkq((std.RelatedNameAllocator*)_This);
+      num = RelatedNameAllocatorMaxSize((std.RelatedNameAllocator*)_This);
       return num;
    }
 
    /// <summary>
-   /// Gets room for _Count entries from dkr and returns its result unchanged, so a failure inside
-   /// dkr is not caught here.
+   /// Gets room for _Count entries from RelatedNameAllocatorAllocate and returns its result unchanged, so a failure inside
+   /// RelatedNameAllocatorAllocate is not caught here.
    /// </summary>
-   internal static libts.service.ios.framework.ContactRelatedNameData** djh(std.RelatedNameAllocatorWrapper* _This, uint _Count)
+   internal static libts.service.ios.framework.ContactRelatedNameData** RelatedNameAllocatorWrapperAllocate(std.RelatedNameAllocatorWrapper* _This, uint _Count)
    {
       libts.service.ios.framework.ContactRelatedNameData** _Voidcast;
 
-      _Voidcast = dkr((std.RelatedNameAllocator*)_This, _Count);
+      _Voidcast = RelatedNameAllocatorAllocate((std.RelatedNameAllocator*)_This, _Count);
       return _Voidcast;
    }
 
-   internal static libts.service.ios.framework.ContactRelatedNameData*** eci(std.RelatedNameVectorBase* _This) => (libts.service.ios.framework.ContactRelatedNameData***)((nint)ecl(_This) + 8);
+   internal static libts.service.ios.framework.ContactRelatedNameData*** RelatedNameVectorMyEndConst(std.RelatedNameVectorBase* _This) => (libts.service.ios.framework.ContactRelatedNameData***)((nint)RelatedNameVectorGetDataConst(_This) + 8);
 
-   internal static std.RelatedNameAllocatorWrapper* ecm(std.RelatedNameVectorBase* _This) => eec((std.RelatedNameVectorPair*)_This);
+   internal static std.RelatedNameAllocatorWrapper* RelatedNameVectorGetAllocatorConst(std.RelatedNameVectorBase* _This) => RelatedNameVectorPairGetFirstConst((std.RelatedNameVectorPair*)_This);
 
    /// <summary>
-   /// Capacity in elements is end of storage (+8) minus dad's pointer, divided by 4 bytes. An empty
+   /// Capacity in elements is end of storage (+8) minus RelatedNameVectorMyFirstConst's pointer, divided by 4 bytes. An empty
    /// list with all slots null gives 0.
    /// </summary>
-   internal static uint dji(std.RelatedNameVector* _This)
+   internal static uint RelatedNameVectorCapacity(std.RelatedNameVector* _This)
    {
       uint num;
 
-      num = (uint)(*(int*)eci((std.RelatedNameVectorBase*)_This) - *(int*)dad((std.RelatedNameVectorBase*)_This) >> 2);
+      num = (uint)(*(int*)RelatedNameVectorMyEndConst((std.RelatedNameVectorBase*)_This) - *(int*)RelatedNameVectorMyFirstConst((std.RelatedNameVectorBase*)_This) >> 2);
       return num;
    }
 
@@ -697,87 +697,87 @@ unsafe partial class Module1
    /// DeallocateElements is given the element count and an element size of 4, so a block of _Count pointers is
    /// _Count * 4 bytes.
    /// </summary>
-   internal static void djj(std.RelatedNameAllocator* _This, libts.service.ios.framework.ContactRelatedNameData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
+   internal static void RelatedNameAllocatorDeallocate(std.RelatedNameAllocator* _This, libts.service.ios.framework.ContactRelatedNameData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
-   internal static std.IMVectorValue* eed(std.IMVectorPair* _This) => (std.IMVectorValue*)_This;
+   internal static std.IMVectorValue* IMVectorPairGetSecondConst(std.IMVectorPair* _This) => (std.IMVectorValue*)_This;
 
-   internal static uint djk(std.IMAllocatorWrapper* _This, std._Nil _Secure_on)
+   internal static uint IMAllocatorWrapperMaxSize(std.IMAllocatorWrapper* _This, std._Nil _Secure_on)
    {
       uint num;
 
-      num = dks((std.IMAllocator*)_This);
+      num = IMAllocatorMaxSize((std.IMAllocator*)_This);
       return num;
    }
 
-   internal static libts.service.ios.framework.ContactIMData** djl(std.IMAllocatorWrapper* _This, uint _Count)
+   internal static libts.service.ios.framework.ContactIMData** IMAllocatorWrapperAllocate(std.IMAllocatorWrapper* _This, uint _Count)
    {
       libts.service.ios.framework.ContactIMData** _Voidcast;
 
-      _Voidcast = dkt((std.IMAllocator*)_This, _Count);
+      _Voidcast = IMAllocatorAllocate((std.IMAllocator*)_This, _Count);
       return _Voidcast;
    }
 
-   internal static libts.service.ios.framework.ContactIMData*** ecn(std.IMVectorBase* _This) => (libts.service.ios.framework.ContactIMData***)((nint)ecq(_This) + 8);
+   internal static libts.service.ios.framework.ContactIMData*** IMVectorMyEndConst(std.IMVectorBase* _This) => (libts.service.ios.framework.ContactIMData***)((nint)IMVectorGetDataConst(_This) + 8);
 
-   internal static std.IMAllocatorWrapper* ecr(std.IMVectorBase* _This) => eee((std.IMVectorPair*)_This);
+   internal static std.IMAllocatorWrapper* IMVectorGetAllocatorConst(std.IMVectorBase* _This) => IMVectorPairGetFirstConst((std.IMVectorPair*)_This);
 
-   internal static uint djm(std.IMVector* _This)
+   internal static uint IMVectorCapacity(std.IMVector* _This)
    {
       uint num;
 
-      num = (uint)(*(int*)ecn((std.IMVectorBase*)_This) - *(int*)das((std.IMVectorBase*)_This) >> 2);
+      num = (uint)(*(int*)IMVectorMyEndConst((std.IMVectorBase*)_This) - *(int*)IMVectorMyFirstConst((std.IMVectorBase*)_This) >> 2);
       return num;
    }
 
-   internal static void djn(std.IMAllocator* _This, libts.service.ios.framework.ContactIMData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
+   internal static void IMAllocatorDeallocate(std.IMAllocator* _This, libts.service.ios.framework.ContactIMData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
-   internal static std.DateVectorValue* eef(std.DateVectorPair* _This) => (std.DateVectorValue*)_This;
+   internal static std.DateVectorValue* DateVectorPairGetSecondConst(std.DateVectorPair* _This) => (std.DateVectorValue*)_This;
 
-   internal static uint djo(std.DateAllocatorWrapper* _This, std._Nil _Secure_on)
+   internal static uint DateAllocatorWrapperMaxSize(std.DateAllocatorWrapper* _This, std._Nil _Secure_on)
    {
       uint num;
 
-      num = dku((std.DateAllocator*)_This);
+      num = DateAllocatorMaxSize((std.DateAllocator*)_This);
       return num;
    }
 
-   internal static libts.service.ios.framework.ContactDateData** djp(std.DateAllocatorWrapper* _This, uint _Count)
+   internal static libts.service.ios.framework.ContactDateData** DateAllocatorWrapperAllocate(std.DateAllocatorWrapper* _This, uint _Count)
    {
       libts.service.ios.framework.ContactDateData** _Voidcast;
 
-      _Voidcast = dkv((std.DateAllocator*)_This, _Count);
+      _Voidcast = DateAllocatorAllocate((std.DateAllocator*)_This, _Count);
       return _Voidcast;
    }
 
-   internal static libts.service.ios.framework.ContactDateData*** ecs(std.DateVectorBase* _This) => (libts.service.ios.framework.ContactDateData***)((nint)ecv(_This) + 8);
+   internal static libts.service.ios.framework.ContactDateData*** DateVectorMyEndConst(std.DateVectorBase* _This) => (libts.service.ios.framework.ContactDateData***)((nint)DateVectorGetDataConst(_This) + 8);
 
-   internal static std.DateAllocatorWrapper* ecw(std.DateVectorBase* _This) => eeg((std.DateVectorPair*)_This);
+   internal static std.DateAllocatorWrapper* DateVectorGetAllocatorConst(std.DateVectorBase* _This) => DateVectorPairGetFirstConst((std.DateVectorPair*)_This);
 
-   internal static uint djq(std.DateVector* _This)
+   internal static uint DateVectorCapacity(std.DateVector* _This)
    {
       uint num;
 
-      num = (uint)(*(int*)ecs((std.DateVectorBase*)_This) - *(int*)dbh((std.DateVectorBase*)_This) >> 2);
+      num = (uint)(*(int*)DateVectorMyEndConst((std.DateVectorBase*)_This) - *(int*)DateVectorMyFirstConst((std.DateVectorBase*)_This) >> 2);
       return num;
    }
 
-   internal static void djr(std.DateAllocator* _This, libts.service.ios.framework.ContactDateData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
+   internal static void DateAllocatorDeallocate(std.DateAllocator* _This, libts.service.ios.framework.ContactDateData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
 
-   internal static std.UrlVectorValue* eeh(std.UrlVectorPair* _This) => (std.UrlVectorValue*)_This;
+   internal static std.UrlVectorValue* UrlVectorPairGetSecondConst(std.UrlVectorPair* _This) => (std.UrlVectorValue*)_This;
 
-   internal static uint djs(std.UrlAllocatorWrapper* _This, std._Nil _Secure_on)
+   internal static uint UrlAllocatorWrapperMaxSize(std.UrlAllocatorWrapper* _This, std._Nil _Secure_on)
    {
       uint num;
 
-      num = dkw((std.UrlAllocator*)_This);
+      num = UrlAllocatorMaxSize((std.UrlAllocator*)_This);
       return num;
    }
 
-   internal static libts.service.ios.framework.ContactUrlData** djt(std.UrlAllocatorWrapper* _This, uint _Count)
+   internal static libts.service.ios.framework.ContactUrlData** UrlAllocatorWrapperAllocate(std.UrlAllocatorWrapper* _This, uint _Count)
    {
       libts.service.ios.framework.ContactUrlData** _Voidcast;
 
-      _Voidcast = dkx((std.UrlAllocator*)_This, _Count);
+      _Voidcast = UrlAllocatorAllocate((std.UrlAllocator*)_This, _Count);
       return _Voidcast;
    }
 }

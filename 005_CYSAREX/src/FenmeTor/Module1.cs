@@ -811,47 +811,47 @@ namespace FenmeTor
 			return r;
 		}
 		/// <summary>
-		/// Each list count is narrowed from the value cyw, cyl, cya, cxp, cxe, cwt or cwi returns
+		/// Each list count is narrowed from the value AddressVectorSize, PhoneNumberVectorSize, EmailVectorSize, UrlVectorSize, DateVectorSize, IMVectorSize or RelatedNameVectorSize returns
 		/// to int. The same list must be used for indexing in the matching getter.
 		/// </summary>
 		internal static unsafe int CContactGetAddressCount (CContact* s)
 		{
-			int r = (int)cyw (&((CContact*)(s))->m_AddressDataList);
+			int r = (int)AddressVectorSize (&((CContact*)(s))->m_AddressDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetPhoneCount (CContact* s)
 		{
-			int r = (int)cyl (&((CContact*)(s))->m_PhoneDataList);
+			int r = (int)PhoneNumberVectorSize (&((CContact*)(s))->m_PhoneDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetEmailCount (CContact* s)
 		{
-			int r = (int)cya (&((CContact*)(s))->m_EmailDataList);
+			int r = (int)EmailVectorSize (&((CContact*)(s))->m_EmailDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetSocialCount (CContact* s)
 		{
-			int r = (int)cxp (&((CContact*)(s))->m_SocialDataList);
+			int r = (int)UrlVectorSize (&((CContact*)(s))->m_SocialDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetUrlCount (CContact* s)
 		{
-			int r = (int)cxe (&((CContact*)(s))->m_URLDataList);
+			int r = (int)DateVectorSize (&((CContact*)(s))->m_URLDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetIMCount (CContact* s)
 		{
-			int r = (int)cwt (&((CContact*)(s))->m_IMDataList);
+			int r = (int)IMVectorSize (&((CContact*)(s))->m_IMDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetRelatedCount (CContact* s)
 		{
-			int r = (int)cwi (&((CContact*)(s))->m_RelatedDataList);
+			int r = (int)RelatedNameVectorSize (&((CContact*)(s))->m_RelatedDataList);
 			return r;
 		}
 		/// <summary>
 		/// A negative or too large index yields null instead of failing, so callers must check the
-		/// result. The list holds element pointers, and the slot from cyv is dereferenced to give
+		/// result. The list holds element pointers, and the slot from AddressVectorSubscript is dereferenced to give
 		/// the element itself, which the contact still owns.
 		/// </summary>
 		internal static unsafe ContactAddressData* CContactGetAddress (CContact* s, int index)
@@ -860,36 +860,36 @@ namespace FenmeTor
 			uint n = (uint)index;
 			// The sign test comes before the unsigned comparison, because -1 cast to uint becomes
 			// 4294967295.
-			if (index >= 0 && n < cyw (&((CContact*)(s))->m_AddressDataList)) {
-				r = *(ContactAddressData**)cyv (&((CContact*)(s))->m_AddressDataList, n);
+			if (index >= 0 && n < AddressVectorSize (&((CContact*)(s))->m_AddressDataList)) {
+				r = *(ContactAddressData**)AddressVectorSubscript (&((CContact*)(s))->m_AddressDataList, n);
 			}
 			ContactAddressData* r2 = r;
 			return r2;
 		}
 		/// <summary>
-		/// This uses the same bounds rule as CContactGetAddress, with cyl for the count and cyk for
+		/// This uses the same bounds rule as CContactGetAddress, with PhoneNumberVectorSize for the count and PhoneNumberVectorSubscript for
 		/// the slot.
 		/// </summary>
 		internal static unsafe ContactPhoneNumberData* CContactGetPhoneNumber (CContact* s, int index)
 		{
 			ContactPhoneNumberData* r = null;
 			uint n = (uint)index;
-			if (index >= 0 && n < cyl (&((CContact*)(s))->m_PhoneDataList)) {
-				r = *(ContactPhoneNumberData**)cyk (&((CContact*)(s))->m_PhoneDataList, n);
+			if (index >= 0 && n < PhoneNumberVectorSize (&((CContact*)(s))->m_PhoneDataList)) {
+				r = *(ContactPhoneNumberData**)PhoneNumberVectorSubscript (&((CContact*)(s))->m_PhoneDataList, n);
 			}
 			ContactPhoneNumberData* r2 = r;
 			return r2;
 		}
 		/// <summary>
-		/// This uses the same bounds rule as CContactGetAddress, with cya for the count and cxz for
+		/// This uses the same bounds rule as CContactGetAddress, with EmailVectorSize for the count and EmailVectorSubscript for
 		/// the slot.
 		/// </summary>
 		internal static unsafe ContactEmailData* CContactGetEmail (CContact* s, int index)
 		{
 			ContactEmailData* r = null;
 			uint n = (uint)index;
-			if (index >= 0 && n < cya (&((CContact*)(s))->m_EmailDataList)) {
-				r = *(ContactEmailData**)cxz (&((CContact*)(s))->m_EmailDataList, n);
+			if (index >= 0 && n < EmailVectorSize (&((CContact*)(s))->m_EmailDataList)) {
+				r = *(ContactEmailData**)EmailVectorSubscript (&((CContact*)(s))->m_EmailDataList, n);
 			}
 			ContactEmailData* r2 = r;
 			return r2;
