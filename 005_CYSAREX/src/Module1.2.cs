@@ -361,7 +361,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool coe(CYSAREX.Foundation.Struct.CBookmark* self)
+    internal static unsafe bool CBookmarkIsFolder(CYSAREX.Foundation.Struct.CBookmark* self)
     {
         // The folder flag is one byte at offset 4. Any nonzero byte reads as true.
         bool result = *((byte*)(((int)self) + 4)) != 0;
@@ -369,14 +369,14 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cof(CYSAREX.Foundation.Struct.CBookmark* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsFolder)
+    internal static unsafe bool CBookmarkSetIsFolder(CYSAREX.Foundation.Struct.CBookmark* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsFolder)
     {
         *((bool*)(((int)self) + 4)) = bIsFolder;
         bool result = true;
         return result;
     }
 
-    internal static unsafe int cog(CYSAREX.Foundation.Struct.CBookmark* self)
+    internal static unsafe int CBookmarkGetPosition(CYSAREX.Foundation.Struct.CBookmark* self)
     {
         // The position is the int at offset 8.
         int result = *((int*)(((int)self) + 8));
@@ -384,7 +384,7 @@ internal partial class Module1
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool coh(CYSAREX.Foundation.Struct.CBookmark* self, int iPosition)
+    internal static unsafe bool CBookmarkSetPosition(CYSAREX.Foundation.Struct.CBookmark* self, int iPosition)
     {
         *((int*)(((int)self) + 8)) = iPosition;
         bool result = true;
@@ -445,17 +445,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Returns the stored pointer itself, not a copy. It may be null, and the next call to cpa
+    /// Returns the stored pointer itself, not a copy. It may be null, and the next call to CGroupSetKey
     /// frees it.
     /// </summary>
-    internal static unsafe sbyte* coz(CYSAREX.Foundation.Struct.CGroup* self)
+    internal static unsafe sbyte* CGroupGetKey(CYSAREX.Foundation.Struct.CGroup* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cpa(CYSAREX.Foundation.Struct.CGroup* self, sbyte* pKey)
+    internal static unsafe bool CGroupSetKey(CYSAREX.Foundation.Struct.CGroup* self, sbyte* pKey)
     {
         if (0 != *((int*)(((int)self) + 4)))
         {
@@ -481,16 +481,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same as coz, for the name at offset 8, which cpc frees on replacement.
+    /// Same as CGroupGetKey, for the name at offset 8, which CGroupSetName frees on replacement.
     /// </summary>
-    internal static unsafe sbyte* cpb(CYSAREX.Foundation.Struct.CGroup* self)
+    internal static unsafe sbyte* CGroupGetName(CYSAREX.Foundation.Struct.CGroup* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cpc(CYSAREX.Foundation.Struct.CGroup* self, sbyte* pName)
+    internal static unsafe bool CGroupSetName(CYSAREX.Foundation.Struct.CGroup* self, sbyte* pName)
     {
         if (0 != *((int*)(((int)self) + 8)))
         {
@@ -511,14 +511,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe int cpd(CYSAREX.Foundation.Struct.CGroup* self)
+    internal static unsafe int CGroupGetMemberKeyCount(CYSAREX.Foundation.Struct.CGroup* self)
     {
         // The count comes from the vector at offset 12. It is cast from the unsigned size to int.
         int result = (int)CharPtrVectorSize((std.CharPtrVector*)(((int)self) + 12));
         return result;
     }
 
-    internal static unsafe sbyte* cpe(CYSAREX.Foundation.Struct.CGroup* self, int index)
+    internal static unsafe sbyte* CGroupGetMemberKey(CYSAREX.Foundation.Struct.CGroup* self, int index)
     {
         sbyte* found = (sbyte*)0;
         // Negative and too-large indexes both return null. The uint cast is reached only after
@@ -532,17 +532,17 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe int cpm(CYSAREX.Foundation.Struct.CGroups* self)
+    internal static unsafe int CGroupsGetCount(CYSAREX.Foundation.Struct.CGroups* self)
     {
         // The count comes from the vector at offset 4 of CGroups.
         int result = (int)GroupVectorSize((std.GroupVector*)(((int)self) + 4));
         return result;
     }
 
-    internal static unsafe libts.service.ios.framework.ContactGroupData* cpn(CYSAREX.Foundation.Struct.CGroups* self, int index)
+    internal static unsafe libts.service.ios.framework.ContactGroupData* CGroupsGetGroup(CYSAREX.Foundation.Struct.CGroups* self, int index)
     {
         libts.service.ios.framework.ContactGroupData* found = (libts.service.ios.framework.ContactGroupData*)0;
-        // Same bounds rule as cpe: out-of-range or negative indexes return null.
+        // Same bounds rule as CGroupGetMemberKey: out-of-range or negative indexes return null.
         if (index >= 0 && (uint)index < GroupVectorSize((std.GroupVector*)(((int)self) + 4)))
         {
             // Each slot holds a 32-bit pointer to a ContactGroupData. The pointer is returned as
@@ -557,14 +557,14 @@ internal partial class Module1
     /// CAddress keeps eight C string pointers at offsets 4, 8, 12, 16, 20, 24, 28 and 32, one for
     /// each setter below. Each getter returns the stored pointer, which may be null.
     /// </summary>
-    internal static unsafe sbyte* cpv(CYSAREX.Foundation.Struct.CAddress* self)
+    internal static unsafe sbyte* CAddressGetLabel(CYSAREX.Foundation.Struct.CAddress* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cpw(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pLabel)
+    internal static unsafe bool CAddressSetLabel(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pLabel)
     {
         if (0 != *((int*)(((int)self) + 4)))
         {
@@ -585,14 +585,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* cpx(CYSAREX.Foundation.Struct.CAddress* self)
+    internal static unsafe sbyte* CAddressGetType(CYSAREX.Foundation.Struct.CAddress* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cpy(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pType)
+    internal static unsafe bool CAddressSetType(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pType)
     {
         if (0 != *((int*)(((int)self) + 8)))
         {
@@ -613,14 +613,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* cpz(CYSAREX.Foundation.Struct.CAddress* self)
+    internal static unsafe sbyte* CAddressGetPostalCode(CYSAREX.Foundation.Struct.CAddress* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cqa(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pPostalCode)
+    internal static unsafe bool CAddressSetPostalCode(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pPostalCode)
     {
         if (0 != *((int*)(((int)self) + 12)))
         {
@@ -641,14 +641,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* cqb(CYSAREX.Foundation.Struct.CAddress* self)
+    internal static unsafe sbyte* CAddressGetCountryCode(CYSAREX.Foundation.Struct.CAddress* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 16)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cqc(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pCountryCode)
+    internal static unsafe bool CAddressSetCountryCode(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pCountryCode)
     {
         if (0 != *((int*)(((int)self) + 16)))
         {
@@ -669,14 +669,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* cqd(CYSAREX.Foundation.Struct.CAddress* self)
+    internal static unsafe sbyte* CAddressGetCountry(CYSAREX.Foundation.Struct.CAddress* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 20)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cqe(CYSAREX.Foundation.Struct.CAddress* self, sbyte* country)
+    internal static unsafe bool CAddressSetCountry(CYSAREX.Foundation.Struct.CAddress* self, sbyte* country)
     {
         if (0 != *((int*)(((int)self) + 20)))
         {
@@ -697,14 +697,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* cqf(CYSAREX.Foundation.Struct.CAddress* self)
+    internal static unsafe sbyte* CAddressGetState(CYSAREX.Foundation.Struct.CAddress* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 24)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cqg(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pState)
+    internal static unsafe bool CAddressSetState(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pState)
     {
         if (0 != *((int*)(((int)self) + 24)))
         {
@@ -725,14 +725,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* cqh(CYSAREX.Foundation.Struct.CAddress* self)
+    internal static unsafe sbyte* CAddressGetCity(CYSAREX.Foundation.Struct.CAddress* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 28)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cqi(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pCity)
+    internal static unsafe bool CAddressSetCity(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pCity)
     {
         if (0 != *((int*)(((int)self) + 28)))
         {
@@ -753,14 +753,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* cqj(CYSAREX.Foundation.Struct.CAddress* self)
+    internal static unsafe sbyte* CAddressGetStreet(CYSAREX.Foundation.Struct.CAddress* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 32)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cqk(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pStreet)
+    internal static unsafe bool CAddressSetStreet(CYSAREX.Foundation.Struct.CAddress* self, sbyte* pStreet)
     {
         if (0 != *((int*)(((int)self) + 32)))
         {
@@ -785,7 +785,7 @@ internal partial class Module1
     /// Frees all eight address strings and zeroes each field. A second call, or a later setter,
     /// then finds null and frees nothing twice.
     /// </summary>
-    internal static unsafe void cqm(CYSAREX.Foundation.Struct.CAddress* self)
+    internal static unsafe void CAddressClear(CYSAREX.Foundation.Struct.CAddress* self)
     {
         if (0 != *((int*)(((int)self) + 4)))
         {
@@ -833,14 +833,14 @@ internal partial class Module1
     /// CPhoneNumber keeps three C string pointers at offsets 4, 8 and 12, one for each setter
     /// below.
     /// </summary>
-    internal static unsafe sbyte* cqr(CYSAREX.Foundation.Struct.CPhoneNumber* self)
+    internal static unsafe sbyte* CPhoneNumberGetLabel(CYSAREX.Foundation.Struct.CPhoneNumber* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cqs(CYSAREX.Foundation.Struct.CPhoneNumber* self, sbyte* pLabel)
+    internal static unsafe bool CPhoneNumberSetLabel(CYSAREX.Foundation.Struct.CPhoneNumber* self, sbyte* pLabel)
     {
         if (0 != *((int*)(((int)self) + 4)))
         {
@@ -861,14 +861,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* cqt(CYSAREX.Foundation.Struct.CPhoneNumber* self)
+    internal static unsafe sbyte* CPhoneNumberGetType(CYSAREX.Foundation.Struct.CPhoneNumber* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cqu(CYSAREX.Foundation.Struct.CPhoneNumber* self, sbyte* pType)
+    internal static unsafe bool CPhoneNumberSetType(CYSAREX.Foundation.Struct.CPhoneNumber* self, sbyte* pType)
     {
         if (0 != *((int*)(((int)self) + 8)))
         {
@@ -889,14 +889,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* cqv(CYSAREX.Foundation.Struct.CPhoneNumber* self)
+    internal static unsafe sbyte* CPhoneNumberGetPhoneNumber(CYSAREX.Foundation.Struct.CPhoneNumber* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cqw(CYSAREX.Foundation.Struct.CPhoneNumber* self, sbyte* pPhoneNumber)
+    internal static unsafe bool CPhoneNumberSetPhoneNumber(CYSAREX.Foundation.Struct.CPhoneNumber* self, sbyte* pPhoneNumber)
     {
         if (0 != *((int*)(((int)self) + 12)))
         {
@@ -921,7 +921,7 @@ internal partial class Module1
     /// Frees the three phone-number strings and zeroes their fields, so repeated cleanup is
     /// harmless.
     /// </summary>
-    internal static unsafe void cqy(CYSAREX.Foundation.Struct.CPhoneNumber* self)
+    internal static unsafe void CPhoneNumberClear(CYSAREX.Foundation.Struct.CPhoneNumber* self)
     {
         if (0 != *((int*)(((int)self) + 4)))
         {
@@ -943,14 +943,14 @@ internal partial class Module1
     /// <summary>
     /// CEmail uses the same three-string layout as CPhoneNumber, at offsets 4, 8 and 12.
     /// </summary>
-    internal static unsafe sbyte* crd(CYSAREX.Foundation.Struct.CEmail* self)
+    internal static unsafe sbyte* CEmailGetLabel(CYSAREX.Foundation.Struct.CEmail* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cre(CYSAREX.Foundation.Struct.CEmail* self, sbyte* pLabel)
+    internal static unsafe bool CEmailSetLabel(CYSAREX.Foundation.Struct.CEmail* self, sbyte* pLabel)
     {
         if (0 != *((int*)(((int)self) + 4)))
         {
@@ -971,14 +971,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* crf(CYSAREX.Foundation.Struct.CEmail* self)
+    internal static unsafe sbyte* CEmailGetType(CYSAREX.Foundation.Struct.CEmail* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool crg(CYSAREX.Foundation.Struct.CEmail* self, sbyte* pType)
+    internal static unsafe bool CEmailSetType(CYSAREX.Foundation.Struct.CEmail* self, sbyte* pType)
     {
         if (0 != *((int*)(((int)self) + 8)))
         {
@@ -999,14 +999,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* crh(CYSAREX.Foundation.Struct.CEmail* self)
+    internal static unsafe sbyte* CEmailGetEmail(CYSAREX.Foundation.Struct.CEmail* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cri(CYSAREX.Foundation.Struct.CEmail* self, sbyte* pEmail)
+    internal static unsafe bool CEmailSetEmail(CYSAREX.Foundation.Struct.CEmail* self, sbyte* pEmail)
     {
         if (0 != *((int*)(((int)self) + 12)))
         {
@@ -1030,7 +1030,7 @@ internal partial class Module1
     /// <summary>
     /// Frees the three e-mail strings and zeroes their fields, so repeated cleanup is harmless.
     /// </summary>
-    internal static unsafe void crk(CYSAREX.Foundation.Struct.CEmail* self)
+    internal static unsafe void CEmailClear(CYSAREX.Foundation.Struct.CEmail* self)
     {
         if (0 != *((int*)(((int)self) + 4)))
         {
@@ -1052,14 +1052,14 @@ internal partial class Module1
     /// <summary>
     /// CUrl keeps its C string pointers at offsets 4, 8 and 12, like CPhoneNumber and CEmail.
     /// </summary>
-    internal static unsafe sbyte* crp(CYSAREX.Foundation.Struct.CUrl* self)
+    internal static unsafe sbyte* CUrlGetTitle(CYSAREX.Foundation.Struct.CUrl* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool crq(CYSAREX.Foundation.Struct.CUrl* self, sbyte* pLabel)
+    internal static unsafe bool CUrlSetTitle(CYSAREX.Foundation.Struct.CUrl* self, sbyte* pLabel)
     {
         if (0 != *((int*)(((int)self) + 4)))
         {
@@ -1080,14 +1080,14 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* crr(CYSAREX.Foundation.Struct.CUrl* self)
+    internal static unsafe sbyte* CUrlGetDescription(CYSAREX.Foundation.Struct.CUrl* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool crs(CYSAREX.Foundation.Struct.CUrl* self, sbyte* pType)
+    internal static unsafe bool CUrlSetDescription(CYSAREX.Foundation.Struct.CUrl* self, sbyte* pType)
     {
         if (0 != *((int*)(((int)self) + 8)))
         {
@@ -1108,7 +1108,7 @@ internal partial class Module1
         return ok;
     }
 
-    internal static unsafe sbyte* crt(CYSAREX.Foundation.Struct.CUrl* self)
+    internal static unsafe sbyte* CUrlGetUrl(CYSAREX.Foundation.Struct.CUrl* self)
     {
         sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
         return result;

@@ -10,7 +10,7 @@ internal partial class Module1
 	/// Returns the web address at index, or null when index is negative or not below the list's
 	/// count. The list sits 116 bytes into the CContact.
 	/// </summary>
-	internal unsafe static ContactUrlData* cvh(CContact* s, int index)
+	internal unsafe static ContactUrlData* CContactGetUrl(CContact* s, int index)
 	{
 		ContactUrlData* sl=null;
 		// index >= 0 is tested before the uint cast, so a negative index is turned away here. This
@@ -23,9 +23,9 @@ internal partial class Module1
 	}
 	
 	/// <summary>
-	/// Works like cvh, for dates. The list sits at offset 128 and an out-of-range index gives null.
+	/// Works like CContactGetUrl, for dates. The list sits at offset 128 and an out-of-range index gives null.
 	/// </summary>
-	internal unsafe static ContactDateData* cvi(CContact* s, int index)
+	internal unsafe static ContactDateData* CContactGetDate(CContact* s, int index)
 	{
 		ContactDateData* sl=null;
 		if ((index >= 0) && (uint)index < DateVectorSize((DateVector*)((byte*)s + 128)))
@@ -36,10 +36,10 @@ internal partial class Module1
 	}
 	
 	/// <summary>
-	/// Works like cvh, for instant-messaging accounts. The list sits at offset 140 and an
+	/// Works like CContactGetUrl, for instant-messaging accounts. The list sits at offset 140 and an
 	/// out-of-range index gives null.
 	/// </summary>
-	internal unsafe static ContactIMData* cvj(CContact* s, int index)
+	internal unsafe static ContactIMData* CContactGetIM(CContact* s, int index)
 	{
 		ContactIMData* sl=null;
 		if ((index >= 0) && (uint)index < IMVectorSize((IMVector*)((byte*)s + 140)))
@@ -50,10 +50,10 @@ internal partial class Module1
 	}
 	
 	/// <summary>
-	/// Works like cvh, for related names. The list sits at offset 152 and an out-of-range index
+	/// Works like CContactGetUrl, for related names. The list sits at offset 152 and an out-of-range index
 	/// gives null.
 	/// </summary>
-	internal unsafe static ContactRelatedNameData* cvk(CContact* s, int index)
+	internal unsafe static ContactRelatedNameData* CContactGetRelatedName(CContact* s, int index)
 	{
 		ContactRelatedNameData* sl=null;
 		if ((index >= 0) && (uint)index < RelatedNameVectorSize((RelatedNameVector*)((byte*)s + 152)))
@@ -143,7 +143,7 @@ internal partial class Module1
 	}
 	
 	/// <summary>
-	/// There is no bounds check, so _Pos must be below RelatedNameVectorSize(s), as cvk ensures. The step is in whole
+	/// There is no bounds check, so _Pos must be below RelatedNameVectorSize(s), as CContactGetRelatedName ensures. The step is in whole
 	/// slots: _Pos 2 lands 8 bytes past the first slot.
 	/// </summary>
 	internal unsafe static ContactRelatedNameData** RelatedNameVectorSubscript(RelatedNameVector* s, uint _Pos)
