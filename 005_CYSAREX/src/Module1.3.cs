@@ -12,14 +12,14 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static ContactUrlData* CContactGetUrl(CContact* s, int index)
 	{
-		ContactUrlData* sl=null;
+		ContactUrlData* found=null;
 		// index >= 0 is tested before the uint cast, so a negative index is turned away here. This
 		// check matters because UrlVectorSubscript does no bounds checking of its own.
 		if ((index >= 0) && (uint)index < UrlVectorSize((UrlVector*)((byte*)s + 116)))
 		{
-			sl = *UrlVectorSubscript((UrlVector*)((byte*)s + 116), (uint)index);
+			found = *UrlVectorSubscript((UrlVector*)((byte*)s + 116), (uint)index);
 		}
-		return sl;
+		return found;
 	}
 	
 	/// <summary>
@@ -27,12 +27,12 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static ContactDateData* CContactGetDate(CContact* s, int index)
 	{
-		ContactDateData* sl=null;
+		ContactDateData* found=null;
 		if ((index >= 0) && (uint)index < DateVectorSize((DateVector*)((byte*)s + 128)))
 		{
-			sl = *DateVectorSubscript((DateVector*)((byte*)s + 128), (uint)index);
+			found = *DateVectorSubscript((DateVector*)((byte*)s + 128), (uint)index);
 		}
-		return sl;
+		return found;
 	}
 	
 	/// <summary>
@@ -41,12 +41,12 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static ContactIMData* CContactGetIM(CContact* s, int index)
 	{
-		ContactIMData* sl=null;
+		ContactIMData* found=null;
 		if ((index >= 0) && (uint)index < IMVectorSize((IMVector*)((byte*)s + 140)))
 		{
-			sl = *IMVectorSubscript((IMVector*)((byte*)s + 140), (uint)index);
+			found = *IMVectorSubscript((IMVector*)((byte*)s + 140), (uint)index);
 		}
-		return sl;
+		return found;
 	}
 	
 	/// <summary>
@@ -55,12 +55,12 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static ContactRelatedNameData* CContactGetRelatedName(CContact* s, int index)
 	{
-		ContactRelatedNameData* sl=null;
+		ContactRelatedNameData* found=null;
 		if ((index >= 0) && (uint)index < RelatedNameVectorSize((RelatedNameVector*)((byte*)s + 152)))
 		{
-			sl = *RelatedNameVectorSubscript((RelatedNameVector*)((byte*)s + 152), (uint)index);
+			found = *RelatedNameVectorSubscript((RelatedNameVector*)((byte*)s + 152), (uint)index);
 		}
-		return sl;
+		return found;
 	}
 		  
 	internal unsafe static void cvs(CContact* s)
