@@ -1,16 +1,5 @@
 using System.Runtime.CompilerServices;
 
-namespace CrtImplementationDetails
-{
-    /// <summary>
-    /// Native progress record. Module1 keeps four of them at fixed addresses for native code.
-    /// </summary>
-    [NativeCppClass]
-    internal struct Progress
-    {
-    }
-}
-
 /// <summary>
 /// Native records passed through Module1's imports by pointer only.
 /// </summary>
