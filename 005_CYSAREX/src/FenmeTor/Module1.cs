@@ -18,9 +18,9 @@ namespace FenmeTor
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CUrlSetUrl (CUrl* s, sbyte* pUrl)
 		{
-			if (null != ((CUrl*)(s))->m_pUrl) {
-				delete ((void*)(((CUrl*)(s))->m_pUrl), 1U);
-				((CUrl*)(s))->m_pUrl = null;
+			if (null != s->m_pUrl) {
+				delete (s->m_pUrl, 1U);
+				s->m_pUrl = null;
 			}
 			void* p;
 			if (!(0 == (nint)pUrl)) {
@@ -33,7 +33,7 @@ namespace FenmeTor
 				// taken from the source.
 				memcpy (p, (void*)pUrl, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CUrl*)(s))->m_pUrl = p;
+				s->m_pUrl = p;
 			}
 			// No path returns false, so the result never tells whether a copy was made.
 			bool r = true;
@@ -45,17 +45,17 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe void CUrlClear (CUrl* s)
 		{
-			if (null != ((CUrl*)(s))->m_pTitle) {
-				delete ((void*)(((CUrl*)(s))->m_pTitle), 1U);
-				((CUrl*)(s))->m_pTitle = null;
+			if (null != s->m_pTitle) {
+				delete (s->m_pTitle, 1U);
+				s->m_pTitle = null;
 			}
-			if (null != ((CUrl*)(s))->m_pDescription) {
-				delete ((void*)(((CUrl*)(s))->m_pDescription), 1U);
-				((CUrl*)(s))->m_pDescription = null;
+			if (null != s->m_pDescription) {
+				delete (s->m_pDescription, 1U);
+				s->m_pDescription = null;
 			}
-			if (null != ((CUrl*)(s))->m_pUrl) {
-				delete ((void*)(((CUrl*)(s))->m_pUrl), 1U);
-				((CUrl*)(s))->m_pUrl = null;
+			if (null != s->m_pUrl) {
+				delete (s->m_pUrl, 1U);
+				s->m_pUrl = null;
 			}
 		}
 		/// <summary>
@@ -64,7 +64,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe sbyte* CDateGetLabel (CDate* s)
 		{
-			sbyte* r = (sbyte*)((CDate*)(s))->m_pLabel;
+			sbyte* r = (sbyte*)s->m_pLabel;
 			return r;
 		}
 		/// <summary>
@@ -74,9 +74,9 @@ namespace FenmeTor
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CDateSetLabel (CDate* s, sbyte* pLabel)
 		{
-			if (null != ((CDate*)(s))->m_pLabel) {
-				delete ((void*)(((CDate*)(s))->m_pLabel), 1U);
-				((CDate*)(s))->m_pLabel = null;
+			if (null != s->m_pLabel) {
+				delete (s->m_pLabel, 1U);
+				s->m_pLabel = null;
 			}
 			void* p;
 			if (!(0 == (nint)pLabel)) {
@@ -84,14 +84,14 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pLabel, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CDate*)(s))->m_pLabel = p;
+				s->m_pLabel = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CDateGetType (CDate* s)
 		{
-			sbyte* r = (sbyte*)((CDate*)(s))->m_pType;
+			sbyte* r = (sbyte*)s->m_pType;
 			return r;
 		}
 		/// <summary>
@@ -100,9 +100,9 @@ namespace FenmeTor
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CDateSetType (CDate* s, sbyte* pType)
 		{
-			if (null != ((CDate*)(s))->m_pType) {
-				delete ((void*)(((CDate*)(s))->m_pType), 1U);
-				((CDate*)(s))->m_pType = null;
+			if (null != s->m_pType) {
+				delete (s->m_pType, 1U);
+				s->m_pType = null;
 			}
 			void* p;
 			if (!(0 == (nint)pType)) {
@@ -110,14 +110,14 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pType, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CDate*)(s))->m_pType = p;
+				s->m_pType = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CDateGetDate (CDate* s)
 		{
-			sbyte* r = (sbyte*)((CDate*)(s))->m_pDate;
+			sbyte* r = (sbyte*)s->m_pDate;
 			return r;
 		}
 		/// <summary>
@@ -127,9 +127,9 @@ namespace FenmeTor
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CDateSetDate (CDate* s, sbyte* pDate)
 		{
-			if (null != ((CDate*)(s))->m_pDate) {
-				delete ((void*)(((CDate*)(s))->m_pDate), 1U);
-				((CDate*)(s))->m_pDate = null;
+			if (null != s->m_pDate) {
+				delete (s->m_pDate, 1U);
+				s->m_pDate = null;
 			}
 			void* p;
 			if (!(0 == (nint)pDate)) {
@@ -137,7 +137,7 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pDate, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CDate*)(s))->m_pDate = p;
+				s->m_pDate = p;
 			}
 			bool r = true;
 			return r;
@@ -148,17 +148,17 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe void CDateClear (CDate* s)
 		{
-			if (null != ((CDate*)(s))->m_pLabel) {
-				delete ((void*)(((CDate*)(s))->m_pLabel), 1U);
-				((CDate*)(s))->m_pLabel = null;
+			if (null != s->m_pLabel) {
+				delete (s->m_pLabel, 1U);
+				s->m_pLabel = null;
 			}
-			if (null != ((CDate*)(s))->m_pType) {
-				delete ((void*)(((CDate*)(s))->m_pType), 1U);
-				((CDate*)(s))->m_pType = null;
+			if (null != s->m_pType) {
+				delete (s->m_pType, 1U);
+				s->m_pType = null;
 			}
-			if (null != ((CDate*)(s))->m_pDate) {
-				delete ((void*)(((CDate*)(s))->m_pDate), 1U);
-				((CDate*)(s))->m_pDate = null;
+			if (null != s->m_pDate) {
+				delete (s->m_pDate, 1U);
+				s->m_pDate = null;
 			}
 		}
 		/// <summary>
@@ -167,7 +167,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe sbyte* CIMGetLabel (CIM* s)
 		{
-			sbyte* r = (sbyte*)((CIM*)(s))->m_pLabel;
+			sbyte* r = (sbyte*)s->m_pLabel;
 			return r;
 		}
 		/// <summary>
@@ -177,9 +177,9 @@ namespace FenmeTor
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CIMSetLabel (CIM* s, sbyte* pLabel)
 		{
-			if (null != ((CIM*)(s))->m_pLabel) {
-				delete ((void*)(((CIM*)(s))->m_pLabel), 1U);
-				((CIM*)(s))->m_pLabel = null;
+			if (null != s->m_pLabel) {
+				delete (s->m_pLabel, 1U);
+				s->m_pLabel = null;
 			}
 			void* p;
 			if (!(0 == (nint)pLabel)) {
@@ -187,22 +187,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pLabel, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CIM*)(s))->m_pLabel = p;
+				s->m_pLabel = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CIMGetType (CIM* s)
 		{
-			sbyte* r = (sbyte*)((CIM*)(s))->m_pType;
+			sbyte* r = (sbyte*)s->m_pType;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CIMSetType (CIM* s, sbyte* pType)
 		{
-			if (null != ((CIM*)(s))->m_pType) {
-				delete ((void*)(((CIM*)(s))->m_pType), 1U);
-				((CIM*)(s))->m_pType = null;
+			if (null != s->m_pType) {
+				delete (s->m_pType, 1U);
+				s->m_pType = null;
 			}
 			void* p;
 			if (!(0 == (nint)pType)) {
@@ -210,22 +210,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pType, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CIM*)(s))->m_pType = p;
+				s->m_pType = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CIMGetService (CIM* s)
 		{
-			sbyte* r = (sbyte*)((CIM*)(s))->m_pService;
+			sbyte* r = (sbyte*)s->m_pService;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CIMSetService (CIM* s, sbyte* pService)
 		{
-			if (null != ((CIM*)(s))->m_pService) {
-				delete ((void*)(((CIM*)(s))->m_pService), 1U);
-				((CIM*)(s))->m_pService = null;
+			if (null != s->m_pService) {
+				delete (s->m_pService, 1U);
+				s->m_pService = null;
 			}
 			void* p;
 			if (!(0 == (nint)pService)) {
@@ -233,22 +233,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pService, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CIM*)(s))->m_pService = p;
+				s->m_pService = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CIMGetUser (CIM* s)
 		{
-			sbyte* r = (sbyte*)((CIM*)(s))->m_pUser;
+			sbyte* r = (sbyte*)s->m_pUser;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CIMSetUser (CIM* s, sbyte* pUser)
 		{
-			if (null != ((CIM*)(s))->m_pUser) {
-				delete ((void*)(((CIM*)(s))->m_pUser), 1U);
-				((CIM*)(s))->m_pUser = null;
+			if (null != s->m_pUser) {
+				delete (s->m_pUser, 1U);
+				s->m_pUser = null;
 			}
 			void* p;
 			if (!(0 == (nint)pUser)) {
@@ -256,7 +256,7 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pUser, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CIM*)(s))->m_pUser = p;
+				s->m_pUser = p;
 			}
 			bool r = true;
 			return r;
@@ -267,21 +267,21 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe void CIMClear (CIM* s)
 		{
-			if (null != ((CIM*)(s))->m_pLabel) {
-				delete ((void*)(((CIM*)(s))->m_pLabel), 1U);
-				((CIM*)(s))->m_pLabel = null;
+			if (null != s->m_pLabel) {
+				delete (s->m_pLabel, 1U);
+				s->m_pLabel = null;
 			}
-			if (null != ((CIM*)(s))->m_pType) {
-				delete ((void*)(((CIM*)(s))->m_pType), 1U);
-				((CIM*)(s))->m_pType = null;
+			if (null != s->m_pType) {
+				delete (s->m_pType, 1U);
+				s->m_pType = null;
 			}
-			if (null != ((CIM*)(s))->m_pService) {
-				delete ((void*)(((CIM*)(s))->m_pService), 1U);
-				((CIM*)(s))->m_pService = null;
+			if (null != s->m_pService) {
+				delete (s->m_pService, 1U);
+				s->m_pService = null;
 			}
-			if (null != ((CIM*)(s))->m_pUser) {
-				delete ((void*)(((CIM*)(s))->m_pUser), 1U);
-				((CIM*)(s))->m_pUser = null;
+			if (null != s->m_pUser) {
+				delete (s->m_pUser, 1U);
+				s->m_pUser = null;
 			}
 		}
 		/// <summary>
@@ -289,7 +289,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe sbyte* CRelatedGetLabel (CRelated* s)
 		{
-			sbyte* r = (sbyte*)((CRelated*)(s))->m_pLabel;
+			sbyte* r = (sbyte*)s->m_pLabel;
 			return r;
 		}
 		/// <summary>
@@ -299,9 +299,9 @@ namespace FenmeTor
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CRelatedSetLabel (CRelated* s, sbyte* pLabel)
 		{
-			if (null != ((CRelated*)(s))->m_pLabel) {
-				delete ((void*)(((CRelated*)(s))->m_pLabel), 1U);
-				((CRelated*)(s))->m_pLabel = null;
+			if (null != s->m_pLabel) {
+				delete (s->m_pLabel, 1U);
+				s->m_pLabel = null;
 			}
 			void* p;
 			if (!(0 == (nint)pLabel)) {
@@ -309,22 +309,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pLabel, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CRelated*)(s))->m_pLabel = p;
+				s->m_pLabel = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CRelatedGetType (CRelated* s)
 		{
-			sbyte* r = (sbyte*)((CRelated*)(s))->m_pType;
+			sbyte* r = (sbyte*)s->m_pType;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CRelatedSetType (CRelated* s, sbyte* pType)
 		{
-			if (null != ((CRelated*)(s))->m_pType) {
-				delete ((void*)(((CRelated*)(s))->m_pType), 1U);
-				((CRelated*)(s))->m_pType = null;
+			if (null != s->m_pType) {
+				delete (s->m_pType, 1U);
+				s->m_pType = null;
 			}
 			void* p;
 			if (!(0 == (nint)pType)) {
@@ -332,22 +332,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pType, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CRelated*)(s))->m_pType = p;
+				s->m_pType = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CRelatedGetRelated (CRelated* s)
 		{
-			sbyte* r = (sbyte*)((CRelated*)(s))->m_pRelated;
+			sbyte* r = (sbyte*)s->m_pRelated;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CRelatedSetRelated (CRelated* s, sbyte* pRelated)
 		{
-			if (null != ((CRelated*)(s))->m_pRelated) {
-				delete ((void*)(((CRelated*)(s))->m_pRelated), 1U);
-				((CRelated*)(s))->m_pRelated = null;
+			if (null != s->m_pRelated) {
+				delete (s->m_pRelated, 1U);
+				s->m_pRelated = null;
 			}
 			void* p;
 			if (!(0 == (nint)pRelated)) {
@@ -355,7 +355,7 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pRelated, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CRelated*)(s))->m_pRelated = p;
+				s->m_pRelated = p;
 			}
 			bool r = true;
 			return r;
@@ -366,17 +366,17 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe void CRelatedClear (CRelated* s)
 		{
-			if (null != ((CRelated*)(s))->m_pLabel) {
-				delete ((void*)(((CRelated*)(s))->m_pLabel), 1U);
-				((CRelated*)(s))->m_pLabel = null;
+			if (null != s->m_pLabel) {
+				delete (s->m_pLabel, 1U);
+				s->m_pLabel = null;
 			}
-			if (null != ((CRelated*)(s))->m_pType) {
-				delete ((void*)(((CRelated*)(s))->m_pType), 1U);
-				((CRelated*)(s))->m_pType = null;
+			if (null != s->m_pType) {
+				delete (s->m_pType, 1U);
+				s->m_pType = null;
 			}
-			if (null != ((CRelated*)(s))->m_pRelated) {
-				delete ((void*)(((CRelated*)(s))->m_pRelated), 1U);
-				((CRelated*)(s))->m_pRelated = null;
+			if (null != s->m_pRelated) {
+				delete (s->m_pRelated, 1U);
+				s->m_pRelated = null;
 			}
 		}
 		/// <summary>
@@ -385,7 +385,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe sbyte* CContactGetKey (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pKey;
+			sbyte* r = (sbyte*)s->m_pKey;
 			return r;
 		}
 		/// <summary>
@@ -395,9 +395,9 @@ namespace FenmeTor
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetKey (CContact* s, sbyte* pKey)
 		{
-			if (null != ((CContact*)(s))->m_pKey) {
-				delete ((void*)(((CContact*)(s))->m_pKey), 1U);
-				((CContact*)(s))->m_pKey = null;
+			if (null != s->m_pKey) {
+				delete (s->m_pKey, 1U);
+				s->m_pKey = null;
 			}
 			void* p;
 			if (!(0 == (nint)pKey)) {
@@ -405,22 +405,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pKey, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pKey = p;
+				s->m_pKey = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetFirstName (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pFirstName;
+			sbyte* r = (sbyte*)s->m_pFirstName;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetFirstName (CContact* s, sbyte* pFirstName)
 		{
-			if (null != ((CContact*)(s))->m_pFirstName) {
-				delete ((void*)(((CContact*)(s))->m_pFirstName), 1U);
-				((CContact*)(s))->m_pFirstName = null;
+			if (null != s->m_pFirstName) {
+				delete (s->m_pFirstName, 1U);
+				s->m_pFirstName = null;
 			}
 			void* p;
 			if (!(0 == (nint)pFirstName)) {
@@ -428,22 +428,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pFirstName, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pFirstName = p;
+				s->m_pFirstName = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetFirstNameYomi (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pFirstNameYomi;
+			sbyte* r = (sbyte*)s->m_pFirstNameYomi;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetFirstNameYomi (CContact* s, sbyte* pFirstNameYomi)
 		{
-			if (null != ((CContact*)(s))->m_pFirstNameYomi) {
-				delete ((void*)(((CContact*)(s))->m_pFirstNameYomi), 1U);
-				((CContact*)(s))->m_pFirstNameYomi = null;
+			if (null != s->m_pFirstNameYomi) {
+				delete (s->m_pFirstNameYomi, 1U);
+				s->m_pFirstNameYomi = null;
 			}
 			void* p;
 			if (!(0 == (nint)pFirstNameYomi)) {
@@ -451,22 +451,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pFirstNameYomi, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pFirstNameYomi = p;
+				s->m_pFirstNameYomi = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetMiddleName (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pMiddleName;
+			sbyte* r = (sbyte*)s->m_pMiddleName;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetMiddleName (CContact* s, sbyte* pMiddleName)
 		{
-			if (null != ((CContact*)(s))->m_pMiddleName) {
-				delete ((void*)(((CContact*)(s))->m_pMiddleName), 1U);
-				((CContact*)(s))->m_pMiddleName = null;
+			if (null != s->m_pMiddleName) {
+				delete (s->m_pMiddleName, 1U);
+				s->m_pMiddleName = null;
 			}
 			void* p;
 			if (!(0 == (nint)pMiddleName)) {
@@ -474,22 +474,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pMiddleName, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pMiddleName = p;
+				s->m_pMiddleName = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetMiddleNameYomi (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pMiddleNameYomi;
+			sbyte* r = (sbyte*)s->m_pMiddleNameYomi;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetMiddleNameYomi (CContact* s, sbyte* pMiddleNameYomi)
 		{
-			if (null != ((CContact*)(s))->m_pMiddleNameYomi) {
-				delete ((void*)(((CContact*)(s))->m_pMiddleNameYomi), 1U);
-				((CContact*)(s))->m_pMiddleNameYomi = null;
+			if (null != s->m_pMiddleNameYomi) {
+				delete (s->m_pMiddleNameYomi, 1U);
+				s->m_pMiddleNameYomi = null;
 			}
 			void* p;
 			if (!(0 == (nint)pMiddleNameYomi)) {
@@ -497,22 +497,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pMiddleNameYomi, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pMiddleNameYomi = p;
+				s->m_pMiddleNameYomi = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetLastName (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pLastName;
+			sbyte* r = (sbyte*)s->m_pLastName;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetLastName (CContact* s, sbyte* pLastName)
 		{
-			if (null != ((CContact*)(s))->m_pLastName) {
-				delete ((void*)(((CContact*)(s))->m_pLastName), 1U);
-				((CContact*)(s))->m_pLastName = null;
+			if (null != s->m_pLastName) {
+				delete (s->m_pLastName, 1U);
+				s->m_pLastName = null;
 			}
 			void* p;
 			if (!(0 == (nint)pLastName)) {
@@ -520,22 +520,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pLastName, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pLastName = p;
+				s->m_pLastName = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetLastNameYomi (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pLastNameYomi;
+			sbyte* r = (sbyte*)s->m_pLastNameYomi;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetLastNameYomi (CContact* s, sbyte* pLastNameYomi)
 		{
-			if (null != ((CContact*)(s))->m_pLastNameYomi) {
-				delete ((void*)(((CContact*)(s))->m_pLastNameYomi), 1U);
-				((CContact*)(s))->m_pLastNameYomi = null;
+			if (null != s->m_pLastNameYomi) {
+				delete (s->m_pLastNameYomi, 1U);
+				s->m_pLastNameYomi = null;
 			}
 			void* p;
 			if (!(0 == (nint)pLastNameYomi)) {
@@ -543,22 +543,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pLastNameYomi, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pLastNameYomi = p;
+				s->m_pLastNameYomi = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetNickName (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pNickName;
+			sbyte* r = (sbyte*)s->m_pNickName;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetNickName (CContact* s, sbyte* pNickName)
 		{
-			if (null != ((CContact*)(s))->m_pNickName) {
-				delete ((void*)(((CContact*)(s))->m_pNickName), 1U);
-				((CContact*)(s))->m_pNickName = null;
+			if (null != s->m_pNickName) {
+				delete (s->m_pNickName, 1U);
+				s->m_pNickName = null;
 			}
 			void* p;
 			if (!(0 == (nint)pNickName)) {
@@ -566,22 +566,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pNickName, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pNickName = p;
+				s->m_pNickName = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetNameTitle (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pNameTitle;
+			sbyte* r = (sbyte*)s->m_pNameTitle;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetNameTitle (CContact* s, sbyte* pNameTitle)
 		{
-			if (null != ((CContact*)(s))->m_pNameTitle) {
-				delete ((void*)(((CContact*)(s))->m_pNameTitle), 1U);
-				((CContact*)(s))->m_pNameTitle = null;
+			if (null != s->m_pNameTitle) {
+				delete (s->m_pNameTitle, 1U);
+				s->m_pNameTitle = null;
 			}
 			void* p;
 			if (!(0 == (nint)pNameTitle)) {
@@ -589,22 +589,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pNameTitle, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pNameTitle = p;
+				s->m_pNameTitle = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetNameSuffix (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pNameSuffix;
+			sbyte* r = (sbyte*)s->m_pNameSuffix;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetNameSuffix (CContact* s, sbyte* pNameSuffix)
 		{
-			if (null != ((CContact*)(s))->m_pNameSuffix) {
-				delete ((void*)(((CContact*)(s))->m_pNameSuffix), 1U);
-				((CContact*)(s))->m_pNameSuffix = null;
+			if (null != s->m_pNameSuffix) {
+				delete (s->m_pNameSuffix, 1U);
+				s->m_pNameSuffix = null;
 			}
 			void* p;
 			if (!(0 == (nint)pNameSuffix)) {
@@ -612,22 +612,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pNameSuffix, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pNameSuffix = p;
+				s->m_pNameSuffix = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetNotes (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pNotes;
+			sbyte* r = (sbyte*)s->m_pNotes;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetNotes (CContact* s, sbyte* pNotes)
 		{
-			if (null != ((CContact*)(s))->m_pNotes) {
-				delete ((void*)(((CContact*)(s))->m_pNotes), 1U);
-				((CContact*)(s))->m_pNotes = null;
+			if (null != s->m_pNotes) {
+				delete (s->m_pNotes, 1U);
+				s->m_pNotes = null;
 			}
 			void* p;
 			if (!(0 == (nint)pNotes)) {
@@ -635,22 +635,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pNotes, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pNotes = p;
+				s->m_pNotes = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetCompanyName (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pCompanyName;
+			sbyte* r = (sbyte*)s->m_pCompanyName;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetCompanyName (CContact* s, sbyte* pCompanyName)
 		{
-			if (null != ((CContact*)(s))->m_pCompanyName) {
-				delete ((void*)(((CContact*)(s))->m_pCompanyName), 1U);
-				((CContact*)(s))->m_pCompanyName = null;
+			if (null != s->m_pCompanyName) {
+				delete (s->m_pCompanyName, 1U);
+				s->m_pCompanyName = null;
 			}
 			void* p;
 			if (!(0 == (nint)pCompanyName)) {
@@ -658,22 +658,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pCompanyName, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pCompanyName = p;
+				s->m_pCompanyName = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetDepartment (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pDepartment;
+			sbyte* r = (sbyte*)s->m_pDepartment;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetDepartment (CContact* s, sbyte* pDepartment)
 		{
-			if (null != ((CContact*)(s))->m_pDepartment) {
-				delete ((void*)(((CContact*)(s))->m_pDepartment), 1U);
-				((CContact*)(s))->m_pDepartment = null;
+			if (null != s->m_pDepartment) {
+				delete (s->m_pDepartment, 1U);
+				s->m_pDepartment = null;
 			}
 			void* p;
 			if (!(0 == (nint)pDepartment)) {
@@ -681,22 +681,22 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pDepartment, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pDepartment = p;
+				s->m_pDepartment = p;
 			}
 			bool r = true;
 			return r;
 		}
 		internal static unsafe sbyte* CContactGetJobTitle (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pJobTitle;
+			sbyte* r = (sbyte*)s->m_pJobTitle;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetJobTitle (CContact* s, sbyte* pJobTitle)
 		{
-			if (null != ((CContact*)(s))->m_pJobTitle) {
-				delete ((void*)(((CContact*)(s))->m_pJobTitle), 1U);
-				((CContact*)(s))->m_pJobTitle = null;
+			if (null != s->m_pJobTitle) {
+				delete (s->m_pJobTitle, 1U);
+				s->m_pJobTitle = null;
 			}
 			void* p;
 			if (!(0 == (nint)pJobTitle)) {
@@ -704,7 +704,7 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pJobTitle, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pJobTitle = p;
+				s->m_pJobTitle = p;
 			}
 			bool r = true;
 			return r;
@@ -714,15 +714,15 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe sbyte* CContactGetBirthday (CContact* s)
 		{
-			sbyte* r = (sbyte*)((CContact*)(s))->m_pBirthday;
+			sbyte* r = (sbyte*)s->m_pBirthday;
 			return r;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetBirthday (CContact* s, sbyte* pBirthday)
 		{
-			if (null != ((CContact*)(s))->m_pBirthday) {
-				delete ((void*)(((CContact*)(s))->m_pBirthday), 1U);
-				((CContact*)(s))->m_pBirthday = null;
+			if (null != s->m_pBirthday) {
+				delete (s->m_pBirthday, 1U);
+				s->m_pBirthday = null;
 			}
 			void* p;
 			if (!(0 == (nint)pBirthday)) {
@@ -730,7 +730,7 @@ namespace FenmeTor
 				p = AllocateBytes (n + 1U);
 				memcpy (p, (void*)pBirthday, n);
 				((sbyte*)p)[n] = (sbyte)0;
-				((CContact*)(s))->m_pBirthday = p;
+				s->m_pBirthday = p;
 			}
 			bool r = true;
 			return r;
@@ -740,7 +740,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe ContactType CContactGetType (CContact* s)
 		{
-			ContactType r = (ContactType)((CContact*)(s))->m_Type;
+			ContactType r = (ContactType)s->m_Type;
 			return r;
 		}
 		/// <summary>
@@ -749,7 +749,7 @@ namespace FenmeTor
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetType (CContact* s, ContactType type)
 		{
-			((CContact*)(s))->m_Type = (int)type;
+			s->m_Type = (int)type;
 			bool r = true;
 			return r;
 		}
@@ -759,7 +759,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe byte* CContactGetThumbnail (CContact* s)
 		{
-			byte* r = (byte*)((CContact*)(s))->m_pThumbnail;
+			byte* r = (byte*)s->m_pThumbnail;
 			return r;
 		}
 		/// <summary>
@@ -771,11 +771,11 @@ namespace FenmeTor
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetThumbnail (CContact* s, byte* pImageData)
 		{
-			if (null != ((CContact*)(s))->m_pThumbnail) {
-				delete ((void*)(((CContact*)(s))->m_pThumbnail), 1U);
-				((CContact*)(s))->m_pThumbnail = null;
+			if (null != s->m_pThumbnail) {
+				delete (s->m_pThumbnail, 1U);
+				s->m_pThumbnail = null;
 			}
-			uint n = (uint)((CContact*)(s))->m_nThumbnailLength;
+			uint n = (uint)s->m_nThumbnailLength;
 			uint cb;
 			void* p;
 			// A null pImageData or a zero length leaves m_pThumbnail null, because the old image
@@ -785,7 +785,7 @@ namespace FenmeTor
 				cb = n;
 				p = AllocateBytes (n);
 				memcpy (p, (void*)pImageData, cb);
-				((CContact*)(s))->m_pThumbnail = p;
+				s->m_pThumbnail = p;
 			}
 			bool r = true;
 			return r;
@@ -796,7 +796,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe long CContactGetThumbnailLength (CContact* s)
 		{
-			long r = ((CContact*)(s))->m_nThumbnailLength;
+			long r = s->m_nThumbnailLength;
 			return r;
 		}
 		/// <summary>
@@ -806,7 +806,7 @@ namespace FenmeTor
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetThumbnailLength (CContact* s, long lImageLength)
 		{
-			((CContact*)(s))->m_nThumbnailLength = lImageLength;
+			s->m_nThumbnailLength = lImageLength;
 			bool r = true;
 			return r;
 		}
@@ -816,37 +816,37 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe int CContactGetAddressCount (CContact* s)
 		{
-			int r = (int)AddressVectorSize (&((CContact*)(s))->m_AddressDataList);
+			int r = (int)AddressVectorSize (&s->m_AddressDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetPhoneCount (CContact* s)
 		{
-			int r = (int)PhoneNumberVectorSize (&((CContact*)(s))->m_PhoneDataList);
+			int r = (int)PhoneNumberVectorSize (&s->m_PhoneDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetEmailCount (CContact* s)
 		{
-			int r = (int)EmailVectorSize (&((CContact*)(s))->m_EmailDataList);
+			int r = (int)EmailVectorSize (&s->m_EmailDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetSocialCount (CContact* s)
 		{
-			int r = (int)UrlVectorSize (&((CContact*)(s))->m_SocialDataList);
+			int r = (int)UrlVectorSize (&s->m_SocialDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetUrlCount (CContact* s)
 		{
-			int r = (int)DateVectorSize (&((CContact*)(s))->m_URLDataList);
+			int r = (int)DateVectorSize (&s->m_URLDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetIMCount (CContact* s)
 		{
-			int r = (int)IMVectorSize (&((CContact*)(s))->m_IMDataList);
+			int r = (int)IMVectorSize (&s->m_IMDataList);
 			return r;
 		}
 		internal static unsafe int CContactGetRelatedCount (CContact* s)
 		{
-			int r = (int)RelatedNameVectorSize (&((CContact*)(s))->m_RelatedDataList);
+			int r = (int)RelatedNameVectorSize (&s->m_RelatedDataList);
 			return r;
 		}
 		/// <summary>
@@ -860,8 +860,8 @@ namespace FenmeTor
 			uint n = (uint)index;
 			// The sign test comes before the unsigned comparison, because -1 cast to uint becomes
 			// 4294967295.
-			if (index >= 0 && n < AddressVectorSize (&((CContact*)(s))->m_AddressDataList)) {
-				r = *(ContactAddressData**)AddressVectorSubscript (&((CContact*)(s))->m_AddressDataList, n);
+			if (index >= 0 && n < AddressVectorSize (&s->m_AddressDataList)) {
+				r = *AddressVectorSubscript (&s->m_AddressDataList, n);
 			}
 			ContactAddressData* r2 = r;
 			return r2;
@@ -874,8 +874,8 @@ namespace FenmeTor
 		{
 			ContactPhoneNumberData* r = null;
 			uint n = (uint)index;
-			if (index >= 0 && n < PhoneNumberVectorSize (&((CContact*)(s))->m_PhoneDataList)) {
-				r = *(ContactPhoneNumberData**)PhoneNumberVectorSubscript (&((CContact*)(s))->m_PhoneDataList, n);
+			if (index >= 0 && n < PhoneNumberVectorSize (&s->m_PhoneDataList)) {
+				r = *PhoneNumberVectorSubscript (&s->m_PhoneDataList, n);
 			}
 			ContactPhoneNumberData* r2 = r;
 			return r2;
@@ -888,8 +888,8 @@ namespace FenmeTor
 		{
 			ContactEmailData* r = null;
 			uint n = (uint)index;
-			if (index >= 0 && n < EmailVectorSize (&((CContact*)(s))->m_EmailDataList)) {
-				r = *(ContactEmailData**)EmailVectorSubscript (&((CContact*)(s))->m_EmailDataList, n);
+			if (index >= 0 && n < EmailVectorSize (&s->m_EmailDataList)) {
+				r = *EmailVectorSubscript (&s->m_EmailDataList, n);
 			}
 			ContactEmailData* r2 = r;
 			return r2;
