@@ -2,8 +2,7 @@ internal partial class Module1
 {
     internal static unsafe std.StringAllocatorWrapper* StringVectorPairGetFirst(std.StringVectorPair* self)
     {
-        std.StringAllocatorWrapper* result = ((std.StringAllocatorWrapper*)(self));
-        return result;
+        return ((std.StringAllocatorWrapper*)(self));
     }
 
     internal static unsafe void StringAllocatorWrapperDeallocate(std.StringAllocatorWrapper* self, std.String* _Ptr, uint _Count)
@@ -13,14 +12,12 @@ internal partial class Module1
 
     internal static unsafe std.StringVectorValue* StringVectorGetDataConst(std.StringVectorBase* self)
     {
-        std.StringVectorValue* result = StringVectorPairGetSecondConst(((std.StringVectorPair*)(self)));
-        return result;
+        return StringVectorPairGetSecondConst(((std.StringVectorPair*)(self)));
     }
 
     internal static unsafe std.StringVectorValue* StringVectorGetData(std.StringVectorBase* self)
     {
-        std.StringVectorValue* result = StringVectorPairGetSecond(((std.StringVectorPair*)(self)));
-        return result;
+        return StringVectorPairGetSecond(((std.StringVectorPair*)(self)));
     }
 
     internal static unsafe void StringVectorOrphanAll(std.StringVectorBase* self)
@@ -52,8 +49,7 @@ internal partial class Module1
         {
             capacity = _Count;
         }
-        uint result = capacity;
-        return result;
+        return capacity;
     }
 
     internal static unsafe void StringVectorDestroyRange(std.StringVector* self, std.String* _First, std.String* _Last)
@@ -78,32 +74,27 @@ internal partial class Module1
     {
         // Counts 24-byte elements between the pointer from StringVectorMyLastConst and the word at offset 8. Pointers
         // go through int, so this holds only where pointers are 32 bits wide.
-        uint result = (uint)((*((int*)StringVectorMyEndConst((std.StringVectorBase*)self)) - *((int*)StringVectorMyLastConst((std.StringVectorBase*)self))) / 24);
-        return result;
+        return (uint)((*((int*)StringVectorMyEndConst((std.StringVectorBase*)self)) - *((int*)StringVectorMyLastConst((std.StringVectorBase*)self))) / 24);
     }
 
     internal static unsafe std.StringVectorValue* StringVectorPairGetSecondConst(std.StringVectorPair* self)
     {
-        std.StringVectorValue* result = ((std.StringVectorValue*)(self));
-        return result;
+        return ((std.StringVectorValue*)(self));
     }
 
     internal static unsafe std.StringVectorValue* StringVectorPairGetSecond(std.StringVectorPair* self)
     {
-        std.StringVectorValue* result = ((std.StringVectorValue*)(self));
-        return result;
+        return ((std.StringVectorValue*)(self));
     }
 
     internal static unsafe uint StringAllocatorWrapperMaxSize(std.StringAllocatorWrapper* self, std._Nil tag)
     {
-        uint result = StringAllocatorTraitsMaxSize(((std.StringAllocator*)(self)));
-        return result;
+        return StringAllocatorTraitsMaxSize(((std.StringAllocator*)(self)));
     }
 
     internal static unsafe std.String* StringAllocatorWrapperAllocate(std.StringAllocatorWrapper* self, uint _Count)
     {
-        std.String* result = StringAllocatorAllocate(((std.StringAllocator*)(self)), _Count);
-        return result;
+        return StringAllocatorAllocate(((std.StringAllocator*)(self)), _Count);
     }
 
     /// <summary>
@@ -112,22 +103,19 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.String** StringVectorMyEndConst(std.StringVectorBase* self)
     {
-        std.String** result = (std.String**)(((int)StringVectorGetDataConst(self)) + 8);
-        return result;
+        return (std.String**)(((int)StringVectorGetDataConst(self)) + 8);
     }
 
     internal static unsafe std.StringAllocatorWrapper* StringVectorGetAllocatorConst(std.StringVectorBase* self)
     {
-        std.StringAllocatorWrapper* result = StringVectorPairGetFirstConst(((std.StringVectorPair*)(self)));
-        return result;
+        return StringVectorPairGetFirstConst(((std.StringVectorPair*)(self)));
     }
 
     internal static unsafe uint StringVectorCapacity(std.StringVector* self)
     {
         // Capacity in elements: the word at offset 8 minus the pointer from StringVectorMyFirstConst, divided by 24. A
         // 240-byte span gives 10.
-        uint result = (uint)((*((int*)StringVectorMyEndConst((std.StringVectorBase*)self)) - *((int*)StringVectorMyFirstConst((std.StringVectorBase*)self))) / 24);
-        return result;
+        return (uint)((*((int*)StringVectorMyEndConst((std.StringVectorBase*)self)) - *((int*)StringVectorMyFirstConst((std.StringVectorBase*)self))) / 24);
     }
 
     internal static unsafe void StringAllocatorDeallocate(std.StringAllocator* self, std.String* _Ptr, uint _Count)
@@ -139,22 +127,19 @@ internal partial class Module1
 
     internal static unsafe std.StringAllocatorWrapper* StringVectorPairGetFirstConst(std.StringVectorPair* self)
     {
-        std.StringAllocatorWrapper* result = ((std.StringAllocatorWrapper*)(self));
-        return result;
+        return ((std.StringAllocatorWrapper*)(self));
     }
 
     internal static unsafe uint StringAllocatorTraitsMaxSize(std.StringAllocator* _Al)
     {
-        uint result = StringAllocatorMaxSize(_Al);
-        return result;
+        return StringAllocatorMaxSize(_Al);
     }
 
     internal static unsafe std.String* StringAllocatorAllocate(std.StringAllocator* self, uint _Count)
     {
         // Allocates room for _Count elements of 24 bytes each. Count and element size are passed
         // to AllocateElements separately rather than multiplied here.
-        std.String* result = ((std.String*)(AllocateElements(_Count, 24, true)));
-        return result;
+        return ((std.String*)(AllocateElements(_Count, 24, true)));
     }
 
     /// <summary>
@@ -163,20 +148,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint StringAllocatorMaxSize(std.StringAllocator* self)
     {
-        uint result = 178956970;
-        return result;
+        return 178956970;
     }
 
     internal static unsafe std.String* StringAddressOf(std.String* _Val)
     {
-        std.String* result = _Val;
-        return result;
+        return _Val;
     }
 
     internal static unsafe std.String* StringUnfancy(std.String* _Ptr)
     {
-        std.String* result = _Ptr;
-        return result;
+        return _Ptr;
     }
 
     internal static unsafe void cmt(std.StringAllocatorWrapper* self, std.String* _Ptr, std.String* value)
@@ -202,8 +184,7 @@ internal partial class Module1
 
     internal static unsafe std.String* StringVectorUninitializedCopy(std.StringVector* self, std.String* _First, std.String* _Last, std.String* _Ptr)
     {
-        std.String* result = StringUninitializedCopy(_First, _Last, _Ptr, StringVectorGetAllocator(((std.StringVectorBase*)(self))));
-        return result;
+        return StringUninitializedCopy(_First, _Last, _Ptr, StringVectorGetAllocator(((std.StringVectorBase*)(self))));
     }
 
     internal static unsafe void StringDestroyRange(std.String* _First, std.String* _Last, std.StringAllocatorWrapper* _Al)
@@ -236,8 +217,7 @@ internal partial class Module1
 
     internal static unsafe std.String* cnb(std.String* _Arg)
     {
-        std.String* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void cnc(std.StringAllocator* _Al, std.String* _Ptr, std.String* value)
@@ -247,8 +227,7 @@ internal partial class Module1
 
     internal static unsafe std.String* StringForwardCopy(std.String* _Arg)
     {
-        std.String* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void StringAllocatorTraitsConstructCopy(std.StringAllocator* _Al, std.String* _Ptr, std.String* value)
@@ -271,8 +250,7 @@ internal partial class Module1
 
     internal static unsafe std.String* cnj(std.String* _Src)
     {
-        std.String* result = _Src;
-        return result;
+        return _Src;
     }
 
     /// <summary>
@@ -281,8 +259,7 @@ internal partial class Module1
     internal static unsafe std.String** cnl(std.String** _Dest, std.String* _Src)
     {
         *((int*)(_Dest)) = ((int)(_Src));
-        std.String** result = _Dest;
-        return result;
+        return _Dest;
     }
 
     internal static unsafe void StringAllocatorWrapperDestroy(std.StringAllocatorWrapper* self, std.String* _Ptr)
@@ -297,8 +274,7 @@ internal partial class Module1
 
     internal static unsafe std.String* cnq(std.String* _Arg)
     {
-        std.String* result = _Arg;
-        return result;
+        return _Arg;
     }
 
     internal static unsafe void cnr(std.StringAllocatorWrapper* self, std.String* _Ptr, std.String* value)
@@ -323,8 +299,7 @@ internal partial class Module1
         {
             delete(((void*)(self)), 24);
         }
-        void* result = ((void*)(self));
-        return result;
+        return ((void*)(self));
     }
 
     internal static unsafe void cnu(std.StringAllocator* _Al, std.String* _Ptr, std.String* value)
@@ -356,39 +331,34 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* StringSubscript(std.String* self, uint _Off)
     {
-        sbyte* result = (sbyte*)(((int)StringValueMyPtr((std.StringValue*)self)) + (int)_Off);
-        return result;
+        return (sbyte*)(((int)StringValueMyPtr((std.StringValue*)self)) + (int)_Off);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CBookmarkIsFolder(CYSAREX.Foundation.Struct.CBookmark* self)
     {
         // The folder flag is one byte at offset 4. Any nonzero byte reads as true.
-        bool result = *((byte*)(((int)self) + 4)) != 0;
-        return result;
+        return *((byte*)(((int)self) + 4)) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CBookmarkSetIsFolder(CYSAREX.Foundation.Struct.CBookmark* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsFolder)
     {
         *((bool*)(((int)self) + 4)) = bIsFolder;
-        bool result = true;
-        return result;
+        return true;
     }
 
     internal static unsafe int CBookmarkGetPosition(CYSAREX.Foundation.Struct.CBookmark* self)
     {
         // The position is the int at offset 8.
-        int result = *((int*)(((int)self) + 8));
-        return result;
+        return *((int*)(((int)self) + 8));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CBookmarkSetPosition(CYSAREX.Foundation.Struct.CBookmark* self, int iPosition)
     {
         *((int*)(((int)self) + 8)) = iPosition;
-        bool result = true;
-        return result;
+        return true;
     }
 
     /// <summary>
@@ -397,26 +367,22 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* coi(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = StringCStr((std.String*)(((int)self) + 12));
-        return result;
+        return StringCStr((std.String*)(((int)self) + 12));
     }
 
     internal static unsafe sbyte* cok(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = StringCStr((std.String*)(((int)self) + 36));
-        return result;
+        return StringCStr((std.String*)(((int)self) + 36));
     }
 
     internal static unsafe sbyte* com(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = StringCStr((std.String*)(((int)self) + 60));
-        return result;
+        return StringCStr((std.String*)(((int)self) + 60));
     }
 
     internal static unsafe sbyte* coo(CYSAREX.Foundation.Struct.CBookmark* self)
     {
-        sbyte* result = StringCStr((std.String*)(((int)self) + 84));
-        return result;
+        return StringCStr((std.String*)(((int)self) + 84));
     }
 
     internal static unsafe void coq(CYSAREX.Foundation.Struct.CBookmark* self)
@@ -430,14 +396,12 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool cos(CYSAREX.Foundation.Struct.CBookmark* self, void* param)
     {
-        bool result = true;
-        return result;
+        return true;
     }
 
     internal static unsafe std.String* StringOperatorAssign(std.String* self, sbyte* _Ptr)
     {
-        std.String* result = StringAssign(self, _Ptr);
-        return result;
+        return StringAssign(self, _Ptr);
     }
 
     internal static unsafe void ContainerBaseSwapAll(std._Container_base0* self, std._Container_base0* other)
@@ -450,8 +414,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* CGroupGetKey(CYSAREX.Foundation.Struct.CGroup* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 4)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -476,8 +439,7 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 4)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     /// <summary>
@@ -485,8 +447,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* CGroupGetName(CYSAREX.Foundation.Struct.CGroup* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 8)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -507,15 +468,13 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 8)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe int CGroupGetMemberKeyCount(CYSAREX.Foundation.Struct.CGroup* self)
     {
         // The count comes from the vector at offset 12. It is cast from the unsigned size to int.
-        int result = (int)CharPtrVectorSize((std.CharPtrVector*)(((int)self) + 12));
-        return result;
+        return (int)CharPtrVectorSize((std.CharPtrVector*)(((int)self) + 12));
     }
 
     internal static unsafe sbyte* CGroupGetMemberKey(CYSAREX.Foundation.Struct.CGroup* self, int index)
@@ -528,15 +487,13 @@ internal partial class Module1
             // Each slot holds a 32-bit pointer to a C string. It is returned as stored.
             found = (sbyte*)(*((int*)CharPtrVectorSubscript((std.CharPtrVector*)(((int)self) + 12), (uint)index)));
         }
-        sbyte* result = found;
-        return result;
+        return found;
     }
 
     internal static unsafe int CGroupsGetCount(CYSAREX.Foundation.Struct.CGroups* self)
     {
         // The count comes from the vector at offset 4 of CGroups.
-        int result = (int)GroupVectorSize((std.GroupVector*)(((int)self) + 4));
-        return result;
+        return (int)GroupVectorSize((std.GroupVector*)(((int)self) + 4));
     }
 
     internal static unsafe libts.service.ios.framework.ContactGroupData* CGroupsGetGroup(CYSAREX.Foundation.Struct.CGroups* self, int index)
@@ -549,8 +506,7 @@ internal partial class Module1
             // stored.
             found = (libts.service.ios.framework.ContactGroupData*)(*((int*)GroupVectorSubscript((std.GroupVector*)(((int)self) + 4), (uint)index)));
         }
-        libts.service.ios.framework.ContactGroupData* result = found;
-        return result;
+        return found;
     }
 
     /// <summary>
@@ -559,8 +515,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* CAddressGetLabel(CYSAREX.Foundation.Struct.CAddress* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 4)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -581,14 +536,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 4)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CAddressGetType(CYSAREX.Foundation.Struct.CAddress* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 8)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -609,14 +562,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 8)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CAddressGetPostalCode(CYSAREX.Foundation.Struct.CAddress* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 12)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -637,14 +588,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 12)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CAddressGetCountryCode(CYSAREX.Foundation.Struct.CAddress* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 16)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 16)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -665,14 +614,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 16)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CAddressGetCountry(CYSAREX.Foundation.Struct.CAddress* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 20)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 20)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -693,14 +640,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 20)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CAddressGetState(CYSAREX.Foundation.Struct.CAddress* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 24)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 24)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -721,14 +666,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 24)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CAddressGetCity(CYSAREX.Foundation.Struct.CAddress* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 28)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 28)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -749,14 +692,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 28)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CAddressGetStreet(CYSAREX.Foundation.Struct.CAddress* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 32)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 32)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -777,8 +718,7 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 32)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     /// <summary>
@@ -835,8 +775,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* CPhoneNumberGetLabel(CYSAREX.Foundation.Struct.CPhoneNumber* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 4)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -857,14 +796,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 4)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CPhoneNumberGetType(CYSAREX.Foundation.Struct.CPhoneNumber* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 8)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -885,14 +822,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 8)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CPhoneNumberGetPhoneNumber(CYSAREX.Foundation.Struct.CPhoneNumber* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 12)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -913,8 +848,7 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 12)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     /// <summary>
@@ -945,8 +879,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* CEmailGetLabel(CYSAREX.Foundation.Struct.CEmail* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 4)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -967,14 +900,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 4)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CEmailGetType(CYSAREX.Foundation.Struct.CEmail* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 8)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -995,14 +926,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 8)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CEmailGetEmail(CYSAREX.Foundation.Struct.CEmail* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 12)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1023,8 +952,7 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 12)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     /// <summary>
@@ -1054,8 +982,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe sbyte* CUrlGetTitle(CYSAREX.Foundation.Struct.CUrl* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 4)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 4)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1076,14 +1003,12 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 4)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CUrlGetDescription(CYSAREX.Foundation.Struct.CUrl* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 8)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 8)));
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1104,13 +1029,11 @@ internal partial class Module1
             *((sbyte*)(((int)copy) + length)) = 0;
             *((int*)(((int)self) + 8)) = (int)copy;
         }
-        bool ok = true;
-        return ok;
+        return true;
     }
 
     internal static unsafe sbyte* CUrlGetUrl(CYSAREX.Foundation.Struct.CUrl* self)
     {
-        sbyte* result = (sbyte*)(*((int*)(((int)self) + 12)));
-        return result;
+        return (sbyte*)(*((int*)(((int)self) + 12)));
     }
 }

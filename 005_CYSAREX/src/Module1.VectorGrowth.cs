@@ -364,10 +364,7 @@ unsafe partial class Module1
 
    internal static uint IMVectorMaxSize(std.IMVector* _This)
    {
-      uint num;
-
-      num = IMAllocatorWrapperMaxSize(IMVectorGetAllocatorConst((std.IMVectorBase*)_This), default(std._Nil));
-      return num;
+      return IMAllocatorWrapperMaxSize(IMVectorGetAllocatorConst((std.IMVectorBase*)_This), default(std._Nil));
    }
 
    internal static uint IMVectorUnusedCapacity(std.IMVector* _This) => (uint)(*(int*)IMVectorMyEndConst((std.IMVectorBase*)_This) - *(int*)IMVectorMyLastConst((std.IMVectorBase*)_This) >> 2);
@@ -407,8 +404,7 @@ unsafe partial class Module1
    {
       // The limit comes from the allocator reached through DateVectorGetAllocatorConst. DateVectorCalculateGrowth uses it as the ceiling for the
       // 1.5x step.
-      uint num = DateAllocatorWrapperMaxSize(DateVectorGetAllocatorConst((std.DateVectorBase*)_This), default(std._Nil));
-      return num;
+      return DateAllocatorWrapperMaxSize(DateVectorGetAllocatorConst((std.DateVectorBase*)_This), default(std._Nil));
    }
 
    internal static uint DateVectorUnusedCapacity(std.DateVector* _This) => (uint)(*(int*)DateVectorMyEndConst((std.DateVectorBase*)_This) - *(int*)DateVectorMyLastConst((std.DateVectorBase*)_This) >> 2);
@@ -446,8 +442,7 @@ unsafe partial class Module1
 
    internal static uint UrlVectorMaxSize(std.UrlVector* _This)
    {
-      uint num = UrlAllocatorWrapperMaxSize(UrlVectorGetAllocatorConst((std.UrlVectorBase*)_This), default(std._Nil));
-      return num;
+      return UrlAllocatorWrapperMaxSize(UrlVectorGetAllocatorConst((std.UrlVectorBase*)_This), default(std._Nil));
    }
 
    internal static uint UrlVectorUnusedCapacity(std.UrlVector* _This) => (uint)(*(int*)UrlVectorMyEndConst((std.UrlVectorBase*)_This) - *(int*)UrlVectorMyLastConst((std.UrlVectorBase*)_This) >> 2);
@@ -485,8 +480,7 @@ unsafe partial class Module1
 
    internal static uint EmailVectorMaxSize(std.EmailVector* _This)
    {
-      uint num = EmailAllocatorWrapperMaxSize(EmailVectorGetAllocatorConst((std.EmailVectorBase*)_This), default(std._Nil));
-      return num;
+      return EmailAllocatorWrapperMaxSize(EmailVectorGetAllocatorConst((std.EmailVectorBase*)_This), default(std._Nil));
    }
 
    internal static uint EmailVectorUnusedCapacity(std.EmailVector* _This) => (uint)(*(int*)EmailVectorMyEndConst((std.EmailVectorBase*)_This) - *(int*)EmailVectorMyLastConst((std.EmailVectorBase*)_This) >> 2);
@@ -524,8 +518,7 @@ unsafe partial class Module1
 
    internal static uint PhoneNumberVectorMaxSize(std.PhoneNumberVector* _This)
    {
-      uint num = PhoneNumberAllocatorWrapperMaxSize(PhoneNumberVectorGetAllocatorConst((std.PhoneNumberVectorBase*)_This), default(std._Nil));
-      return num;
+      return PhoneNumberAllocatorWrapperMaxSize(PhoneNumberVectorGetAllocatorConst((std.PhoneNumberVectorBase*)_This), default(std._Nil));
    }
 
    internal static uint PhoneNumberVectorUnusedCapacity(std.PhoneNumberVector* _This) => (uint)(*(int*)PhoneNumberVectorMyEndConst((std.PhoneNumberVectorBase*)_This) - *(int*)PhoneNumberVectorMyLastConst((std.PhoneNumberVectorBase*)_This) >> 2);
@@ -565,8 +558,7 @@ unsafe partial class Module1
 
    internal static uint AddressVectorMaxSize(std.AddressVector* _This)
    {
-      uint num = AddressAllocatorWrapperMaxSize(AddressVectorGetAllocatorConst((std.AddressVectorBase*)_This), default(std._Nil));
-      return num;
+      return AddressAllocatorWrapperMaxSize(AddressVectorGetAllocatorConst((std.AddressVectorBase*)_This), default(std._Nil));
    }
 
    /// <summary>
@@ -608,8 +600,7 @@ unsafe partial class Module1
 
    internal static uint GroupVectorMaxSize(std.GroupVector* _This)
    {
-      uint num = GroupAllocatorWrapperMaxSize(GroupVectorGetAllocatorConst((std.GroupVectorBase*)_This), default(std._Nil));
-      return num;
+      return GroupAllocatorWrapperMaxSize(GroupVectorGetAllocatorConst((std.GroupVectorBase*)_This), default(std._Nil));
    }
 
    internal static uint GroupVectorUnusedCapacity(std.GroupVector* _This) => (uint)(*(int*)GroupVectorMyEndConst((std.GroupVectorBase*)_This) - *(int*)GroupVectorMyLastConst((std.GroupVectorBase*)_This) >> 2);
@@ -647,10 +638,7 @@ unsafe partial class Module1
 
    internal static uint CharPtrVectorMaxSize(std.CharPtrVector* _This)
    {
-      uint num;
-
-      num = CharPtrAllocatorWrapperMaxSize(CharPtrVectorGetAllocatorConst((std.CharPtrVectorBase*)_This), default(std._Nil));
-      return num;
+      return CharPtrAllocatorWrapperMaxSize(CharPtrVectorGetAllocatorConst((std.CharPtrVectorBase*)_This), default(std._Nil));
    }
 
    internal static uint CharPtrVectorUnusedCapacity(std.CharPtrVector* _This) => (uint)(*(int*)CharPtrVectorMyEndConst((std.CharPtrVectorBase*)_This) - *(int*)CharPtrVectorMyLastConst((std.CharPtrVectorBase*)_This) >> 2);
@@ -659,10 +647,7 @@ unsafe partial class Module1
 
    internal static uint RelatedNameAllocatorWrapperMaxSize(std.RelatedNameAllocatorWrapper* _This, std._Nil _Secure_on)
    {
-      uint num;
-
-      num = RelatedNameAllocatorMaxSize((std.RelatedNameAllocator*)_This);
-      return num;
+      return RelatedNameAllocatorMaxSize((std.RelatedNameAllocator*)_This);
    }
 
    /// <summary>
@@ -671,10 +656,7 @@ unsafe partial class Module1
    /// </summary>
    internal static libts.service.ios.framework.ContactRelatedNameData** RelatedNameAllocatorWrapperAllocate(std.RelatedNameAllocatorWrapper* _This, uint _Count)
    {
-      libts.service.ios.framework.ContactRelatedNameData** _Voidcast;
-
-      _Voidcast = RelatedNameAllocatorAllocate((std.RelatedNameAllocator*)_This, _Count);
-      return _Voidcast;
+      return RelatedNameAllocatorAllocate((std.RelatedNameAllocator*)_This, _Count);
    }
 
    internal static libts.service.ios.framework.ContactRelatedNameData*** RelatedNameVectorMyEndConst(std.RelatedNameVectorBase* _This) => (libts.service.ios.framework.ContactRelatedNameData***)((nint)RelatedNameVectorGetDataConst(_This) + 8);
@@ -687,10 +669,7 @@ unsafe partial class Module1
    /// </summary>
    internal static uint RelatedNameVectorCapacity(std.RelatedNameVector* _This)
    {
-      uint num;
-
-      num = (uint)(*(int*)RelatedNameVectorMyEndConst((std.RelatedNameVectorBase*)_This) - *(int*)RelatedNameVectorMyFirstConst((std.RelatedNameVectorBase*)_This) >> 2);
-      return num;
+      return (uint)(*(int*)RelatedNameVectorMyEndConst((std.RelatedNameVectorBase*)_This) - *(int*)RelatedNameVectorMyFirstConst((std.RelatedNameVectorBase*)_This) >> 2);
    }
 
    /// <summary>
@@ -703,18 +682,12 @@ unsafe partial class Module1
 
    internal static uint IMAllocatorWrapperMaxSize(std.IMAllocatorWrapper* _This, std._Nil _Secure_on)
    {
-      uint num;
-
-      num = IMAllocatorMaxSize((std.IMAllocator*)_This);
-      return num;
+      return IMAllocatorMaxSize((std.IMAllocator*)_This);
    }
 
    internal static libts.service.ios.framework.ContactIMData** IMAllocatorWrapperAllocate(std.IMAllocatorWrapper* _This, uint _Count)
    {
-      libts.service.ios.framework.ContactIMData** _Voidcast;
-
-      _Voidcast = IMAllocatorAllocate((std.IMAllocator*)_This, _Count);
-      return _Voidcast;
+      return IMAllocatorAllocate((std.IMAllocator*)_This, _Count);
    }
 
    internal static libts.service.ios.framework.ContactIMData*** IMVectorMyEndConst(std.IMVectorBase* _This) => (libts.service.ios.framework.ContactIMData***)((nint)IMVectorGetDataConst(_This) + 8);
@@ -723,10 +696,7 @@ unsafe partial class Module1
 
    internal static uint IMVectorCapacity(std.IMVector* _This)
    {
-      uint num;
-
-      num = (uint)(*(int*)IMVectorMyEndConst((std.IMVectorBase*)_This) - *(int*)IMVectorMyFirstConst((std.IMVectorBase*)_This) >> 2);
-      return num;
+      return (uint)(*(int*)IMVectorMyEndConst((std.IMVectorBase*)_This) - *(int*)IMVectorMyFirstConst((std.IMVectorBase*)_This) >> 2);
    }
 
    internal static void IMAllocatorDeallocate(std.IMAllocator* _This, libts.service.ios.framework.ContactIMData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
@@ -735,18 +705,12 @@ unsafe partial class Module1
 
    internal static uint DateAllocatorWrapperMaxSize(std.DateAllocatorWrapper* _This, std._Nil _Secure_on)
    {
-      uint num;
-
-      num = DateAllocatorMaxSize((std.DateAllocator*)_This);
-      return num;
+      return DateAllocatorMaxSize((std.DateAllocator*)_This);
    }
 
    internal static libts.service.ios.framework.ContactDateData** DateAllocatorWrapperAllocate(std.DateAllocatorWrapper* _This, uint _Count)
    {
-      libts.service.ios.framework.ContactDateData** _Voidcast;
-
-      _Voidcast = DateAllocatorAllocate((std.DateAllocator*)_This, _Count);
-      return _Voidcast;
+      return DateAllocatorAllocate((std.DateAllocator*)_This, _Count);
    }
 
    internal static libts.service.ios.framework.ContactDateData*** DateVectorMyEndConst(std.DateVectorBase* _This) => (libts.service.ios.framework.ContactDateData***)((nint)DateVectorGetDataConst(_This) + 8);
@@ -755,10 +719,7 @@ unsafe partial class Module1
 
    internal static uint DateVectorCapacity(std.DateVector* _This)
    {
-      uint num;
-
-      num = (uint)(*(int*)DateVectorMyEndConst((std.DateVectorBase*)_This) - *(int*)DateVectorMyFirstConst((std.DateVectorBase*)_This) >> 2);
-      return num;
+      return (uint)(*(int*)DateVectorMyEndConst((std.DateVectorBase*)_This) - *(int*)DateVectorMyFirstConst((std.DateVectorBase*)_This) >> 2);
    }
 
    internal static void DateAllocatorDeallocate(std.DateAllocator* _This, libts.service.ios.framework.ContactDateData** _Ptr, uint _Count) => DeallocateElements((void*)_Ptr, _Count, 4u);
@@ -767,17 +728,11 @@ unsafe partial class Module1
 
    internal static uint UrlAllocatorWrapperMaxSize(std.UrlAllocatorWrapper* _This, std._Nil _Secure_on)
    {
-      uint num;
-
-      num = UrlAllocatorMaxSize((std.UrlAllocator*)_This);
-      return num;
+      return UrlAllocatorMaxSize((std.UrlAllocator*)_This);
    }
 
    internal static libts.service.ios.framework.ContactUrlData** UrlAllocatorWrapperAllocate(std.UrlAllocatorWrapper* _This, uint _Count)
    {
-      libts.service.ios.framework.ContactUrlData** _Voidcast;
-
-      _Voidcast = UrlAllocatorAllocate((std.UrlAllocator*)_This, _Count);
-      return _Voidcast;
+      return UrlAllocatorAllocate((std.UrlAllocator*)_This, _Count);
    }
 }

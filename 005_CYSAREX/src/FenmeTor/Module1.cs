@@ -36,8 +36,7 @@ namespace FenmeTor
 				s->m_pUrl = p;
 			}
 			// No path returns false, so the result never tells whether a copy was made.
-			bool r = true;
-			return r;
+			return true;
 		}
 		/// <summary>
 		/// Title, description and URL are released and each pointer is reset to null. A second call
@@ -64,8 +63,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe sbyte* CDateGetLabel (CDate* s)
 		{
-			sbyte* r = (sbyte*)s->m_pLabel;
-			return r;
+			return (sbyte*)s->m_pLabel;
 		}
 		/// <summary>
 		/// This follows the copy rule of CUrlSetUrl: the old buffer is released first, null input
@@ -86,13 +84,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pLabel = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CDateGetType (CDate* s)
 		{
-			sbyte* r = (sbyte*)s->m_pType;
-			return r;
+			return (sbyte*)s->m_pType;
 		}
 		/// <summary>
 		/// The type is copied under the same rule as the label.
@@ -112,13 +108,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pType = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CDateGetDate (CDate* s)
 		{
-			sbyte* r = (sbyte*)s->m_pDate;
-			return r;
+			return (sbyte*)s->m_pDate;
 		}
 		/// <summary>
 		/// The date is kept as text, copied under the same rule as the label; no parsing or
@@ -139,8 +133,7 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pDate = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		/// <summary>
 		/// All three text fields are released, after which every CDate getter on this record
@@ -167,8 +160,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe sbyte* CIMGetLabel (CIM* s)
 		{
-			sbyte* r = (sbyte*)s->m_pLabel;
-			return r;
+			return (sbyte*)s->m_pLabel;
 		}
 		/// <summary>
 		/// Each CIM setter frees the previous value before copying, so setting the same field twice
@@ -189,13 +181,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pLabel = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CIMGetType (CIM* s)
 		{
-			sbyte* r = (sbyte*)s->m_pType;
-			return r;
+			return (sbyte*)s->m_pType;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CIMSetType (CIM* s, sbyte* pType)
@@ -212,13 +202,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pType = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CIMGetService (CIM* s)
 		{
-			sbyte* r = (sbyte*)s->m_pService;
-			return r;
+			return (sbyte*)s->m_pService;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CIMSetService (CIM* s, sbyte* pService)
@@ -235,13 +223,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pService = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CIMGetUser (CIM* s)
 		{
-			sbyte* r = (sbyte*)s->m_pUser;
-			return r;
+			return (sbyte*)s->m_pUser;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CIMSetUser (CIM* s, sbyte* pUser)
@@ -258,8 +244,7 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pUser = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		/// <summary>
 		/// All four CIM text fields are released and nulled; calling this again does nothing
@@ -289,8 +274,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe sbyte* CRelatedGetLabel (CRelated* s)
 		{
-			sbyte* r = (sbyte*)s->m_pLabel;
-			return r;
+			return (sbyte*)s->m_pLabel;
 		}
 		/// <summary>
 		/// The CRelated setters copy their input, so the caller's buffer may be reused or released
@@ -311,13 +295,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pLabel = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CRelatedGetType (CRelated* s)
 		{
-			sbyte* r = (sbyte*)s->m_pType;
-			return r;
+			return (sbyte*)s->m_pType;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CRelatedSetType (CRelated* s, sbyte* pType)
@@ -334,13 +316,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pType = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CRelatedGetRelated (CRelated* s)
 		{
-			sbyte* r = (sbyte*)s->m_pRelated;
-			return r;
+			return (sbyte*)s->m_pRelated;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CRelatedSetRelated (CRelated* s, sbyte* pRelated)
@@ -357,8 +337,7 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pRelated = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		/// <summary>
 		/// The label, type and related text are released and nulled, leaving the record empty but
@@ -385,8 +364,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe sbyte* CContactGetKey (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pKey;
-			return r;
+			return (sbyte*)s->m_pKey;
 		}
 		/// <summary>
 		/// Every CContact text setter follows the same pattern: the old value is released, the
@@ -407,13 +385,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pKey = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetFirstName (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pFirstName;
-			return r;
+			return (sbyte*)s->m_pFirstName;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetFirstName (CContact* s, sbyte* pFirstName)
@@ -430,13 +406,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pFirstName = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetFirstNameYomi (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pFirstNameYomi;
-			return r;
+			return (sbyte*)s->m_pFirstNameYomi;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetFirstNameYomi (CContact* s, sbyte* pFirstNameYomi)
@@ -453,13 +427,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pFirstNameYomi = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetMiddleName (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pMiddleName;
-			return r;
+			return (sbyte*)s->m_pMiddleName;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetMiddleName (CContact* s, sbyte* pMiddleName)
@@ -476,13 +448,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pMiddleName = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetMiddleNameYomi (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pMiddleNameYomi;
-			return r;
+			return (sbyte*)s->m_pMiddleNameYomi;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetMiddleNameYomi (CContact* s, sbyte* pMiddleNameYomi)
@@ -499,13 +469,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pMiddleNameYomi = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetLastName (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pLastName;
-			return r;
+			return (sbyte*)s->m_pLastName;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetLastName (CContact* s, sbyte* pLastName)
@@ -522,13 +490,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pLastName = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetLastNameYomi (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pLastNameYomi;
-			return r;
+			return (sbyte*)s->m_pLastNameYomi;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetLastNameYomi (CContact* s, sbyte* pLastNameYomi)
@@ -545,13 +511,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pLastNameYomi = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetNickName (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pNickName;
-			return r;
+			return (sbyte*)s->m_pNickName;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetNickName (CContact* s, sbyte* pNickName)
@@ -568,13 +532,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pNickName = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetNameTitle (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pNameTitle;
-			return r;
+			return (sbyte*)s->m_pNameTitle;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetNameTitle (CContact* s, sbyte* pNameTitle)
@@ -591,13 +553,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pNameTitle = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetNameSuffix (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pNameSuffix;
-			return r;
+			return (sbyte*)s->m_pNameSuffix;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetNameSuffix (CContact* s, sbyte* pNameSuffix)
@@ -614,13 +574,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pNameSuffix = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetNotes (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pNotes;
-			return r;
+			return (sbyte*)s->m_pNotes;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetNotes (CContact* s, sbyte* pNotes)
@@ -637,13 +595,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pNotes = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetCompanyName (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pCompanyName;
-			return r;
+			return (sbyte*)s->m_pCompanyName;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetCompanyName (CContact* s, sbyte* pCompanyName)
@@ -660,13 +616,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pCompanyName = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetDepartment (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pDepartment;
-			return r;
+			return (sbyte*)s->m_pDepartment;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetDepartment (CContact* s, sbyte* pDepartment)
@@ -683,13 +637,11 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pDepartment = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		internal static unsafe sbyte* CContactGetJobTitle (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pJobTitle;
-			return r;
+			return (sbyte*)s->m_pJobTitle;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetJobTitle (CContact* s, sbyte* pJobTitle)
@@ -706,16 +658,14 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pJobTitle = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		/// <summary>
 		/// The birthday is stored as opaque text; this setter does not parse it.
 		/// </summary>
 		internal static unsafe sbyte* CContactGetBirthday (CContact* s)
 		{
-			sbyte* r = (sbyte*)s->m_pBirthday;
-			return r;
+			return (sbyte*)s->m_pBirthday;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool CContactSetBirthday (CContact* s, sbyte* pBirthday)
@@ -732,16 +682,14 @@ namespace FenmeTor
 				((sbyte*)p)[n] = (sbyte)0;
 				s->m_pBirthday = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		/// <summary>
 		/// The stored int is cast back to ContactType without a range check.
 		/// </summary>
 		internal static unsafe ContactType CContactGetType (CContact* s)
 		{
-			ContactType r = (ContactType)s->m_Type;
-			return r;
+			return (ContactType)s->m_Type;
 		}
 		/// <summary>
 		/// Any ContactType value, including one outside the declared members, is stored as its int.
@@ -750,8 +698,7 @@ namespace FenmeTor
 		internal static unsafe bool CContactSetType (CContact* s, ContactType type)
 		{
 			s->m_Type = (int)type;
-			bool r = true;
-			return r;
+			return true;
 		}
 		/// <summary>
 		/// The bytes carry no terminator; their count is what CContactGetThumbnailLength held when
@@ -759,8 +706,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe byte* CContactGetThumbnail (CContact* s)
 		{
-			byte* r = (byte*)s->m_pThumbnail;
-			return r;
+			return (byte*)s->m_pThumbnail;
 		}
 		/// <summary>
 		/// The copy size comes from m_nThumbnailLength, not from an argument, so
@@ -787,8 +733,7 @@ namespace FenmeTor
 				memcpy (p, (void*)pImageData, cb);
 				s->m_pThumbnail = p;
 			}
-			bool r = true;
-			return r;
+			return true;
 		}
 		/// <summary>
 		/// This reports the stored length even when no image buffer is held, so callers should also
@@ -796,8 +741,7 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe long CContactGetThumbnailLength (CContact* s)
 		{
-			long r = s->m_nThumbnailLength;
-			return r;
+			return s->m_nThumbnailLength;
 		}
 		/// <summary>
 		/// This only records the number. An image already stored keeps the size it was copied with,
@@ -807,8 +751,7 @@ namespace FenmeTor
 		internal static unsafe bool CContactSetThumbnailLength (CContact* s, long lImageLength)
 		{
 			s->m_nThumbnailLength = lImageLength;
-			bool r = true;
-			return r;
+			return true;
 		}
 		/// <summary>
 		/// Each list count is narrowed from the value AddressVectorSize, PhoneNumberVectorSize, EmailVectorSize, UrlVectorSize, DateVectorSize, IMVectorSize or RelatedNameVectorSize returns
@@ -816,38 +759,31 @@ namespace FenmeTor
 		/// </summary>
 		internal static unsafe int CContactGetAddressCount (CContact* s)
 		{
-			int r = (int)AddressVectorSize (&s->m_AddressDataList);
-			return r;
+			return (int)AddressVectorSize (&s->m_AddressDataList);
 		}
 		internal static unsafe int CContactGetPhoneCount (CContact* s)
 		{
-			int r = (int)PhoneNumberVectorSize (&s->m_PhoneDataList);
-			return r;
+			return (int)PhoneNumberVectorSize (&s->m_PhoneDataList);
 		}
 		internal static unsafe int CContactGetEmailCount (CContact* s)
 		{
-			int r = (int)EmailVectorSize (&s->m_EmailDataList);
-			return r;
+			return (int)EmailVectorSize (&s->m_EmailDataList);
 		}
 		internal static unsafe int CContactGetSocialCount (CContact* s)
 		{
-			int r = (int)UrlVectorSize (&s->m_SocialDataList);
-			return r;
+			return (int)UrlVectorSize (&s->m_SocialDataList);
 		}
 		internal static unsafe int CContactGetUrlCount (CContact* s)
 		{
-			int r = (int)DateVectorSize (&s->m_URLDataList);
-			return r;
+			return (int)DateVectorSize (&s->m_URLDataList);
 		}
 		internal static unsafe int CContactGetIMCount (CContact* s)
 		{
-			int r = (int)IMVectorSize (&s->m_IMDataList);
-			return r;
+			return (int)IMVectorSize (&s->m_IMDataList);
 		}
 		internal static unsafe int CContactGetRelatedCount (CContact* s)
 		{
-			int r = (int)RelatedNameVectorSize (&s->m_RelatedDataList);
-			return r;
+			return (int)RelatedNameVectorSize (&s->m_RelatedDataList);
 		}
 		/// <summary>
 		/// A negative or too large index yields null instead of failing, so callers must check the
@@ -863,8 +799,7 @@ namespace FenmeTor
 			if (index >= 0 && n < AddressVectorSize (&s->m_AddressDataList)) {
 				r = *AddressVectorSubscript (&s->m_AddressDataList, n);
 			}
-			ContactAddressData* r2 = r;
-			return r2;
+			return r;
 		}
 		/// <summary>
 		/// This uses the same bounds rule as CContactGetAddress, with PhoneNumberVectorSize for the count and PhoneNumberVectorSubscript for
@@ -877,8 +812,7 @@ namespace FenmeTor
 			if (index >= 0 && n < PhoneNumberVectorSize (&s->m_PhoneDataList)) {
 				r = *PhoneNumberVectorSubscript (&s->m_PhoneDataList, n);
 			}
-			ContactPhoneNumberData* r2 = r;
-			return r2;
+			return r;
 		}
 		/// <summary>
 		/// This uses the same bounds rule as CContactGetAddress, with EmailVectorSize for the count and EmailVectorSubscript for
@@ -891,8 +825,7 @@ namespace FenmeTor
 			if (index >= 0 && n < EmailVectorSize (&s->m_EmailDataList)) {
 				r = *EmailVectorSubscript (&s->m_EmailDataList, n);
 			}
-			ContactEmailData* r2 = r;
-			return r2;
+			return r;
 		}
 	}
 }
