@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using libts.service.ios.framework;
 using CYSAREX.Foundation.Struct;

@@ -1,5 +1,3 @@
-using System;
-using System.ComponentModel.Composition;
 using System.Runtime.InteropServices;
 
 using CYSAREX.Foundation.Struct;
